@@ -1,0 +1,1 @@
+-- BLAid database (SQLite dialect). Each part adds the tables its adapters and SQL use.

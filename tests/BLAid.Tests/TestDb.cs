@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using Mono.Data.Sqlite;
+
+namespace BLAid.Tests
+{
+    /// <summary>
+    /// Makes a temporary SQLite database from one of the schema files in db/, as the README's setup does.
+    /// </summary>
+    public static class TestDb
+    {
+        public static string Root
+        {
+            get
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (dir != null && !File.Exists(Path.Combine(dir, "BLAid.sln")))
+                {
+                    dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+                }
+                return dir;
+            }
+        }
+
+        /// <summary>Creates a new database file from db/<schema>.sql and returns its path.</summary>
+        public static string Create(string schema = "BLAid")
+        {
+            string path = Path.Combine(Path.GetTempPath(), schema + "-" + Guid.NewGuid().ToString("N") + ".mdb");
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + path))
+            {
+                con.Open();
+                using (SqliteCommand cmd = new SqliteCommand(File.ReadAllText(Path.Combine(Root, "db", schema + ".sql")), con))
+                {
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            return path;
+        }
+
+        /// <summary>Runs SQL (e.g. test rows) on a database made by Create.</summary>
+        public static void Exec(string path, string sql, params object[] values)
+        {
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + path))
+            {
+                con.Open();
+                using (SqliteCommand cmd = new SqliteCommand(sql, con))
+                {
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                    }
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+    }
+}
