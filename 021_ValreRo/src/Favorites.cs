@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using BLAidData;
 using System.Data.Common;
 using TeldaLin;
 
@@ -41,8 +40,8 @@ namespace ValreRo
 
         public string LettersPath { get; set; }
         /// <summary>
-        /// Keyed by the upper-cased type. Paths use the type as passed, which still reaches the
-        /// same folder because Windows file names ignore case.
+        /// Keyed by the upper-cased type; the folders are named by it too, so every call reaches
+        /// the same folder where file names keep case.
         /// </summary>
         protected Dictionary<string, List<string>> favorites = new Dictionary<string, List<string>>();
 
@@ -62,6 +61,7 @@ namespace ValreRo
 
         public void AddFavorite(string type, string favoriteText)
         {
+            type = type.ToUpper();
             try
             {
                 // Check that the directory exists
@@ -195,6 +195,7 @@ namespace ValreRo
 
         public void RemoveFavorite(string type, string favoriteText)
         {
+            type = type.ToUpper();
             try
             {
                 // Ensure our folder is in existence

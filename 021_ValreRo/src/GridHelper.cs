@@ -27,7 +27,12 @@ namespace ValreRo
         {
             Current,
             Archived,
-            Deleted
+            Deleted,
+            // Names the views use: current-tab grids take Current, archive tabs Archived; None and
+            // No leave the alternate row colour as it is.
+            Even = Current, Normal = Current, First = Current, WORK_FLOW = Current, Minimal = Current, Cells = Current, Grid = Current,
+            Odd = Archived, Archive = Archived, Second = Archived,
+            None = -1, No = -1
         }
 
         /// <summary>

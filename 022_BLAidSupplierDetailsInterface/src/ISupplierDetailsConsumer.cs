@@ -1,0 +1,10 @@
+namespace BLAidSupplierDetailsInterface
+{
+	/// <summary>
+	/// Told by SupplierDetailsProvider after each reload of the supplier details.
+	/// </summary>
+	public interface ISupplierDetailsConsumer
+	{
+		void UpdateSupplerDetails();
+	}
+}
