@@ -99,3 +99,35 @@ ALTER TABLE ClientClaims ADD COLUMN ClientClaimsArchive BOOLEAN DEFAULT 0;
 
 -- 024 ZalraTro: VAT rates by period (Rate in integer %), as 008's VAT control keeps them; letters take the rate in force on a date.
 CREATE TABLE Rate ([Start] DATETIME NOT NULL PRIMARY KEY, [End] DATETIME, [Rate] INTEGER DEFAULT 0);
+
+-- 007 MelveTra / 006 LorsaTia: client documents; the case stamp (ClientDocs) and each document's details (ClientDocsCache, by its path under the saved letters folder). Time records (Claims) and clients (ClientDetails) as above.
+CREATE TABLE ClientDocs (
+  UFN TEXT NOT NULL, ContractNo TEXT NOT NULL, ClientDocsCreationDate DATETIME, ClientDocsCreatedBy TEXT, ClientDocsLastUpdate DATETIME,
+  ClientDocsLastEditor TEXT, PRIMARY KEY (UFN, ContractNo));
+CREATE TABLE ClientDocsCache (
+  Path TEXT NOT NULL COLLATE NOCASE PRIMARY KEY, UFN TEXT, ContractNo TEXT, Type TEXT, Name TEXT, FileDate DATETIME,
+  ClientDocsCacheCreationDate DATETIME, ClientDocsCacheCreatedBy TEXT, ClientDocsCacheLastUpdate DATETIME, ClientDocsCacheLastEditor TEXT,
+  ClientDocsCacheArchived BOOLEAN DEFAULT 0, Printed BOOLEAN DEFAULT 0, Category TEXT, Comment TEXT);
+
+-- 008 BrivaDex: cost code rates by contract period, the claim's UFN date, client audit columns, and the cost codes of time records (id: class, section, sub).
+ALTER TABLE CostCodes ADD COLUMN N2014MARCH REAL;
+ALTER TABLE CostCodes ADD COLUMN L2014MARCH REAL;
+ALTER TABLE CostCodes ADD COLUMN N2015JULY REAL;
+ALTER TABLE CostCodes ADD COLUMN L2015JULY REAL;
+ALTER TABLE ClientClaims ADD COLUMN UFNDate DATETIME;
+ALTER TABLE ClientDetails ADD COLUMN ClientDetailsCreatedBy TEXT;
+ALTER TABLE ClientDetails ADD COLUMN ClientDetailsCreationDate DATETIME;
+INSERT INTO CostCodes (CostID, SubID, CostType, ClaimClass, CostDescription, NationalCost, LondonCost, Visible, FixedFee, N2014MARCH, L2014MARCH, N2015JULY, L2015JULY) VALUES
+  (101010, 10, 1, 1, 'Attendance', 49.7, 52.26, 1, 0, 45.35, 47.68, 43.43, 45.66),
+  (102010, 10, 1, 1, 'Preparation', 49.7, 52.26, 1, 0, 45.35, 47.68, 43.43, 45.66),
+  (103010, 10, 1, 1, 'Letters and telephone calls', 3.87, 4.06, 1, 0, 3.53, 3.7, 3.38, 3.55),
+  (104010, 10, 3, 1, 'Travel', 26.42, 26.42, 1, 0, 24.11, 24.11, 23.09, 23.09),
+  (105010, 10, 4, 1, 'Waiting', 26.42, 26.42, 1, 0, 24.11, 24.11, 23.09, 23.09),
+  (106010, 10, 2, 1, 'Disbursement', 0, 0, 1, 0, 0, 0, 0, 0),
+  (109030, 30, 2, 1, 'Mileage', 0.45, 0.45, 1, 0, 0.45, 0.45, 0.45, 0.45);
+
+-- 004 JalvaVo: client actions (ClientActionsViewSet, ClientActionsEditSet); the list takes the client's names from ClientDetails.
+CREATE TABLE ClientActions (
+  Id GUID NOT NULL PRIMARY KEY, Creator TEXT, UFN TEXT, ContractNo TEXT, Agent TEXT, ActionDate DATETIME, Objective TEXT,
+  Completed BOOLEAN DEFAULT 0, ClientActionsArchived BOOLEAN DEFAULT 0, ClientActionsLastUpdate DATETIME, Title TEXT, ActionEndDate DATETIME,
+  CreationDate DATETIME, ClientActionsLastEditor TEXT, ClientActionsCreatedBy TEXT, Location TEXT, Category TEXT);

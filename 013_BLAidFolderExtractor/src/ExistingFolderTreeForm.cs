@@ -33,12 +33,14 @@ namespace BLAidFolderExtractor
                 // from files here.
                 if(n.Text.Contains("\\"))
                 {//it's a folder
+                    // The text is the path from the root, so only its last part joins the parent path.
+                    string folder = n.Text.Substring(n.Text.LastIndexOf('\\'));
                     // A folder is only descended into when its backup copy is newly created. If
                     // the copy already exists, the files under it are not moved.
-                    if(!Directory.Exists(toPath + n.Text))
+                    if(!Directory.Exists(toPath + folder))
                     {
-                        Directory.CreateDirectory(toPath + n.Text);
-                        BackupNode(n.Nodes, fromPath + n.Text, toPath + n.Text, false);
+                        Directory.CreateDirectory(toPath + folder);
+                        BackupNode(n.Nodes, fromPath + folder, toPath + folder, false);
                     }
                 }
                 else if(n.Checked)

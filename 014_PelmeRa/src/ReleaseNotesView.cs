@@ -3,13 +3,12 @@
 using System;
 using System.Windows.Forms;
 
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 
 using TeldaLin;
-using VelvoVanViewInterface;
+using BLAidViewInterface;
 using System.Diagnostics;
 
 #endregion //Using Directives
