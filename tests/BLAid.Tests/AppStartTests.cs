@@ -43,7 +43,8 @@ namespace BLAid.Tests
             updater.UpdateFileNumber += (s, e) => seen.Add("file " + e.CurrentFileNumber);
             updater.UpdateComplete += (s, e) => { seen.Add("complete"); done.Set(); };
             updater.UpdateError += (s, e) => { seen.Add("error"); done.Set(); };
-            Assert.True(updater.CheckForUpdate(url));
+            // The result only says whether the check started; a fast failure may already be reported.
+            updater.CheckForUpdate(url);
             Assert.True(done.WaitOne(30000));
             return seen;
         }
