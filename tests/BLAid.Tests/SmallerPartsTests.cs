@@ -28,7 +28,7 @@ namespace BLAid.Tests
         /// <summary>Runs action while a timer closes the modal message boxes it opens; returns the diagnostics messages it logged.</summary>
         static string[] ClosingBoxes(Action action)
         {
-            int before = DiagnosticsMediator.Instance.Messages.Count();
+            int before = DiagnosticsMediator.Instance.Messages.Last().id;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += delegate
@@ -41,7 +41,7 @@ namespace BLAid.Tests
                 timer.Start();
                 action();
             }
-            return DiagnosticsMediator.Instance.Messages.Skip(before).Select(m => m.message).ToArray();
+            return DiagnosticsMediator.Instance.Messages.Where(m => m.id > before).Select(m => m.message).ToArray();
         }
 
         static Control Find(Control parent, string text)
