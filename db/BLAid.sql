@@ -15,8 +15,8 @@ CREATE TABLE ClientClaims (
   DateConcluded DATETIME, NumberOfSuspects INTEGER DEFAULT 0, NumberOfAttendances INTEGER DEFAULT 0, PoliceCourtID TEXT,
   DutySolicitor BOOLEAN DEFAULT 0, YouthCourt BOOLEAN DEFAULT 0, PreOrderWork BOOLEAN DEFAULT 0, PreOrderDate DATETIME,
   ProfitCosts NUMERIC DEFAULT 0, Disbursements NUMERIC DEFAULT 0, DisbVat NUMERIC DEFAULT 0, Travel NUMERIC DEFAULT 0,
-  Waiting NUMERIC DEFAULT 0, StandardFee NUMERIC DEFAULT 0, TotalCoreCosts NUMERIC DEFAULT 0, Concluded BOOLEAN DEFAULT 0,
-  Submitted BOOLEAN DEFAULT 0, CDS7Claim BOOLEAN DEFAULT 0, AwaitingPayment BOOLEAN DEFAULT 0, DSCC TEXT, MAAT TEXT, PA TEXT,
+  Waiting NUMERIC DEFAULT 0, StandardFee TEXT, TotalCoreCosts NUMERIC DEFAULT 0, Concluded BOOLEAN DEFAULT 0,
+  Submitted DATETIME, CDS7Claim BOOLEAN DEFAULT 0, AwaitingPayment BOOLEAN DEFAULT 0, DSCC TEXT, MAAT TEXT, PA TEXT,
   CaseNumber TEXT, RepOrderDate DATETIME, LockClaim BOOLEAN DEFAULT 0, Notes TEXT, ClientClaimsLastUpdate DATETIME,
   ClientClaimsLastEditor TEXT, ClientClaimsCreatedBy TEXT, ClientClaimsCreationDate DATETIME, ClientClaimsDeleted BOOLEAN DEFAULT 0);
 

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinMaskedEdit;
 using ValbeRia;
 using System.Drawing;
-using VelvoVanShared;
+using ValreRo;
 using TeldaLin;
 using Appearance = Infragistics.Win.Appearance;
 

@@ -73,7 +73,7 @@ namespace MelbeNor
             this.saveLayoutButton = new Infragistics.Win.Misc.UltraButton();
             this.mainGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.costPerCaseSet = new MelbeNor.CostPerCaseSet();
-            this.showHideControl = new VelvoVanShared.ShowHideControl();
+            this.showHideControl = new ValreRo.ShowHideControl();
             this.expandPanel = new System.Windows.Forms.TableLayoutPanel();
             this.collapseButton = new Infragistics.Win.Misc.UltraButton();
             this.expandButton = new Infragistics.Win.Misc.UltraButton();
@@ -398,7 +398,7 @@ namespace MelbeNor
         private Infragistics.Win.Misc.UltraButton exitButton;
         private Infragistics.Win.UltraWinGrid.UltraGrid mainGrid;
         private CostPerCaseSet costPerCaseSet;
-        private VelvoVanShared.ShowHideControl showHideControl;
+        private ValreRo.ShowHideControl showHideControl;
         private Infragistics.Win.Misc.UltraButton selectClientButton;
         private System.Windows.Forms.TableLayoutPanel expandPanel;
         private Infragistics.Win.Misc.UltraButton collapseButton;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using Infragistics.Win.UltraWinGrid;
-using VelvoVanShared;
+using ValreRo;
 using TeldaLin;
 using ValbeRia;
 

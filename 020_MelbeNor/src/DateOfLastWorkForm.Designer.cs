@@ -109,7 +109,7 @@ namespace MelbeNor
       this.loadProgressBar = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
       this.topLayout = new System.Windows.Forms.TableLayoutPanel();
       this.stop = new Infragistics.Win.Misc.UltraButton();
-      this.showHideControl = new VelvoVanShared.ShowHideControl();
+      this.showHideControl = new ValreRo.ShowHideControl();
       this.expandPanel = new System.Windows.Forms.TableLayoutPanel();
       this.collapseButton = new Infragistics.Win.Misc.UltraButton();
       this.expandButton = new Infragistics.Win.Misc.UltraButton();
@@ -538,7 +538,7 @@ namespace MelbeNor
     private Infragistics.Win.UltraWinProgressBar.UltraProgressBar loadProgressBar;
     private System.Windows.Forms.TableLayoutPanel topLayout;
     private Infragistics.Win.Misc.UltraButton stop;
-    private VelvoVanShared.ShowHideControl showHideControl;
+    private ValreRo.ShowHideControl showHideControl;
     private Infragistics.Win.Misc.UltraButton selectClientButton;
     private Infragistics.Win.UltraWinDataSource.UltraDataSource workDataSource;
     private System.Windows.Forms.TableLayoutPanel expandPanel;

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinProgressBar;
 using MelbeNor.DateOfLastWorkSetTableAdapters;
-using VelvoVanShared;
+using ValreRo;
 using ValbeRia;
 using TeldaLin;
 
@@ -418,7 +418,7 @@ namespace MelbeNor
                     }
                   case DateOfLastWorkQueryType.UfnDate:
                   {
-                    gridCaption = gridCaption + " for UFN falling between between " + startDate.ToShortDateString() + " and " + endDate.ToShortDateString() + ".";
+                    gridCaption = gridCaption + " for UFN falling between " + startDate.ToShortDateString() + " and " + endDate.ToShortDateString() + ".";
                     // A null concludedState passes (false, true). true passes (true, true), and
                     // false passes (false, false).
                     sqlClientDetailsTableAdapter.FillByUfnDate(dateOfLastWorkSet.SqlClientDetails, (archiveType > 0), (archiveType == 1), concludedState ?? false, concludedState ?? true, startDate, endDate);
@@ -512,7 +512,7 @@ namespace MelbeNor
                     }
                   case DateOfLastWorkQueryType.UfnDate:
                   {
-                    gridCaption = gridCaption + " for UFN falling between between " + startDate.ToShortDateString() + " and " + endDate.ToShortDateString() + ".";
+                    gridCaption = gridCaption + " for UFN falling between " + startDate.ToShortDateString() + " and " + endDate.ToShortDateString() + ".";
                     accessClientDetailsTableAdapter.FillByUfnDate(dateOfLastWorkSet.AccessClientDetails, (archiveType > 0), (archiveType == 1), concludedState ?? false, concludedState ?? true, startDate, endDate);
                     break;
                   }

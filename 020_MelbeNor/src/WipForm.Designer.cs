@@ -19,7 +19,7 @@ namespace MelbeNor {
 		private System.Windows.Forms.TableLayoutPanel topLayout;
 		private Infragistics.Win.Misc.UltraButton stop;
 		private Infragistics.Win.UltraWinProgressBar.UltraProgressBar loadProgressBar;
-		private VelvoVanShared.ShowHideControl showHideControl;
+		private ValreRo.ShowHideControl showHideControl;
 		private System.Windows.Forms.TableLayoutPanel buttonPanel;
 		private Infragistics.Win.Misc.UltraButton exportButton;
 		private Infragistics.Win.Misc.UltraButton printButton;
@@ -155,7 +155,7 @@ namespace MelbeNor {
 			this.topLayout = new System.Windows.Forms.TableLayoutPanel();
 			this.stop = new Infragistics.Win.Misc.UltraButton();
 			this.loadProgressBar = new Infragistics.Win.UltraWinProgressBar.UltraProgressBar();
-			this.showHideControl = new VelvoVanShared.ShowHideControl();
+			this.showHideControl = new ValreRo.ShowHideControl();
 			this.buttonPanel = new System.Windows.Forms.TableLayoutPanel();
 			this.exportButton = new Infragistics.Win.Misc.UltraButton();
 			this.printButton = new Infragistics.Win.Misc.UltraButton();

@@ -74,7 +74,7 @@ namespace MelbeNor {
 			mainGrid.Text=reportName;
 
 			//variable showHide
-			VelvoVanShared.UltraShowHideColumnItem.Populate(showHideControl,mainGrid.DisplayLayout.Bands[0].Columns);
+			ValreRo.UltraShowHideColumnItem.Populate(showHideControl,mainGrid.DisplayLayout.Bands[0].Columns);
 
 
 			FillGrid();
@@ -89,7 +89,7 @@ namespace MelbeNor {
 		private void exportButton_Click(object sender,EventArgs e) {
 			string fileName="";
 			try {
-				if(VelvoVanShared.FileSaver.Show("Export","xls","xls files (*.xls)|*.xls|All files (*.*)|*.*||",ref fileName,"")) {
+				if(ValreRo.FileSaver.Show("Export","xls","xls files (*.xls)|*.xls|All files (*.*)|*.*||",ref fileName,"")) {
 					Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter excelExporter=new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter();
 					excelExporter.Export(mainGrid,fileName);
 				}
@@ -101,7 +101,7 @@ namespace MelbeNor {
 		private void saveLayoutButton_Click(object sender,EventArgs e) {
 			string fileName="";
 			// FileMode.Create overwrites an existing layout file of the same name.
-			if(VelvoVanShared.FileSaver.Show("Save Layout","DLW.lay","Lay Files (*.WIP.lay)|*.WIP.lay|All files (*.*)|*.*||",ref fileName,"")) {
+			if(ValreRo.FileSaver.Show("Save Layout","DLW.lay","Lay Files (*.WIP.lay)|*.WIP.lay|All files (*.*)|*.*||",ref fileName,"")) {
 				FileStream f=new FileStream(fileName,FileMode.Create);
 				f.Seek(0,SeekOrigin.Begin);
 				mainGrid.DisplayLayout.Save(f,Infragistics.Win.UltraWinGrid.PropertyCategories.All);
@@ -143,10 +143,10 @@ namespace MelbeNor {
 			mainGrid.Text=gridCaption;
 			FillSource();
 
-			VelvoVanShared.GridHelper.ColorReportClient(mainGrid.Rows,currentContractNo,currentUfn,"Contract No","UFN","Archived",null,out currentClientRows,false);
+			ValreRo.GridHelper.ColorReportClient(mainGrid.Rows,currentContractNo,currentUfn,"Contract No","UFN","Archived",null,out currentClientRows,false);
 
 			topLayout.Hide();
-			VelvoVanShared.GridHelper.LayoutManagementReport(mainGrid,hiddenFields,groupBy,summationFields,singleContractNo);
+			ValreRo.GridHelper.LayoutManagementReport(mainGrid,hiddenFields,groupBy,summationFields,singleContractNo);
 
 			printButton.Enabled=true;
 			exportButton.Enabled=true;
@@ -365,14 +365,14 @@ namespace MelbeNor {
 				// Constraints are off so that filling does not throw when returned rows break the
 				// typed set's keys or non-null rules.
 				wipSet.EnforceConstraints=false;
-				if(VelvoVanShared.DatabaseConnectionInfo.SqlDb) {
+				if(ValreRo.DatabaseConnectionInfo.SqlDb) {
 
 					#region SQL
 					using(SqlWipClassOfWorkTableAdapter classOfWorkTableAdapter=new SqlWipClassOfWorkTableAdapter()) {
-						classOfWorkTableAdapter.Connection.ConnectionString=VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+						classOfWorkTableAdapter.Connection.ConnectionString=ValreRo.DatabaseConnectionInfo.ConnectionString;
 						classOfWorkTableAdapter.ClearBeforeFill=true;
 						using(SqlWipClaimsTableAdapter claimsTableAdapter=new SqlWipClaimsTableAdapter()) {
-							claimsTableAdapter.Connection.ConnectionString=VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+							claimsTableAdapter.Connection.ConnectionString=ValreRo.DatabaseConnectionInfo.ConnectionString;
 							// The claims table is refilled for every class of work. Clearing first
 							// keeps the previous class of work's claims from being listed again.
 							claimsTableAdapter.ClearBeforeFill=true;
@@ -436,10 +436,10 @@ namespace MelbeNor {
 
 					#region Access
 					using(AccessWipClassOfWorkTableAdapter classOfWorkTableAdapter=new AccessWipClassOfWorkTableAdapter()) {
-						classOfWorkTableAdapter.Connection.ConnectionString=VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+						classOfWorkTableAdapter.Connection.ConnectionString=ValreRo.DatabaseConnectionInfo.ConnectionString;
 						classOfWorkTableAdapter.ClearBeforeFill=true;
 						using(AccessWipClaimsTableAdapter claimsTableAdapter=new AccessWipClaimsTableAdapter()) {
-							claimsTableAdapter.Connection.ConnectionString=VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+							claimsTableAdapter.Connection.ConnectionString=ValreRo.DatabaseConnectionInfo.ConnectionString;
 							claimsTableAdapter.ClearBeforeFill=true;
 							try {
 								classOfWorkTableAdapter.Fill(wipSet.AccessWipClassOfWork,endDate,endDate,(archiveType>0),(archiveType==1));
@@ -588,7 +588,7 @@ namespace MelbeNor {
 			currentClientRows.Clear();
 			currentUfn=ufn;
 			currentContractNo=contractNo;
-			VelvoVanShared.GridHelper.ColorReportClient(mainGrid.Rows,currentContractNo,currentUfn,"Contract No","UFN","Archived",null,out currentClientRows,true);
+			ValreRo.GridHelper.ColorReportClient(mainGrid.Rows,currentContractNo,currentUfn,"Contract No","UFN","Archived",null,out currentClientRows,true);
 		}
 
 		private void mainGrid_AfterSelectChange(object sender,Infragistics.Win.UltraWinGrid.AfterSelectChangeEventArgs e) {
