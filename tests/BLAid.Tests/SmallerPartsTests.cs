@@ -60,8 +60,7 @@ namespace BLAid.Tests
         [Fact]
         public void DataStructureUpdateMovesTheUserFilesOnceAndRetriesAFailedMove()
         {
-            string data = NewFolder();
-            DatabaseConnectionInfo.DataPath = data;
+            string data = TestDb.UseTempData();
             string user = DatabaseConnectionInfo.UserDataPath.Replace('\\', '/');
             Directory.CreateDirectory(data + "/DocView/Sub");
             File.WriteAllText(data + "/DocView/Sub/a.doc", "doc");

@@ -37,6 +37,21 @@ namespace BLAid.Tests
             return path;
         }
 
+        /// <summary>
+        /// Points the program at a new BLAid database and a new data folder that holds the settings
+        /// database (SqlDb false, licence as it is); returns the data folder.
+        /// </summary>
+        public static string UseTempData()
+        {
+            string dataPath = Path.Combine(Path.GetTempPath(), "blaid-data-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dataPath);
+            File.Copy(Create("BLAidSettings"), Path.Combine(dataPath, "BLAidSettings.mdb"));
+            ValreRo.DatabaseConnectionInfo.SqlDb = false;
+            ValreRo.DatabaseConnectionInfo.DbPath = Create("BLAid");
+            ValreRo.DatabaseConnectionInfo.DataPath = dataPath;
+            return dataPath;
+        }
+
         /// <summary>Runs SQL (e.g. test rows) on a database made by Create.</summary>
         public static void Exec(string path, string sql, params object[] values)
         {

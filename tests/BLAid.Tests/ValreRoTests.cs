@@ -20,14 +20,8 @@ namespace BLAid.Tests
         /// </summary>
         static string UseTempDatabases()
         {
-            string dataPath = Path.Combine(Path.GetTempPath(), "valrero-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dataPath);
-            File.Copy(TestDb.Create("BLAidSettings"), Path.Combine(dataPath, "BLAidSettings.mdb"));
-            DatabaseConnectionInfo.SqlDb = false;
             DatabaseConnectionInfo.ReadOnlyLicense = false;
-            DatabaseConnectionInfo.DbPath = TestDb.Create("BLAid");
-            DatabaseConnectionInfo.DataPath = dataPath;
-            return dataPath;
+            return TestDb.UseTempData();
         }
 
         [Fact]
