@@ -85,13 +85,13 @@ CREATE TABLE UDCC (UDCCId INTEGER NOT NULL PRIMARY KEY, Codes TEXT, UDCCLastUpda
 -- 020 MelbeNor reports: time records (Claims, as 008's ClaimsTableAdapter names them) and cost codes (CostCodes, as 008 reads them); a time record's CostID is its cost code.
 CREATE TABLE Claims (
   RecordID INTEGER NOT NULL, WorkStationID INTEGER NOT NULL, UFN TEXT, EarnerReference TEXT, CostID INTEGER, [Date] DATETIME,
-  TimeTakenHr INTEGER DEFAULT 0, TimeTakenMin INTEGER DEFAULT 0, Mileage INTEGER DEFAULT 0, Rate REAL DEFAULT 0, Cost REAL DEFAULT 0, Comment TEXT,
+  TimeTakenHr INTEGER DEFAULT 0, TimeTakenMin INTEGER DEFAULT 0, Mileage INTEGER DEFAULT 0, Rate DOUBLE DEFAULT 0, Cost DOUBLE DEFAULT 0, Comment TEXT,
   HearingType TEXT, IndividualCode TEXT, Synchronized BOOLEAN DEFAULT 0, ClaimsLastUpdate DATETIME, ClaimsArchive BOOLEAN DEFAULT 0, ContractNo TEXT,
   Enhanced BOOLEAN DEFAULT 0, EnhancedPercentage INTEGER DEFAULT 0, LetterType INTEGER, Letter BLOB, Printed BOOLEAN DEFAULT 0, ClaimsLastEditor TEXT,
   ClaimsCreationDate DATETIME, ClaimsCreatedBy TEXT, PRIMARY KEY (RecordID, WorkStationID));
 CREATE TABLE CostCodes (
   CostID INTEGER NOT NULL PRIMARY KEY, SubID INTEGER DEFAULT 0, CostType INTEGER DEFAULT 0, ClaimClass INTEGER DEFAULT 0, CostDescription TEXT,
-  NationalCost REAL DEFAULT 0, LondonCost REAL DEFAULT 0, ExtraDescription TEXT, Visible BOOLEAN DEFAULT 1, FixedFee INTEGER DEFAULT 0);
+  NationalCost DOUBLE DEFAULT 0, LondonCost DOUBLE DEFAULT 0, ExtraDescription TEXT, Visible BOOLEAN DEFAULT 1, FixedFee INTEGER DEFAULT 0);
 -- Columns of the shared client tables that the reports read (client's assigned fee earner, conflict check, claim archive flag).
 ALTER TABLE ClientDetails ADD COLUMN EarnerReference TEXT;
 ALTER TABLE ClientDetails ADD COLUMN ConflictChecked BOOLEAN DEFAULT 0;
@@ -110,10 +110,10 @@ CREATE TABLE ClientDocsCache (
   ClientDocsCacheArchived BOOLEAN DEFAULT 0, Printed BOOLEAN DEFAULT 0, Category TEXT, Comment TEXT);
 
 -- 008 BrivaDex: cost code rates by contract period, the claim's UFN date, client audit columns, and the cost codes of time records (id: class, section, sub).
-ALTER TABLE CostCodes ADD COLUMN N2014MARCH REAL;
-ALTER TABLE CostCodes ADD COLUMN L2014MARCH REAL;
-ALTER TABLE CostCodes ADD COLUMN N2015JULY REAL;
-ALTER TABLE CostCodes ADD COLUMN L2015JULY REAL;
+ALTER TABLE CostCodes ADD COLUMN N2014MARCH DOUBLE;
+ALTER TABLE CostCodes ADD COLUMN L2014MARCH DOUBLE;
+ALTER TABLE CostCodes ADD COLUMN N2015JULY DOUBLE;
+ALTER TABLE CostCodes ADD COLUMN L2015JULY DOUBLE;
 ALTER TABLE ClientClaims ADD COLUMN UFNDate DATETIME;
 ALTER TABLE ClientDetails ADD COLUMN ClientDetailsCreatedBy TEXT;
 ALTER TABLE ClientDetails ADD COLUMN ClientDetailsCreationDate DATETIME;

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Shared;
 
 namespace DrataVo
 {
@@ -61,10 +60,10 @@ namespace DrataVo
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl mainTabPageControl;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
 
-        protected static Color defaultEarnerColour;
-        protected static Color defaultAgentColour;
-        protected static Color alternateColour;
-        protected static Color nonAlternateColour;
+        protected static Color defaultEarnerColour = Color.FromArgb(70, 121, 180);
+        protected static Color defaultAgentColour = Color.FromArgb(255, 140, 0);
+        protected static Color alternateColour = Color.FromArgb(204, 255, 204);
+        protected static Color nonAlternateColour = Color.FromArgb(255, 255, 255);
 
         public BLAidFeeEarnersControl(ValbeRia.ILetterInterface li, ValbeRia.IDataInterface di)
         {

@@ -1,25 +1,23 @@
 using System.Windows.Forms;
 
 using ValbeRia;
-using VelvoVanViewInterface;
+using BLAidViewInterface;
 using TeldaLin;
-using VelvoVanShared;
+using ValreRo;
 using AlbeZo;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinEditors;
 
 
 namespace DrataVo
 {
-    public partial class DrataVoControl : System.Windows.Forms.UserControl, IFrameControl, IDiagnosticsDisplay
+    public partial class BLAidFeeEarnersControl : System.Windows.Forms.UserControl, IFrameControl, IDiagnosticsDisplay
     {
 
         #region mainGrid_AfterSelectChange

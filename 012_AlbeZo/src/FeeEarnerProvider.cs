@@ -8,7 +8,7 @@ using AlbeZo.FeeEarnersSetTableAdapters;
 using MiviTro;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using VelvoVanShared;
+using ValreRo;
 
 namespace AlbeZo {
     /// <summary>
