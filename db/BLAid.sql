@@ -131,3 +131,23 @@ CREATE TABLE ClientActions (
   Id GUID NOT NULL PRIMARY KEY, Creator TEXT, UFN TEXT, ContractNo TEXT, Agent TEXT, ActionDate DATETIME, Objective TEXT,
   Completed BOOLEAN DEFAULT 0, ClientActionsArchived BOOLEAN DEFAULT 0, ClientActionsLastUpdate DATETIME, Title TEXT, ActionEndDate DATETIME,
   CreationDate DATETIME, ClientActionsLastEditor TEXT, ClientActionsCreatedBy TEXT, Location TEXT, Category TEXT);
+
+-- 008 BrivaDex client details dialog (CDS1Form): marital status, capital and income, and the last conflict check.
+ALTER TABLE ClientDetails ADD COLUMN MaritalStatus INTEGER;
+ALTER TABLE ClientDetails ADD COLUMN IncomeSupport1 BOOLEAN DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN IncomeSupport2 BOOLEAN DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN IncludePartner BOOLEAN DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN NumberDependents INTEGER DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN Dependents15OrUnder INTEGER DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN Dependents16OrOver INTEGER DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN ClientSavings DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN PartnerSavings DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN ClientIncome DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN IncomeTax DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN NationalInsurance DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN PartnerIncome DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN PartnerIncomeTax DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN PartnerNationalInsurance DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN AttendenceAllowance DOUBLE DEFAULT 0;
+ALTER TABLE ClientDetails ADD COLUMN ConflictInput TEXT;
+ALTER TABLE ClientDetails ADD COLUMN ConflictOutput TEXT;

@@ -349,7 +349,7 @@ namespace MelveTra
                             {
                                 if (!fi.Name.Contains(".blaidinfo.") && !fi.Name.Contains(".ini"))
                                 {
-                                    DocInfo di3 = DocInfo.Load(di, fi.FullName);
+                                    DocInfo di3 = DocInfo.Load(di, fi.FullName.Replace('/', '\\'));
 
                                     if (di3.Archived != archived) continue;
 
@@ -533,7 +533,7 @@ namespace MelveTra
                                 // New Client Docs Stuffs
                                 // ----------------------
                                 #region New Client Docs Stuffs
-                                string checkPartialPath = fi.FullName.Substring(DatabaseConnectionInfo.LettersPathSaved.Length);
+                                string checkPartialPath = fi.FullName.Replace('/', '\\').Substring(DatabaseConnectionInfo.LettersPathSaved.Length);  // stored paths use backslashes, as on Windows
                                 if (latestPartialPaths.ContainsKey(checkPartialPath))
                                 {
                                     // no longer need to add missing records as all should be in DB at this point
@@ -543,7 +543,7 @@ namespace MelveTra
                                 // ----------------------
                                 // End New Client Docs Stuffs
                                 // ----------------------
-                                DocInfo di4 = DocInfo.Load(di, fi.FullName);
+                                DocInfo di4 = DocInfo.Load(di, fi.FullName.Replace('/', '\\'));
 
                                 if (di4.Archived != archived) continue;
 
@@ -972,7 +972,7 @@ namespace MelveTra
         #endregion
 
         #region GlobalDocsPartialPath
-        public static string GlobalDocsPartialPath(string ufn, string contractNo, DateTime ufnDate, string type)
+        public static string GlobalDocsPartialPath(string ufn, string contractNo, DateTime ufnDate, string type = "")
         {
             string partialPath = "";
 

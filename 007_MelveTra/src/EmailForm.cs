@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using TeldaLin;
 using ValbeRia;
-using VelvoVanShared;
+using ValreRo;
 using TorviRen;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Threading;
 using ValbeRia;
 using System.Reflection;
-using VelvoVanShared;
+using ValreRo;
 using System.Xml.Serialization;
 using TeldaLin;
 using System.IO;
@@ -43,16 +43,16 @@ namespace MelveTra
         {
             try
             {
-                Path.GetFullPath(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache");  // checks the drive exists, may fail if not
-                if (!Directory.Exists(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache"))  // after checking the drive exists, this might throw an exception
+                Path.GetFullPath(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache");  // checks the drive exists, may fail if not
+                if (!Directory.Exists(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache"))  // after checking the drive exists, this might throw an exception
                 {
-                    Directory.CreateDirectory(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache");
+                    Directory.CreateDirectory(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache");
                     return false;
                 }
             }
             catch (Exception ex)
             {
-                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to create EmailCache '" + VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache' : " + ex.Message);
+                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to create EmailCache '" + ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache' : " + ex.Message);
             }
             return true;
         }
@@ -60,16 +60,16 @@ namespace MelveTra
         {
             try
             {
-                Path.GetFullPath(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache");  // checks the drive exists, may fail if not
-                if (!Directory.Exists(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache"))  // after checking the drive exists, this might throw an exception
+                Path.GetFullPath(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache");  // checks the drive exists, may fail if not
+                if (!Directory.Exists(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache"))  // after checking the drive exists, this might throw an exception
                 {
-                    Directory.CreateDirectory(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache");
+                    Directory.CreateDirectory(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache");
                     return false;
                 }
             }
             catch (Exception ex)
             {
-                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to create EmailProblemCache '" + VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache' : " + ex.Message);
+                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to create EmailProblemCache '" + ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache' : " + ex.Message);
             }
             return true;
         }
@@ -77,29 +77,29 @@ namespace MelveTra
         {            
             try
             {
-                Path.GetFullPath(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache");  // checks the drive exists, may fail if not
-                if (!Directory.Exists(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache"))  // after checking the drive exists, this might throw an exception
+                Path.GetFullPath(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache");  // checks the drive exists, may fail if not
+                if (!Directory.Exists(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache"))  // after checking the drive exists, this might throw an exception
                 {
-                    Directory.CreateDirectory(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache");
+                    Directory.CreateDirectory(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache");
                     // Recording the path here means a freshly created folder is never purged later
                     // in this process.
-                    attachementCachePurgePath = VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
+                    attachementCachePurgePath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
                     return false;
                 }
                 // The purge runs only the first time in a process that an existing folder is
                 // checked, or after UserDataPath changes. Later calls during sends see a matching
                 // path and leave files alone, so attachments copied for a message still in
                 // progress are not deleted.
-                if (attachementCachePurgePath != VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache")
+                if (attachementCachePurgePath != ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache")
                 {
-                    attachementCachePurgePath = VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
-                    foreach (string path in Directory.GetFiles(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache"))
+                    attachementCachePurgePath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
+                    foreach (string path in Directory.GetFiles(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache"))
                                          File.Delete(path);
                 }               
             }
             catch (Exception ex)
             {
-                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to create EmailAttachmentCache '" + VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache' : " + ex.Message);
+                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to create EmailAttachmentCache '" + ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache' : " + ex.Message);
             }
             return true;
         }
@@ -114,7 +114,7 @@ namespace MelveTra
                     CheckEmailCacheFolder();
                     // A GUID file name means concurrent adds never overwrite each other. The
                     // ".email.xml" suffix is what the worker matches on.
-                    using (TextWriter writer = new StreamWriter(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + Guid.NewGuid().ToString() + ".email.xml"))
+                    using (TextWriter writer = new StreamWriter(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + Guid.NewGuid().ToString() + ".email.xml"))
                     {
                         ser.Serialize(writer, message);
                     }
@@ -195,7 +195,7 @@ namespace MelveTra
                     {
                         // check the folder exists
                         CheckEmailCacheFolder();                        
-                        DirectoryInfo directory = new DirectoryInfo(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache");
+                        DirectoryInfo directory = new DirectoryInfo(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache");
                         // get the files in that folder
                         foreach (System.IO.FileInfo file in directory.GetFiles("*.email.xml"))
                         {
@@ -258,7 +258,7 @@ namespace MelveTra
                             {
                                 string path = Assembly.GetExecutingAssembly().Location;
                                 // The plug-in DLL is looked for next to the executing assembly.
-                                path = path.Substring(0, path.LastIndexOf("\\")) + "\\\\VelvoVanOutlookSender.dll";
+                                path = Path.Combine(Path.GetDirectoryName(path), "BLAidOutlookSender.dll");
                                 extendAssembly = Assembly.LoadFile(path);
                                 foreach (Type type in extendAssembly.GetTypes())                                
                                     if (type.GetInterfaces().Contains(typeof(IMailSystemSender)))
@@ -274,7 +274,7 @@ namespace MelveTra
                         // The queued file is deleted only after the send returns without throwing.
                         // If the process dies mid-send, the file stays in EmailCache and is sent
                         // again on the next run.
-                        File.Delete(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName);                 
+                        File.Delete(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName);                 
                         OnEmailSent();
                         sendingMessage = false;
                     }
@@ -287,7 +287,7 @@ namespace MelveTra
                         // copy mail file to EmailProblemCache folder, as we don't want to repeatedly resend it automatically, as we don't want people storing up too many mails only to resend them as spam all at once
                         CheckEmailProblemCacheFolder();                        
                         // move the message file
-                        File.Move(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);                                                  
+                        File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);                                                  
                     }
                 }
                 // This wait gives the one-second pause between passes and is also the exit point.
@@ -304,9 +304,9 @@ namespace MelveTra
 
         public string AttachmentFile(string partialPath)
         {
-            string sourcePath = VelvoVanShared.DatabaseConnectionInfo.LettersPathSaved + partialPath;
+            string sourcePath = ValreRo.DatabaseConnectionInfo.LettersPathSaved + partialPath;
             CheckEmailAttachmentCacheFolder();
-            string destPath = VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache\\" + EmailCacheName(partialPath);
+            string destPath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache\\" + EmailCacheName(partialPath);
             int count = 1;
             string newPath = destPath;
             // write to a destination which doesn't exist
@@ -348,7 +348,7 @@ namespace MelveTra
             {
                 // do we have files in the email problem cache folder?
                 int count = 0;
-                DirectoryInfo directory = new DirectoryInfo(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache");                
+                DirectoryInfo directory = new DirectoryInfo(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache");                
                 // The pattern "*.xml" also matches the "*.email.xml" files the worker moves here.
                 foreach (System.IO.FileInfo file in directory.GetFiles("*.xml"))
                 {
@@ -364,14 +364,14 @@ namespace MelveTra
                         {
                             // A name that already exists in EmailCache makes File.Move throw. That
                             // ends the loop, and the remaining files stay in the problem cache.
-                            File.Move(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + file.Name, VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + file.Name);                            
+                            File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + file.Name, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + file.Name);                            
                         }
                     }
                     else if (result == DialogResult.No)
                     {
                         foreach (System.IO.FileInfo file in directory.GetFiles("*.xml"))
                         {
-                            File.Delete(VelvoVanShared.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + file.Name);                            
+                            File.Delete(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + file.Name);                            
                         }
                     }
                 }

@@ -23,7 +23,7 @@ namespace MelveTra
 		{
 			SettingsExtender exts = SettingsExtender.Instance;
 
-			rootPath = exts.Get("PURGEPATH", @"c:\BLAid Data\local saved letters").ToUpper();
+			rootPath = exts.GetOriginalCase("PURGEPATH", @"c:\BLAid Data\local saved letters");  // its own case: paths are case-sensitive on Linux
 			string centralRootPath = DatabaseConnectionInfo.LettersPathSaved;
 			if (!DatabaseConnectionInfo.StandaloneSelected)
 			{
@@ -36,7 +36,7 @@ namespace MelveTra
 			// and differ ignoring case, and the central path equals the purge root, so deletes
 			// apply only to the local copy.
 			if (exts.Get("PURGEDOCS", "FALSE") == "ENABLED" && DatabaseConnectionInfo.LettersPathSaved.ToUpper() != DatabaseConnectionInfo.CentralLettersPathSaved.ToUpper() &&
-				DatabaseConnectionInfo.LettersPathSaved.Length >= 1 && DatabaseConnectionInfo.CentralLettersPathSaved.Length >= 1 && centralRootPath.ToUpper() == rootPath)
+				DatabaseConnectionInfo.LettersPathSaved.Length >= 1 && DatabaseConnectionInfo.CentralLettersPathSaved.Length >= 1 && centralRootPath.ToUpper() == rootPath.ToUpper())
 			{
 				purgeRequired = true;
 			}

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using VelvoVanShared;
+using ValreRo;
 using TeldaLin;
 using TorviRen.PeopleEditSetTableAdapters;
 using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VelvoVanShared;
+using ValreRo;
 using TeldaLin;
 using System.Xml.Serialization;
 using System.IO;
@@ -60,7 +60,7 @@ namespace TorviRen
                 
                 if (DatabaseConnectionInfo.SqlDb)
                 {
-                    using (VelvoVanShared.UdccSetTableAdapters.SqlUdccTableAdapter tAd = new VelvoVanShared.UdccSetTableAdapters.SqlUdccTableAdapter())
+                    using (ValreRo.UdccSetTableAdapters.SqlUdccTableAdapter tAd = new ValreRo.UdccSetTableAdapters.SqlUdccTableAdapter())
                     {
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;
@@ -72,7 +72,7 @@ namespace TorviRen
                 }
                 else
                 {
-                    using (VelvoVanShared.UdccSetTableAdapters.AccessUdccTableAdapter tAd = new VelvoVanShared.UdccSetTableAdapters.AccessUdccTableAdapter())
+                    using (ValreRo.UdccSetTableAdapters.AccessUdccTableAdapter tAd = new ValreRo.UdccSetTableAdapters.AccessUdccTableAdapter())
                     {
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;
@@ -132,7 +132,7 @@ namespace TorviRen
 
                 if (DatabaseConnectionInfo.SqlDb)
                 {
-                    using (VelvoVanShared.UdccSetTableAdapters.SqlUdccTableAdapter tAd = new VelvoVanShared.UdccSetTableAdapters.SqlUdccTableAdapter())
+                    using (ValreRo.UdccSetTableAdapters.SqlUdccTableAdapter tAd = new ValreRo.UdccSetTableAdapters.SqlUdccTableAdapter())
                     {
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;
@@ -153,7 +153,7 @@ namespace TorviRen
                 }
                 else
                 {
-                    using (VelvoVanShared.UdccSetTableAdapters.AccessUdccTableAdapter tAd = new VelvoVanShared.UdccSetTableAdapters.AccessUdccTableAdapter())
+                    using (ValreRo.UdccSetTableAdapters.AccessUdccTableAdapter tAd = new ValreRo.UdccSetTableAdapters.AccessUdccTableAdapter())
                     {
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 
-using ValbeRia.BLAidSqlDataSetTableAdapters;
 
 using TeldaLin;
 
