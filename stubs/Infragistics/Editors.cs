@@ -356,7 +356,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public string NullText { get; set; }
-        public Appearance NullTextAppearance { get; set; }
+        public Appearance NullTextAppearance { get; set; } = new Appearance();
         public string MaskInput { get; set; }
         public string FormatString { get; set; }
         public int MaxLength { get { return m_TextBox.MaxLength; } set { m_TextBox.MaxLength = value; } }
@@ -545,7 +545,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public ValueListItemsCollection Items { get { return m_Items; } }
         public string NullText { get; set; }
-        public Appearance NullTextAppearance { get; set; }
+        public Appearance NullTextAppearance { get; set; } = new Appearance();
         public int MaxLength { get { return m_Box.MaxLength; } set { m_Box.MaxLength = value; } }
         public ValueListSortStyle SortStyle { get; set; }
 
