@@ -151,3 +151,16 @@ ALTER TABLE ClientDetails ADD COLUMN PartnerNationalInsurance DOUBLE DEFAULT 0;
 ALTER TABLE ClientDetails ADD COLUMN AttendenceAllowance DOUBLE DEFAULT 0;
 ALTER TABLE ClientDetails ADD COLUMN ConflictInput TEXT;
 ALTER TABLE ClientDetails ADD COLUMN ConflictOutput TEXT;
+
+-- 008 BrivaDex claims screens: police station standby (hours on duty) and file reviews, one row per record (RecordID, WorkStationID).
+CREATE TABLE PoliceStationStandby (
+  RecordID INTEGER NOT NULL, WorkStationID INTEGER NOT NULL, EarnerReference TEXT, [Date] DATETIME, PoliceCourtID TEXT,
+  TimeTakenHr INTEGER DEFAULT 0, TimeTakenMin INTEGER DEFAULT 0, HotelExpenses DOUBLE DEFAULT 0, Comment TEXT,
+  PoliceStationStandbyLastUpdate DATETIME, PoliceStationStandbyArchive BOOLEAN DEFAULT 0, ContractNo TEXT, Submitted DATETIME,
+  PageNo INTEGER DEFAULT 0, Cost DOUBLE DEFAULT 0, Synchronized BOOLEAN DEFAULT 0, AddToCDS6 BOOLEAN DEFAULT 0, Print BOOLEAN DEFAULT 0,
+  Value DOUBLE DEFAULT 0, PRIMARY KEY (RecordID, WorkStationID));
+CREATE TABLE FileReview (
+  RecordID INTEGER NOT NULL, WorkStationID INTEGER NOT NULL, EarnerReference TEXT, [Date] DATETIME, FaceToFace BOOLEAN DEFAULT 0,
+  Comment TEXT, FileReviewLastUpdate DATETIME, FileReviewArchive BOOLEAN DEFAULT 0, ContractNo TEXT, Submitted DATETIME,
+  Supervisor TEXT, PageNo INTEGER DEFAULT 0, Value DOUBLE DEFAULT 0, Synchronized BOOLEAN DEFAULT 0, AddToCDS6 BOOLEAN DEFAULT 0,
+  Print BOOLEAN DEFAULT 0, PRIMARY KEY (RecordID, WorkStationID));

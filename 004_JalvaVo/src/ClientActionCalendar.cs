@@ -11,14 +11,14 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
 using ValbeRia;
-using VelvoVanViewInterface;
+using BLAidViewInterface;
 using TeldaLin;
-using VelvoVanShared;
+using ValreRo;
 using AlbeZo;
-using VelvoVanClientRecords;
+using BLAidClientRecords;
 using JalvaVo.ClientActionsViewSetTableAdapters;
 using JalvaVo.ClientActionsEditSetTableAdapters;
-using VelvoVanClientDetails;
+using BLAidClientDetails;
 
 namespace JalvaVo
 {
@@ -82,8 +82,8 @@ namespace JalvaVo
                     sb.AppendLine("");
                     sb.AppendLine("<UFN> for UFN");
                     sb.AppendLine("<CONTRACT> for Contract number");
-                    sb.AppendLine("<I> for Client Initial");
-                    sb.AppendLine("<FIRST> for Client first Name");
+                    sb.AppendLine("<INITIAL> for Client Initial");
+                    sb.AppendLine("<FIRSTNAME> for Client first Name");
                     sb.AppendLine("<SURNAME> for Client Surname");
                     sb.AppendLine("<TITLE> for the Title");
                     sb.AppendLine("<CATEGORY> for the Category ");
@@ -368,7 +368,8 @@ namespace JalvaVo
                     // substituted. Any other text in the format is kept as typed.
                     subject = subject.Replace("<SURNAME>", clientActionsRow["Surname"].ToString());
                     subject = subject.Replace("<FIRSTNAME>", clientActionsRow["FirstName"].ToString());
-                    subject = subject.Replace("<INITIAL>", clientActionsRow["FirstName"].ToString().Substring(0, 1));
+                    // An empty first name gives an empty initial.
+                    subject = subject.Replace("<INITIAL>", new string(clientActionsRow["FirstName"].ToString().Take(1).ToArray()));
                     subject = subject.Replace("<UFN>", clientActionsRow["UFN"].ToString());
                     subject = subject.Replace("<CONTRACT>", contractNo);
                     subject = subject.Replace("<TITLE>", clientActionsRow["Title"] != DBNull.Value ? clientActionsRow["Title"].ToString() : "?");
@@ -893,7 +894,7 @@ namespace JalvaVo
             this.mainTabControl = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.monthView = new Infragistics.Win.UltraWinSchedule.UltraMonthViewMulti();
-            this.clientDetailsControl = new VelvoVanClientDetails.ClientDetailsControl();
+            this.clientDetailsControl = new BLAidClientDetails.ClientDetailsControl();
             this.ultraTabPageControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dayView)).BeginInit();
             this.ultraTabPageControl2.SuspendLayout();
@@ -1308,7 +1309,7 @@ namespace JalvaVo
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _ClientActionView_Toolbars_Dock_Area_Right;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _ClientActionView_Toolbars_Dock_Area_Top;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _ClientActionView_Toolbars_Dock_Area_Bottom;
-        private VelvoVanClientDetails.ClientDetailsControl clientDetailsControl;
+        private BLAidClientDetails.ClientDetailsControl clientDetailsControl;
         private System.Windows.Forms.TableLayoutPanel mainCalendarPanel;
         private Infragistics.Win.UltraWinSchedule.UltraMonthViewMulti monthView;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl mainTabControl;

@@ -13,7 +13,8 @@ namespace JalvaVo
     /// </summary>
     public class ClientActionInterface
     {
-        public static void AddImmediateAction( string agent, string title, string objective, string location, string category )
+        // Location and category may be left out (the claims manager's mark-to-print does).
+        public static void AddImmediateAction( string agent, string title, string objective, string location = "", string category = "" )
         {
             // Read once so the action date, last update, end date and creation date on the new row
             // are all identical.

@@ -161,15 +161,15 @@ namespace JalvaVo
             // Has the file already been printed
             String path = ValreRo.DatabaseConnectionInfo.LettersPathSaved + info.PartialPath;
             // Upper-cased so the already-printed check ignores case. For example, "Letters\a.blw"
-            // and "LETTERS\A.BLW" count as the same document.
-            path = path.ToUpper();
+            // and "LETTERS\A.BLW" count as the same document. The file is opened by its own path.
+            String key = path.ToUpper();
 
             // If it has, because something failed, confirm the printed docs should be printed again
-            if (printedDocs.Contains(path))
+            if (printedDocs.Contains(key))
                 print = TeldaLin.DiagnosticsMediator.Show("Document '" + title + "' has already been printed. Print again?", "Print Doc", MessageBoxButtons.YesNo) == DialogResult.Yes;
 
             // record the fact that the doc has been printed (or just about to be)
-            printedDocs.Add(path);
+            printedDocs.Add(key);
 
             // The path is recorded even when a reprint is declined, so the list can hold
             // duplicates. Contains is unaffected.

@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using AlbeZo;
-using VelvoVanShared;
+using ValreRo;
 using ZalraTro;
 using TeldaLin;
 using ValbeRia;
@@ -176,13 +176,13 @@ namespace JalvaVo
             {
 
                 //SQL DB
-                if (VelvoVanShared.DatabaseConnectionInfo.SqlDb)
+                if (ValreRo.DatabaseConnectionInfo.SqlDb)
                 {
                     using (JalvaVo.ClientActionsEditSetTableAdapters.SqlClientActionsTableAdapter tA = new JalvaVo.ClientActionsEditSetTableAdapters.SqlClientActionsTableAdapter())
                     {
                         // The connection string is replaced before Fill, so the adapter reads the
                         // database currently configured in DatabaseConnectionInfo.
-                        tA.Connection.ConnectionString = VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+                        tA.Connection.ConnectionString = ValreRo.DatabaseConnectionInfo.ConnectionString;
                         tA.ClearBeforeFill = true;
                         // ClearBeforeFill empties the table first, so it holds at most the one
                         // requested action. FillRow and the row-count test below both rely on
@@ -212,7 +212,7 @@ namespace JalvaVo
                     {
                         // The connection string is replaced before Fill, so the adapter reads the
                         // database currently configured in DatabaseConnectionInfo.
-                        tA.Connection.ConnectionString = VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+                        tA.Connection.ConnectionString = ValreRo.DatabaseConnectionInfo.ConnectionString;
                         tA.ClearBeforeFill = true;
                         tA.Fill(actionEditSet.AccessClientActions, clientAction);
 
@@ -246,8 +246,8 @@ namespace JalvaVo
 
             // UFN and ContractNo come from the client currently open. A loaded row overrides them
             // when its columns are not null.
-            initialItem.UFN = VelvoVanClientDetails.ClientDetailsMediator.Instance.UFN;
-            initialItem.ContractNo = VelvoVanClientDetails.ClientDetailsMediator.Instance.ContractNo;
+            initialItem.UFN = BLAidClientDetails.ClientDetailsMediator.Instance.UFN;
+            initialItem.ContractNo = BLAidClientDetails.ClientDetailsMediator.Instance.ContractNo;
 
             initialItem.Objective = "";
             initialItem.Completed = false;
@@ -401,7 +401,7 @@ namespace JalvaVo
                     try
                     {
                         //if the DB is SQL
-                        if (VelvoVanShared.DatabaseConnectionInfo.SqlDb)
+                        if (ValreRo.DatabaseConnectionInfo.SqlDb)
                         {
                             //if a new record
                             if (this.newRecord)
@@ -501,7 +501,7 @@ namespace JalvaVo
                     try
                     {
                         //if the DB is SQL
-                        if (VelvoVanShared.DatabaseConnectionInfo.SqlDb)
+                        if (ValreRo.DatabaseConnectionInfo.SqlDb)
                         {
                             // A fresh adapter with the current connection string sends the row's
                             // added or modified state to the database.
@@ -509,7 +509,7 @@ namespace JalvaVo
                                 new JalvaVo.ClientActionsEditSetTableAdapters.SqlClientActionsTableAdapter())
                             {
                                 //set the connection string
-                                tableAdapt.Connection.ConnectionString = VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+                                tableAdapt.Connection.ConnectionString = ValreRo.DatabaseConnectionInfo.ConnectionString;
                                 //update the table
                                 tableAdapt.Update(this.actionEditSet.SqlClientActions);
                             }
@@ -522,7 +522,7 @@ namespace JalvaVo
                                 new JalvaVo.ClientActionsEditSetTableAdapters.AccessClientActionsTableAdapter())
                             {
                                 //set the connection string
-                                tableAdapt.Connection.ConnectionString = VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
+                                tableAdapt.Connection.ConnectionString = ValreRo.DatabaseConnectionInfo.ConnectionString;
                                 //update the table
                                 tableAdapt.Update(this.actionEditSet.AccessClientActions);
                             }

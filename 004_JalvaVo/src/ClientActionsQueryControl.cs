@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using AlbeZo;
-using VelvoVanSupplierDetailsInterface;
-using VelvoVanShared;
+using BLAidSupplierDetailsInterface;
+using ValreRo;
 
 namespace JalvaVo
 {
@@ -99,6 +99,7 @@ namespace JalvaVo
             bySurnameCheck.Checked = CurrentQuery.bySurname;
             firstNameEditor.Text = CurrentQuery.FirstName;
             byFirstNameCheck.Checked = CurrentQuery.byFirstName;
+            byClientCheck.Checked = CurrentQuery.byClient;
             if ((CurrentQuery.Title != null) && (CurrentQuery.Title.Length > 0))
             {
                 titleEditor.Text = CurrentQuery.Title;

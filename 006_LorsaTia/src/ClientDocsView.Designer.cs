@@ -3,7 +3,7 @@ namespace LorsaTia {
     using System.Windows;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using VelvoVanClientDetails;
+    using BLAidClientDetails;
     using Infragistics.Win.UltraWinToolbars;
     using Infragistics.Win.UltraWinDataSource;
     using Infragistics.Win.UltraWinTabControl;
@@ -213,7 +213,7 @@ namespace LorsaTia {
             this.cancelQueryButton = new Infragistics.Win.Misc.UltraButton();
             this.selectLabel = new Infragistics.Win.Misc.UltraLabel();
             this.queryEditor = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.clientDetailsControl = new VelvoVanClientDetails.ClientDetailsControl();
+            this.clientDetailsControl = new BLAidClientDetails.ClientDetailsControl();
             this._ClientActionView_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.mainToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this._ClientActionView_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();

@@ -13,17 +13,17 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinDataSource;
 
-using VelvoVanShared;
+using ValreRo;
 using TeldaLin;
 using ValbeRia;
 using MelveTra;
-using VelvoVanClientDetails;
-using VelvoVanClientRecords;
+using BLAidClientDetails;
+using BLAidClientRecords;
 using JalvaVo;
 
 namespace LorsaTia
 {
-	public partial class ClientDocsView : System.Windows.Forms.UserControl, VelvoVanViewInterface.IFrameControl, IDiagnosticsDisplay, IClientDetailsConsumer, IClientRecordsConsumer, IClientDocsConsumer
+	public partial class ClientDocsView : System.Windows.Forms.UserControl, BLAidViewInterface.IFrameControl, IDiagnosticsDisplay, IClientDetailsConsumer, IClientRecordsConsumer, IClientDocsConsumer
 	{
 		/// <summary>
 		/// One loaded document plus the button texts for its row. Kept in itemList so the filter
@@ -190,7 +190,7 @@ namespace LorsaTia
        }
       }
 
-      tmp = se.Get("DocExtFileSelect" + index, "");
+      tmp = se.GetOriginalCase("DocExtFileSelect" + index, "");  // a folder: its own case, as paths are case-sensitive on Linux
       string fileName = "";
       DocExtFileSelect des;
       if (tmp.Length > 0)
@@ -296,14 +296,14 @@ namespace LorsaTia
 		{
 			List<string> exportedL = new List<string>();
 			bool ok = true;
-      string path = @"c:\velvovan data\Export";
+      string path = DatabaseConnectionInfo.DataPath + @"\Export";
 			bool purgeSelected = false;
 
 			ExportPath pdlg;
 
 			if (clipBoard)
 			{
-				path = @"c:\velvovan data\Clipboard";
+				path = DatabaseConnectionInfo.DataPath + @"\Clipboard";
 				purgeSelected = true;
 			}
 			else
@@ -389,7 +389,7 @@ namespace LorsaTia
 
 					foreach (UltraGridRow row in mainGrid.Selected.Rows)
 					{
-						sourceFile = VelvoVanShared.DatabaseConnectionInfo.LettersPathSaved + row.Cells["Path"].Value.ToString();
+						sourceFile = ValreRo.DatabaseConnectionInfo.LettersPathSaved + row.Cells["Path"].Value.ToString();
 						fName = row.Cells["Name"].Value.ToString();
 						sourceFile = sourceFile.Replace(".blw", ".doc");
                         // A path with no dot, or ending in one, is exported as .txt.
@@ -611,7 +611,7 @@ namespace LorsaTia
 
         try
         {
-          string savePath = VelvoVanShared.Extra.CheckFileName(letterName);
+          string savePath = ValreRo.Extra.CheckFileName(letterName);
           string nPath = DatabaseConnectionInfo.LettersPathSaved + DocInfo.GlobalDocsPartialPath(di.UFN, di.ContractNo, di.UfnDate, "LETTERS");
           nPath = nPath + @"\" + savePath;
 
@@ -704,8 +704,8 @@ namespace LorsaTia
         {
           mainToolbarsManager.Tools["Doc" + i].SharedProps.Visible = false;
 
-          tmp = VelvoVanShared.SettingsExtender.Instance.GetOriginalCase("DocExtCaption" + i, "");
-          if (!VelvoVanShared.DatabaseConnectionInfo.ReadOnlyLicense && tmp.Length > 0)
+          tmp = ValreRo.SettingsExtender.Instance.GetOriginalCase("DocExtCaption" + i, "");
+          if (!ValreRo.DatabaseConnectionInfo.ReadOnlyLicense && tmp.Length > 0)
           {
             mainToolbarsManager.Tools["Doc" + i].SharedProps.Visible = true;
             mainToolbarsManager.Tools["Doc" + i].SharedProps.Caption = tmp;
@@ -728,7 +728,7 @@ namespace LorsaTia
     {
       lock (lockObj)
       {
-	      searchTerms = VelvoVanShared.QueryParser.ParseString(queryEditor.Text);
+	      searchTerms = ValreRo.QueryParser.ParseString(queryEditor.Text);
       }
     }
 
@@ -1167,15 +1167,15 @@ namespace LorsaTia
 		/// </summary>
 		private void ClientDocsView_Load(object sender, System.EventArgs e)
 		{
-			queryEditor.Text = VelvoVanShared.SettingsExtender.Instance.Get("CLIENT_DOC_QUERY_STRING", "");
+			queryEditor.Text = ValreRo.SettingsExtender.Instance.Get("CLIENT_DOC_QUERY_STRING", "");
 			ParseQuery();
 
-			defaultGrid = VelvoVanShared.GridHelper.GridColumnLoad(mainGrid.DisplayLayout.Bands[0], "CLIENT_DOCS");
+			defaultGrid = ValreRo.GridHelper.GridColumnLoad(mainGrid.DisplayLayout.Bands[0], "CLIENT_DOCS");
 
 			// isolate for code folding
 			{
 				// Merge and both purge tools appear only when ClientDocsEx is "SHOW".
-				bool state = (VelvoVanShared.SettingsExtender.Instance.Get("ClientDocsEx", "HIDE") == "SHOW");
+				bool state = (ValreRo.SettingsExtender.Instance.Get("ClientDocsEx", "HIDE") == "SHOW");
 
 				mainToolbarsManager.Ribbon.Tabs["ClientDocs"].Groups["Options"].Tools["Merge"].SharedProps.Visible = state;
 				mainToolbarsManager.Ribbon.Tabs["ClientDocs"].Groups["Options"].Tools["PurgeArchived"].SharedProps.Visible = state;
@@ -1434,7 +1434,7 @@ namespace LorsaTia
 				}
 				case "ResetGrid":
 				{
-					VelvoVanShared.GridHelper.GridResize(mainGrid.DisplayLayout.Bands[0], defaultGrid);
+					ValreRo.GridHelper.GridResize(mainGrid.DisplayLayout.Bands[0], defaultGrid);
 					break;
 				}
 				case "Restore":
@@ -1446,7 +1446,7 @@ namespace LorsaTia
 				{
 					try
 					{
-						TemplateSelector ts = new TemplateSelector(VelvoVanShared.DatabaseConnectionInfo.DataPath + @"\Office Templates", new string[] { ".DOTX", ".DOT" });
+						TemplateSelector ts = new TemplateSelector(ValreRo.DatabaseConnectionInfo.DataPath + @"\Office Templates", new string[] { ".DOTX", ".DOT" });
 						if (ts.ShowDialog() == DialogResult.OK)
 						{
 							Process.Start(ts.TemplateFile);
@@ -1462,7 +1462,7 @@ namespace LorsaTia
 				{
 					try
 					{
-						TemplateSelector ts = new TemplateSelector(VelvoVanShared.DatabaseConnectionInfo.DataPath + @"\Office Templates", new string[] { ".OFT", ".MSG" });
+						TemplateSelector ts = new TemplateSelector(ValreRo.DatabaseConnectionInfo.DataPath + @"\Office Templates", new string[] { ".OFT", ".MSG" });
 						if (ts.ShowDialog() == DialogResult.OK)
 						{
 							Process.Start(ts.TemplateFile);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Infragistics.Shared;
 using System.Windows.Forms;
 using LorsaTia;
 using System.IO;

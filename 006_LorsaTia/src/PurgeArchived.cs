@@ -47,7 +47,7 @@ namespace LorsaTia {
 
         private void startButton_Click(object sender, EventArgs e) {
             SettingsExtender instance = SettingsExtender.Instance;
-            rootPath = instance.Get("PURGEPATH", @"c:\BLAid Data\local saved letters");
+            rootPath = instance.GetOriginalCase("PURGEPATH", @"c:\BLAid Data\local saved letters");
             string localSavedLettersPath = DatabaseConnectionInfo.LettersPathSaved;
             centralRootPath = DatabaseConnectionInfo.CentralLettersPathSaved;
             // In non-standalone mode the two paths swap roles. CentralLettersPathSaved becomes the

@@ -9,7 +9,6 @@ using TorviRen;
 using ValreRo;
 using BLAidViewInterface;
 
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

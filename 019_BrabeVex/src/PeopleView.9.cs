@@ -4,13 +4,15 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using VelvoVanViewInterface;
+using BLAidViewInterface;
 using TeldaLin;
 using Infragistics.Win.UltraWinGrid;
-using VelvoVanShared;
-using VelvoVanClientDetails;
+using ValreRo;
+using BLAidClientDetails;
 using System.Xml.Serialization;
 using TorviRen;
+using PersonViewSetTableAdapters = TorviRen.PersonViewSetTableAdapters;
+using PeopleEditSetTableAdapters = TorviRen.PeopleEditSetTableAdapters;
 
 namespace BrabeVex
 {
@@ -694,7 +696,6 @@ namespace BrabeVex
             this.restoreButton.Enabled = !archivedMainState && archivedSubState && canArchive && !DatabaseConnectionInfo.ReadOnlyLicense;
         }
                 
-        delegate void UpdateClientDetailsCallback(bool forceImmediateUpdate);
 
         /// <summary>
         /// The client details mediator can call this from another thread, so the call is sent back

@@ -315,7 +315,7 @@ namespace BrabeVex
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.mainTabControl = new UltraTabControl();
             this.ultraTabSharedControlsPage1 = new UltraTabSharedControlsPage();
-            this.clientDetailsControl = new VelvoVanClientDetails.ClientDetailsControl();
+            this.clientDetailsControl = new BLAidClientDetails.ClientDetailsControl();
             this.subTabControl = new UltraTabControl();
             this.ultraTabSharedControlsPage3 = new UltraTabSharedControlsPage();
             this.ultraTabPageControl6.SuspendLayout();

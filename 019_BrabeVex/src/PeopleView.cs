@@ -11,16 +11,15 @@ using ValreRo;
 using TeldaLin;
 using ZalraTro;
 using TorviRen;
+using PeopleEditSetTableAdapters = TorviRen.PeopleEditSetTableAdapters;
 using BLAidViewInterface;
 using ValbeRia;
 using BLAidClientDetails;
 
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinToolbars;
 
 #endregion

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using TeldaLin;
 using TorviRen;
-using VelvoVanShared;
+using ValreRo;
 
 namespace BrabeVex
 {

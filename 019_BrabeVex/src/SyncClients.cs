@@ -5,11 +5,12 @@ using System.Windows.Forms;
 using System.Threading;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using VelvoVanViewInterface;
 using TeldaLin;
-using VelvoVanShared;
+using ValreRo;
 using ZalraTro;
 using TorviRen;
+using SyncSetTableAdapters = TorviRen.SyncSetTableAdapters;
+using PeopleEditSetTableAdapters = TorviRen.PeopleEditSetTableAdapters;
 
 namespace BrabeVex {
     public partial class SyncClients : System.Windows.Forms.Form {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
-using Infragistics.Shared;
 using ValreRo;
 using ValbeRia;
 using ZalraTro.ClientSelectorSetTableAdapters;

@@ -47,7 +47,13 @@ namespace ZalraTro
     {
         Text,
         SubDocument,
-        EmailAddress
+        EmailAddress,
+        // The names the Word (003) and Outlook (016) add-ins handle the same kinds by.
+        Value = Text,
+        File = SubDocument,
+        MacroText = Text,
+        EmbedTextFile = SubDocument,
+        MacroRecipient = EmailAddress
     }
     /// <summary>
     /// CancelAll is separate from Cancel so a caller can stop all remaining tags, not just the

@@ -1,7 +1,7 @@
 using ValbeRia;
 using AlbeZo;
-using VelvoVanShared;
-using VelvoVanSupplierDetailsInterface;
+using ValreRo;
+using BLAidSupplierDetailsInterface;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -72,7 +72,7 @@ namespace ZalraTro {
             // An empty contract number falls back to the current client's contract. A null one
             // throws here.
             if (contractNo.Length < 1) {
-                contractNo = VelvoVanClientDetails.ClientDetailsMediator.Instance.ContractNo;
+                contractNo = BLAidClientDetails.ClientDetailsMediator.Instance.ContractNo;
             }
             object val = SupplierDetailsProvider.Instance[contractNo, key];
             if (val != null) {
@@ -81,7 +81,7 @@ namespace ZalraTro {
             // This runs after formatting and also applies when the default was returned, so the
             // contract number is always passed through ContractNo.ToLong.
             if (key.ToUpper() == "CONTRACTNO") {
-                retVal = VelvoVanSupplierDetailsInterface.ContractNo.ToLong(retVal);
+                retVal = BLAidSupplierDetailsInterface.ContractNo.ToLong(retVal);
             }
             return retVal;
         }

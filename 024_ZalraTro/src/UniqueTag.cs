@@ -5,7 +5,7 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Xml;
-using VelvoVanShared;
+using ValreRo;
 
 namespace ZalraTro
 {

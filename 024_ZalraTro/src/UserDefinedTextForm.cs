@@ -10,9 +10,9 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
-using VelvoVanShared;
+using ValreRo;
 using ValbeRia;
-using VelvoVanClientDetails;
+using BLAidClientDetails;
 using TeldaLin;
 using AlbeZo;
 using TorviRen;
@@ -336,7 +336,7 @@ namespace ZalraTro
 
         public int TagWorkStationID
         {
-            get { return VelvoVanShared.DatabaseConnectionInfo.WorkStationID; }
+            get { return ValreRo.DatabaseConnectionInfo.WorkStationID; }
         }
 
         public IList<FeeEarnerComboItem> TagFeeEarnerComboList
@@ -383,7 +383,7 @@ namespace ZalraTro
         public string TagCompletionDetails(string key, string defaultVal, string format)
         {
             object o = di.CompletionDetails((ClassOfWork)ClientDetailsMediator.Instance.ClaimClass, key, defaultVal);
-            return VelvoVanShared.ObjectFormatter.ToString(o, format);
+            return ValreRo.ObjectFormatter.ToString(o, format);
         }
 
         public string TagSupplierDetails(string contractNo, string key, string defaultVal, string format)

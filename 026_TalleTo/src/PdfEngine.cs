@@ -4,7 +4,7 @@ using System.Linq;
 
 using TeldaLin;
 using ValbeRia;
-using VelvoVanShared;
+using ValreRo;
 using System.IO;
 using iTextSharp.text.pdf;
 

@@ -129,7 +129,15 @@ namespace TalleTo
                 // Add file to client docs and open it
                 bool isPdf = completedPath.ToUpper().IndexOf(".PDF") >= 0;
                 DInfo = ClientDocsInterface.AddImmediateDoc(di, completedPath, isPdf ? "PDF FORMS" : "XLSX FORMS", false, FormName, "", "", 0, 0, true, false, false);
-                System.Diagnostics.Process.Start(completedPath);
+                try
+                {
+                    System.Diagnostics.Process.Start(completedPath);
+                }
+                catch (Exception ex)
+                {
+                    // With no program to open it (as under Mono on Linux) the form stays filed.
+                    TeldaLin.DiagnosticsMediator.Show("Unable to open form: " + ex.Message);
+                }
                 // Set last: setting DialogResult closes the dialog, and callers read DInfo
                 // afterwards.
                 DialogResult = DialogResult.OK;

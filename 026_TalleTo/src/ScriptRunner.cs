@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using ValbeRia;
 using TeldaLin;
-using VelvoVanShared;
+using ValreRo;
 using NCalc;
 using System.Diagnostics;
 using System.Threading;
@@ -230,15 +230,15 @@ namespace TalleTo
                 {
                     AddError("Too many lines evaluated (is there an infinite loop?)");
                 }
-                else if (!cancelled)
+                else if (!cancelled && !Errors)
                 {
                     // The output is built in a shared temp folder and then copied to both the main
                     // and the backup case folders. File.Copy does not overwrite; the timestamped
                     // name to the second keeps clashes unlikely.
                     File.Copy(tempSavePath, workingPath + "\\" + saveFileName);
                     File.Copy(tempSavePath, subSavePath + "\\" + saveFileName);
-                    // Defaults are saved only after a run that completes without being cancelled.
-                    // Answers given in a cancelled run are never remembered.
+                    // Defaults are saved only after a run that completes without being cancelled
+                    // or failing. Answers given in such a run are never remembered.
                     WriteDefaultInputs();
                 }
 

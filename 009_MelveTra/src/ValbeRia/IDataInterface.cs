@@ -42,7 +42,10 @@ namespace ValbeRia
 
         PRI = 8,
 
-        NC = 99
+        NC = 99,
+
+        // 026 scripts that name no class (or an unknown one) take the current class.
+        Unknown = Current
     }
 
     /// <summary>
@@ -56,7 +59,15 @@ namespace ValbeRia
         Travel = 0x4,
         Waiting = 0x8,
         Narrative = 0x10,
-        NonChargable = 0x20
+        NonChargable = 0x20,
+
+        // Letters of the 024/026 tags: P is the profit work, as in their default "PDTW"; no letter
+        // is Unknown, i.e. all.
+        Unknown = All,
+        Preparation = Profit,
+        Disbursement = Disbursements,
+        Attendance = 0x40,
+        Advocacy = 0x80
     }
 
     public interface IClientSelectConsumer
