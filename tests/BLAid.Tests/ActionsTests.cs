@@ -35,6 +35,7 @@ namespace BLAid.Tests
             DatabaseConnectionInfo.DbPath = db;
             DatabaseConnectionInfo.ReadOnlyLicense = false;
             DatabaseConnectionInfo.DataPath = dir;
+            TestDb.AddSettings(dir);
             DatabaseConnectionInfo.LettersPath = dir + "/Letters";
             DatabaseConnectionInfo.LettersPathSaved = dir + "/Saved/";
             Favorites.Instance.LettersPath = DatabaseConnectionInfo.LettersPath;

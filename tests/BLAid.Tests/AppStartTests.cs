@@ -22,7 +22,7 @@ namespace BLAid.Tests
         public void AppStartRunsTheConfiguredProgramWithItsArgumentsAndVersion()
         {
             string dir = NewFolder();
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppStart.exe"), Path.Combine(dir, "AppStart.exe"));
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(AppStartTests).Assembly.Location), "AppStart.exe"), Path.Combine(dir, "AppStart.exe"));
             string script = Path.Combine(dir, "prog.sh");
             File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + dir + "/args.txt\"\n");
             Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();

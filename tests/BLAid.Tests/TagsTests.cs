@@ -30,6 +30,7 @@ namespace BLAid.Tests
             DatabaseConnectionInfo.SqlDb = false;
             DatabaseConnectionInfo.DbPath = db;
             DatabaseConnectionInfo.DataPath = dir;
+            TestDb.AddSettings(dir);
             DatabaseConnectionInfo.LettersPath = dir + "\\Letters";
             DatabaseConnectionInfo.LettersPathSaved = dir + "\\Saved";
             Directory.CreateDirectory(dir);

@@ -13,7 +13,7 @@ namespace BLAid.Tests
         {
             get
             {
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                string dir = Path.GetDirectoryName(typeof(TestDb).Assembly.Location);
                 while (dir != null && !File.Exists(Path.Combine(dir, "BLAid.sln")))
                 {
                     dir = Path.GetDirectoryName(dir.TrimEnd('/'));
@@ -44,12 +44,18 @@ namespace BLAid.Tests
         public static string UseTempData()
         {
             string dataPath = Path.Combine(Path.GetTempPath(), "blaid-data-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dataPath);
-            File.Copy(Create("BLAidSettings"), Path.Combine(dataPath, "BLAidSettings.mdb"));
+            AddSettings(dataPath);
             ValreRo.DatabaseConnectionInfo.SqlDb = false;
             ValreRo.DatabaseConnectionInfo.DbPath = Create("BLAid");
             ValreRo.DatabaseConnectionInfo.DataPath = dataPath;
             return dataPath;
+        }
+
+        /// <summary>Puts a new settings database in a data folder, where the program looks for it.</summary>
+        public static void AddSettings(string dataPath)
+        {
+            Directory.CreateDirectory(dataPath);
+            File.Copy(Create("BLAidSettings"), Path.Combine(dataPath, "BLAidSettings.mdb"), true);
         }
 
         /// <summary>Runs SQL (e.g. test rows) on a database made by Create.</summary>
