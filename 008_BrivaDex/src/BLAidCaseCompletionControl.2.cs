@@ -11,9 +11,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 #if DEBUG
-using Keyoti.RapidSpell;
 #endif
-using CrystalDecisions;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
@@ -23,19 +21,12 @@ using MelbeNor;
 using ValreRo;
 using ZalraTro;
 using BLAidViewInterface;
-using BLAidClientTypes;
 using BLAidClientRecords;
-using LSC.BLAidConflictCheck;
 using JalvaVo;
 
-using BLAidSharedDialogs;
-using BLAidStandardReports;
 using AlbeZo;
-using BLAidFeeEarnersDialogs;
 using PelmeRa;
 using TeldaLin;
-using BLAidCaseEvents;
-using BLAidClientClaims;
 using System.Windows.Forms;
 
 

@@ -6,12 +6,8 @@ using Infragistics.Win.Misc;
 using ValreRo;
 using AlbeZo;
 using BLAidViewInterface;
-using CustomDataTypes;
 using TeldaLin;
-using TalleToContract;
 using JalvaVo;
-using MelbeNorContract;
-using BLAidDataEngine;
 using Infragistics.Win.UltraWinEditors;
 using BLAidClientRecords; 
 

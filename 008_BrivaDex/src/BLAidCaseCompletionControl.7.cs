@@ -11,7 +11,6 @@ using ValbeRia;
 using ValreRo;
 using BLAidClientDetails;
 using Infragistics.Win.UltraWinSchedule;
-using BLAidClients;
 using BLAidClientRecords;
 using TorviRen;
 using DrataVo;

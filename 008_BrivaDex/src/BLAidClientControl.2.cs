@@ -511,7 +511,7 @@ namespace BrivaDex
                 break;
               }
 
-              ReportView clientReportView = new ReportView(globals, "ClientReport", globals.m_ClaimClass.ToString(), "", "", "", "", "",
+              ReportView clientReportView = new ReportView(globals, "ClientReport", new string[] { globals.m_ClaimClass.ToString(), "", "", "", "", "" },
                 new ReportLoadingForm(), true);
               clientReportView.Owner = (Form)globals.Frame;
               clientReportView.ShowDialog();
@@ -522,8 +522,8 @@ namespace BrivaDex
                 break;
               }
 
-              ReportView shortClientReportView = new ReportView(globals, "ShortClientReport", globals.m_ClaimClass.ToString(), "", "",
-                "", "", "",
+              ReportView shortClientReportView = new ReportView(globals, "ShortClientReport", new string[] { globals.m_ClaimClass.ToString(), "", "",
+                "", "", "" },
                 new ReportLoadingForm(), true);
               shortClientReportView.Owner = (Form)globals.Frame;
               shortClientReportView.ShowDialog();
@@ -535,7 +535,7 @@ namespace BrivaDex
                 String wid = mainGrid.Selected.Rows[0].Cells["WorkstationID"].Value.ToString();
                 String rid = mainGrid.Selected.Rows[0].Cells["RecordID"].Value.ToString();
                 if( UpdateRecords() ) {
-                  ReportView fileNoteView = new ReportView(globals, "ClaimNote", wid, rid, "", "", "", "", new ReportLoadingForm(),
+                  ReportView fileNoteView = new ReportView(globals, "ClaimNote", new string[] { wid, rid, "", "", "", "" }, new ReportLoadingForm(),
                     true);
                   fileNoteView.Owner = (Form)globals.Frame;
                   fileNoteView.ShowDialog();

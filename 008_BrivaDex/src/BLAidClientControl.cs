@@ -18,7 +18,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.Editors;
 using BrivaDex.BLAidAccessDataSetTableAdapters;
 using BrivaDex.BLAidSQLDataSetTableAdapters;
 using JalvaVo;

@@ -17,7 +17,8 @@ using BLAidViewInterface;
 using ValbeRia;
 using BLAidClientRecords;
 using System.Diagnostics;
-using System.Data.OleDb;
+using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
+using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 using MelbeNor;
@@ -388,7 +389,7 @@ namespace BrivaDex
                         {
                             string updateCommand = "UPDATE [ClientDetails] SET [ClientDetailsArchive] = " + ((int)type == (int)ArchiveType.Archive ? "TRUE" : "FALSE")
                                 + ",[Deleted] = " + (type == ArchiveType.Delete ? "TRUE" : "FALSE")
-                                + ",[ClientDetailsLastUpdate] = '" + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToString("HH:mm:ss")
+                                + ",[ClientDetailsLastUpdate] = '" + DateTime.Now.ToString("yyyy-MM-dd") + " " + DateTime.Now.ToString("HH:mm:ss")
                                 + "' WHERE [ContractNo] = ? AND [UFN] = ?";
                             OleDbCommand command = new OleDbCommand(updateCommand, dbConnection);
                             command.CommandType = System.Data.CommandType.Text;

@@ -7,16 +7,13 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinProgressBar;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinScrollBar;
 using Infragistics.Win.UltraWinMaskedEdit;
-using Infragistics.Win.AppStyling;
 
 using BLAidViewInterface;
 using TeldaLin;
-using BLAidSharedControls;
 
 
 

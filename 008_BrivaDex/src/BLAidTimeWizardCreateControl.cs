@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using TeldaLin;
 using BLAidViewInterface;
-using Keyoti.RapidSpell;
 
 namespace BrivaDex
 {
@@ -819,8 +818,8 @@ namespace BrivaDex
             // 
             // codeList
             // 
-            this.codeList.DataSource = this.blaidAccessDataSet;
-            this.codeList.DisplayMember = "CostCodes.CostDescription";
+            this.codeList.DataSource = this.blaidAccessDataSet.CostCodes;
+            this.codeList.DisplayMember = "CostDescription";
             this.codeList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.codeList.FormattingEnabled = true;
             this.codeList.Location = new System.Drawing.Point(223, 30);
@@ -828,7 +827,7 @@ namespace BrivaDex
             this.codeList.Name = "codeList";
             this.codeList.Size = new System.Drawing.Size(203, 368);
             this.codeList.TabIndex = 7;
-            this.codeList.ValueMember = "CostCodes.CostID";
+            this.codeList.ValueMember = "CostID";
             this.codeList.DoubleClick += new System.EventHandler(this.codeList_DoubleClick);
             // 
             // blaidSQLDataSet

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using DrataVo;
-using BLAidKeyValue;
 using ZalraTro.Shared;
 using Infragistics.Win;
 using ValreRo;

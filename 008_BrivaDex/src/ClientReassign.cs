@@ -1,18 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
+using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
+using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
+using OleDbType = System.Data.DbType;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using BrivaDex.VelvoVanSQLDataSetTableAdapters;
-using BrivaDex.VelvoVanAccessDataSetTableAdapters;
+using BrivaDex.BLAidSQLDataSetTableAdapters;
+using BrivaDex.BLAidAccessDataSetTableAdapters;
 using TeldaLin;
 using MelveTra;
-using VelvoVanShared;
+using ValreRo;
 using ZalraTro;
 using System.Data.SqlClient;
 
@@ -56,8 +58,8 @@ namespace BrivaDex
         private System.Windows.Forms.Label separator2Label;
         private System.Windows.Forms.Label separator1Label;
         private System.Windows.Forms.Label ufn2Label;
-        private VelvoVanAccessDataSet velvovanAccessDataSet;
-        private VelvoVanSQLDataSet velvovanSQLDataSet;
+        private BLAidAccessDataSet blaidAccessDataSet;
+        private BLAidSQLDataSet blaidSQLDataSet;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource contractNoDataSource;
         private Infragistics.Win.UltraWinGrid.UltraCombo contractCombo;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager mainToolbarsManager;
@@ -87,7 +89,7 @@ namespace BrivaDex
         private void LoadClient()
         {
             TableInit.ContractNo(contractNoDataSource, contractCombo);
-            details = globals.ClientFind(velvovanAccessDataSet, velvovanSQLDataSet, globals.m_ClientContractNo, globals.m_ClientUFN);
+            details = globals.ClientFind(blaidAccessDataSet, blaidSQLDataSet, globals.m_ClientContractNo, globals.m_ClientUFN);
             if (details != null)
             {
                 SetUFN(details.ufn);
@@ -257,12 +259,12 @@ namespace BrivaDex
                         // OleDb binds '?' by position, so parameters must be added in placeholder
                         // order: new contract, new UFN, the date only when the command has a
                         // UFNDate column, then old contract and old UFN.
-                        uc.Parameters.AddWithValue("?", GetContractNo());
-                        uc.Parameters.AddWithValue("?", GetUFN());
+                        uc.Parameters.AddWithValue("", GetContractNo());
+                        uc.Parameters.AddWithValue("", GetUFN());
                         if (useDateSet.ContainsKey(tableName) && useDateSet[tableName])
-                            uc.Parameters.Add("?", OleDbType.Date).Value = oldDate;
-                        uc.Parameters.AddWithValue("?", oldContractNo ?? "");
-                        uc.Parameters.AddWithValue("?", oldUFN ?? "");
+                            uc.Parameters.Add("", OleDbType.Date).Value = oldDate;
+                        uc.Parameters.AddWithValue("", oldContractNo ?? "");
+                        uc.Parameters.AddWithValue("", oldUFN ?? "");
                         try
                         {
                             uc.ExecuteNonQuery();
@@ -296,13 +298,13 @@ namespace BrivaDex
                         + ",0.0,0.0,0.0)";
                     OleDbCommand cc = new OleDbCommand(ccCommand, ucCon);
                     cc.CommandType = System.Data.CommandType.Text;
-                    cc.Parameters.AddWithValue("?", oldContractNo ?? "");
-                    cc.Parameters.AddWithValue("?", oldUFN ?? "");
-                    cc.Parameters.Add("?", OleDbType.Date).Value = oldDate;
-                    cc.Parameters.Add("?", OleDbType.Date).Value = DateTime.Today;
-                    cc.Parameters.AddWithValue("?", (details != null ? details.surname : "UNKNOWN") ?? "");
-                    cc.Parameters.AddWithValue("?", (details != null ? details.firstName : "UNKNOWN") ?? "");
-                    cc.Parameters.Add("?", OleDbType.Date).Value = DateTime.Now;
+                    cc.Parameters.AddWithValue("", oldContractNo ?? "");
+                    cc.Parameters.AddWithValue("", oldUFN ?? "");
+                    cc.Parameters.Add("", OleDbType.Date).Value = oldDate;
+                    cc.Parameters.Add("", OleDbType.Date).Value = DateTime.Today;
+                    cc.Parameters.AddWithValue("", (details != null ? details.surname : "UNKNOWN") ?? "");
+                    cc.Parameters.AddWithValue("", (details != null ? details.firstName : "UNKNOWN") ?? "");
+                    cc.Parameters.Add("", OleDbType.Date).Value = DateTime.Now;
                     try
                     {
                         cc.ExecuteNonQuery();
@@ -484,29 +486,29 @@ namespace BrivaDex
         private bool CurrentUFN()
         {
             bool result = false;
-            if (VelvoVanShared.DatabaseConnectionInfo.SqlDb)
+            if (ValreRo.DatabaseConnectionInfo.SqlDb)
             {
-                VelvoVanSQLDataSetTableAdapters.ClientFindTableAdapter clientFindTableAdapter = new VelvoVanSQLDataSetTableAdapters.ClientFindTableAdapter();
+                BLAidSQLDataSetTableAdapters.ClientFindTableAdapter clientFindTableAdapter = new BLAidSQLDataSetTableAdapters.ClientFindTableAdapter();
                 // Cleared first so rows left from an earlier check do not count as a clash.
-                velvovanSQLDataSet.ClientFind.Clear();
-                clientFindTableAdapter.Connection.ConnectionString = VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
-                clientFindTableAdapter.Fill(velvovanSQLDataSet.ClientFind, GetUFN(), GetContractNo());
+                blaidSQLDataSet.ClientFind.Clear();
+                clientFindTableAdapter.Connection.ConnectionString = ValreRo.DatabaseConnectionInfo.ConnectionString;
+                clientFindTableAdapter.Fill(blaidSQLDataSet.ClientFind, GetUFN(), GetContractNo());
                 clientFindTableAdapter.Dispose();
                 //The current unique file number exists in the database
-                if (velvovanSQLDataSet.ClientFind.Rows.Count != 0)
+                if (blaidSQLDataSet.ClientFind.Rows.Count != 0)
                 {
                     result = true;
                 }
             }
             else
             {
-                VelvoVanAccessDataSetTableAdapters.ClientFindTableAdapter clientFindTableAdapter = new VelvoVanAccessDataSetTableAdapters.ClientFindTableAdapter();
-                velvovanAccessDataSet.ClientFind.Clear();
-                clientFindTableAdapter.Connection.ConnectionString = VelvoVanShared.DatabaseConnectionInfo.ConnectionString;
-                clientFindTableAdapter.Fill(velvovanAccessDataSet.ClientFind, GetUFN(), GetContractNo());
+                BLAidAccessDataSetTableAdapters.ClientFindTableAdapter clientFindTableAdapter = new BLAidAccessDataSetTableAdapters.ClientFindTableAdapter();
+                blaidAccessDataSet.ClientFind.Clear();
+                clientFindTableAdapter.Connection.ConnectionString = ValreRo.DatabaseConnectionInfo.ConnectionString;
+                clientFindTableAdapter.Fill(blaidAccessDataSet.ClientFind, GetUFN(), GetContractNo());
                 clientFindTableAdapter.Dispose();
                 //The current unique file number exists in the database
-                if (velvovanAccessDataSet.ClientFind.Rows.Count != 0)
+                if (blaidAccessDataSet.ClientFind.Rows.Count != 0)
                 {
                     result = true;
                 }
@@ -645,8 +647,8 @@ namespace BrivaDex
             this.separator2Label = new System.Windows.Forms.Label();
             this.separator1Label = new System.Windows.Forms.Label();
             this.ufn2Label = new System.Windows.Forms.Label();
-            this.velvovanAccessDataSet = new VelvoVanAccessDataSet();
-            this.velvovanSQLDataSet = new VelvoVanSQLDataSet();
+            this.blaidAccessDataSet = new BLAidAccessDataSet();
+            this.blaidSQLDataSet = new BLAidSQLDataSet();
             this.contractNoDataSource = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             this.contractCombo = new Infragistics.Win.UltraWinGrid.UltraCombo();
             this.ClientReassign_Fill_Panel = new System.Windows.Forms.Panel();
@@ -661,8 +663,8 @@ namespace BrivaDex
             ((System.ComponentModel.ISupportInitialize)(this.officeCodeEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ufn2Editor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ufnDate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanAccessDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanSQLDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidAccessDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidSQLDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractNoDataSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractCombo)).BeginInit();
             this.ClientReassign_Fill_Panel.SuspendLayout();
@@ -803,15 +805,15 @@ namespace BrivaDex
             this.ufn2Label.TabIndex = 19;
             this.ufn2Label.Text = "&UFN:";
             // 
-            // velvovanAccessDataSet
+            // blaidAccessDataSet
             // 
-            this.velvovanAccessDataSet.DataSetName = "VelvoVanAccessDataSet";
-            this.velvovanAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.blaidAccessDataSet.DataSetName = "BLAidAccessDataSet";
+            this.blaidAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // velvovanSQLDataSet
+            // blaidSQLDataSet
             // 
-            this.velvovanSQLDataSet.DataSetName = "VelvoVanSQLDataSet";
-            this.velvovanSQLDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.blaidSQLDataSet.DataSetName = "BLAidSQLDataSet";
+            this.blaidSQLDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // contractNoDataSource
             // 
@@ -1032,8 +1034,8 @@ namespace BrivaDex
             ((System.ComponentModel.ISupportInitialize)(this.officeCodeEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ufn2Editor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ufnDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanAccessDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanSQLDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidAccessDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidSQLDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractNoDataSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractCombo)).EndInit();
             this.ClientReassign_Fill_Panel.ResumeLayout(false);

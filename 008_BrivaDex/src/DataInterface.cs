@@ -472,7 +472,7 @@ namespace BrivaDex
         {
             object rc = defaultValue;
 
-            if (classOfWork == ClassOfWork.curr)
+            if (classOfWork == ClassOfWork.Current)
             {
                 classOfWork = (ClassOfWork)globals.m_ClaimClass;
             }
@@ -599,19 +599,19 @@ namespace BrivaDex
             {
                 timeRecords = new List<Dictionary<string, object>>();
                 currentTimeRecordIndex = 0;
-                if (classOfWork == ClassOfWork.curr)
+                if (classOfWork == ClassOfWork.Current)
                 {
                     classOfWork = (ClassOfWork)globals.m_ClaimClass;
                 }
                 // Each work type selected in the flags passes its code 1 to 6, and unselected
-                // types pass 99. A type of 0 selects all six. For example, meetings | travel
+                // types pass 99. A type of 0 selects all six. For example, Profit | Waiting
                 // passes 1, 99, 99, 4, 99, 99.
-                int typeCode1 = ((type & TypeOfWork.meetings) != 0 || type == 0) ? 1 : 99;
-                int typeCode2 = ((type & TypeOfWork.telephone) != 0 || type == 0) ? 2 : 99;
-                int typeCode3 = ((type & TypeOfWork.postage) != 0 || type == 0) ? 3 : 99;
-                int typeCode4 = ((type & TypeOfWork.travel) != 0 || type == 0) ? 4 : 99;
-                int typeCode5 = ((type & TypeOfWork.telephonic) != 0 || type == 0) ? 5 : 99;
-                int typeCode6 = ((type & TypeOfWork.disbursements) != 0 || type == 0) ? 6 : 99;
+                int typeCode1 = ((type & TypeOfWork.Profit) != 0 || type == 0) ? 1 : 99;
+                int typeCode2 = ((type & TypeOfWork.Disbursements) != 0 || type == 0) ? 2 : 99;
+                int typeCode3 = ((type & TypeOfWork.Travel) != 0 || type == 0) ? 3 : 99;
+                int typeCode4 = ((type & TypeOfWork.Waiting) != 0 || type == 0) ? 4 : 99;
+                int typeCode5 = ((type & TypeOfWork.Narrative) != 0 || type == 0) ? 5 : 99;
+                int typeCode6 = ((type & TypeOfWork.NonChargable) != 0 || type == 0) ? 6 : 99;
 
                 LettersTimeRecords.LettersClaimsSQLDataTable sqlRecords = null;
                 LettersTimeRecords.LettersClaimsAccessDataTable accessRecords = null;

@@ -6,16 +6,14 @@ using System.Diagnostics;
 using System.Security.Principal;
 
 using ValbeRia;
-using VelvoVanClientRecords;
-using VelvoVanClientDetails;
-using VelvoVanShared;
+using BLAidClientRecords;
+using BLAidClientDetails;
+using ValreRo;
 using MiviTro;
-using VelvoVanViewInterface;
-using VelvoVanClientClaimsInterface;
+using BLAidViewInterface;
 using ZalraTro;
-using VelvoVanPoliceSchemeInterface;
 using AlbeZo;
-using VelvoVanSupplierDetailsInterface;
+using BLAidSupplierDetailsInterface;
 using System.ServiceModel.Security;
 
 namespace BrivaDex
@@ -82,7 +80,7 @@ namespace BrivaDex
 
         public int UpdateType;
         // Pointer to claims manager log window functionality
-        public VelvoVanLog umcLog;
+        public BLAidLog umcLog;
 
         // Private constructor
         private Globals()
@@ -105,7 +103,7 @@ namespace BrivaDex
         /// <summary>
         /// UI to which this plugin should be added
         /// </summary>
-        public VelvoVanFrame Frame { get; set; }
+        public BLAidFrame Frame { get; set; }
 
         /// <summary>
         /// Data Interface object to use for saving and retrieving data
@@ -287,7 +285,7 @@ namespace BrivaDex
         /// </summary>
         /// <param name="costID">Cost ID to find</param>
         /// <returns>Cost code details object if found, null otherwise</returns>
-        public CostCodeEntry GetCostCode(int costID, VelvoVanAccessDataSet accessSet, VelvoVanSQLDataSet sqlSet)
+        public CostCodeEntry GetCostCode(int costID, BLAidAccessDataSet accessSet, BLAidSQLDataSet sqlSet)
         {
             // Cache check
             if (costCodeDictionary.ContainsKey(costID))
@@ -303,14 +301,14 @@ namespace BrivaDex
             if (DatabaseConnectionInfo.SqlDb)
             {
 
-                VelvoVanSQLDataSet set = sqlSet;
+                BLAidSQLDataSet set = sqlSet;
                 // When the caller passes no data set, a temporary one is used. When one is passed,
                 // its SingleCostCodes table is cleared and refilled.
                 if (set == null)
                 {
-                    set = new VelvoVanSQLDataSet();
+                    set = new BLAidSQLDataSet();
                 }
-                using (BrivaDex.VelvoVanSQLDataSetTableAdapters.SingleCostCodesTableAdapter adapter = new BrivaDex.VelvoVanSQLDataSetTableAdapters.SingleCostCodesTableAdapter())
+                using (BrivaDex.BLAidSQLDataSetTableAdapters.SingleCostCodesTableAdapter adapter = new BrivaDex.BLAidSQLDataSetTableAdapters.SingleCostCodesTableAdapter())
                 {
                     adapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                     adapter.ClearBeforeFill = true;
@@ -320,12 +318,12 @@ namespace BrivaDex
             }
             else
             {
-                VelvoVanAccessDataSet set = accessSet;
+                BLAidAccessDataSet set = accessSet;
                 if (set == null)
                 {
-                    set = new VelvoVanAccessDataSet();
+                    set = new BLAidAccessDataSet();
                 }
-                using (BrivaDex.VelvoVanAccessDataSetTableAdapters.SingleCostCodesTableAdapter adapter = new BrivaDex.VelvoVanAccessDataSetTableAdapters.SingleCostCodesTableAdapter())
+                using (BrivaDex.BLAidAccessDataSetTableAdapters.SingleCostCodesTableAdapter adapter = new BrivaDex.BLAidAccessDataSetTableAdapters.SingleCostCodesTableAdapter())
                 {
                     adapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                     adapter.ClearBeforeFill = true;
@@ -401,7 +399,7 @@ namespace BrivaDex
         /// <summary>
         /// Get the crown court grade of a fee earner, "X" if not known
         /// </summary>
-        public string GetCrownCourtGrade(string earnerRef, VelvoVanAccessDataSet accessSet, VelvoVanSQLDataSet sqlSet)
+        public string GetCrownCourtGrade(string earnerRef, BLAidAccessDataSet accessSet, BLAidSQLDataSet sqlSet)
         {
             string grade = "X";
             try
@@ -440,7 +438,7 @@ namespace BrivaDex
         }
 
         // This function is currently only used to get the London rate and thus claim class from the database based on the UFN.
-        public ClientFindDetails ClientFind(VelvoVanAccessDataSet accessSet, VelvoVanSQLDataSet sqlSet, string contractNo, string ufn)
+        public ClientFindDetails ClientFind(BLAidAccessDataSet accessSet, BLAidSQLDataSet sqlSet, string contractNo, string ufn)
         {
             // The data set for the backend in use must be non-null; otherwise the exception is
             // caught and null is returned. Only the first matching row is used.
@@ -452,7 +450,7 @@ namespace BrivaDex
                 // Use SQL backend if in use
                 if (DatabaseConnectionInfo.SqlDb)
                 {
-                    VelvoVanSQLDataSetTableAdapters.ClientFindTableAdapter RecordsAdapter = new VelvoVanSQLDataSetTableAdapters.ClientFindTableAdapter();
+                    BLAidSQLDataSetTableAdapters.ClientFindTableAdapter RecordsAdapter = new BLAidSQLDataSetTableAdapters.ClientFindTableAdapter();
                     RecordsAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                     RecordsAdapter.ClearBeforeFill = true;
                     // Any failure before a row is found returns null.
@@ -465,7 +463,7 @@ namespace BrivaDex
                 }
                 else
                 {
-                    VelvoVanAccessDataSetTableAdapters.ClientFindTableAdapter RecordsAdapter = new VelvoVanAccessDataSetTableAdapters.ClientFindTableAdapter();
+                    BLAidAccessDataSetTableAdapters.ClientFindTableAdapter RecordsAdapter = new BLAidAccessDataSetTableAdapters.ClientFindTableAdapter();
                     RecordsAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                     RecordsAdapter.ClearBeforeFill = true;
                     RecordsAdapter.Fill(accessSet.ClientFind, ufn, contractNo);

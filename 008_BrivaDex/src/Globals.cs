@@ -608,7 +608,7 @@ namespace BrivaDex
 			    }
 			    
 			    // compare them, copying newer on top, and creating new ones if not exist
-			    foreach (string sKey in sourceDocs.Keys)
+			    foreach (string sKey in new List<string>(sourceDocs.Keys))
 			    {
 				    if (!destDocs.ContainsKey(sKey))
 				    {

@@ -131,7 +131,7 @@ namespace BrivaDex
 			// either are ignored.
 			for (int i = 0; ; i++)
 			{
-				item = VelvoVanShared.UserSettings.GetValue("PoliceFavorite" + i +
+				item = ValreRo.UserSettings.GetValue("PoliceFavorite" + i +
 					(period == PoliceContractPeriod.Pre2010 ? "" :
                     (period == PoliceContractPeriod.Early2010 ? "-2010" : "-2010-2") ), "").ToString();
 				if (item.Length == 0 || addedFavouriteIDs.ContainsKey(item)) break;
@@ -206,7 +206,7 @@ namespace BrivaDex
 			// Key numbers follow the data source order, not the grid's sorted view.
 			foreach (UltraDataRow dr in favoriteDataSource.Rows)
 			{
-				VelvoVanShared.UserSettings.SetValue("PoliceFavorite" + ind +
+				ValreRo.UserSettings.SetValue("PoliceFavorite" + ind +
 					(period == PoliceContractPeriod.Pre2010 ? "" :
                     (period == PoliceContractPeriod.Early2010 ? "-2010" : "-2010-2")), dr["Identifier"] + " - " +
 					dr["Name"]);
@@ -214,7 +214,7 @@ namespace BrivaDex
 			}
 			// Blanks the key after the last entry so the next load stops there. Without it,
 			// entries left from a longer earlier list would be read back.
-			VelvoVanShared.UserSettings.SetValue("PoliceFavorite" + ind +
+			ValreRo.UserSettings.SetValue("PoliceFavorite" + ind +
 				(period == PoliceContractPeriod.Pre2010 ? "" :
                 (period == PoliceContractPeriod.Early2010 ? "-2010" : "-2010-2")), "");
 		}

@@ -13,7 +13,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using TeldaLin;
-using VelvoVanShared;
+using ValreRo;
 using MelveTra;
 
 namespace BrivaDex
@@ -507,7 +507,7 @@ namespace BrivaDex
 				checkPt = 2;
 				// The stored value is upper-cased before comparing, so the "true" written in the
 				// catch below still counts.
-				bool VatAlternate = VelvoVanShared.SettingsExtender.Instance.Get("VatAlternate", "FALSE").ToUpper() == "TRUE";
+				bool VatAlternate = ValreRo.SettingsExtender.Instance.Get("VatAlternate", "FALSE").ToUpper() == "TRUE";
 
 				StringBuilder vatFormula = new StringBuilder();
 
@@ -1245,7 +1245,7 @@ namespace BrivaDex
 			{
 				// The comparison is exact, so only "TRUE" switches the mode, and the mode is not
 				// reset for later prints on this form.
-				if (VelvoVanShared.SettingsExtender.Instance.Get("SapOutputCTRL", "FALSE") == "TRUE")
+				if (ValreRo.SettingsExtender.Instance.Get("SapOutputCTRL", "FALSE") == "TRUE")
 				{
 					reportViewer.PrintMode = CrystalDecisions.Windows.Forms.PrintMode.PrintOutputController;
 				}

@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
-using VelvoVanShared;
+using ValreRo;
 using TeldaLin;
 using AlbeZo;
-using VelvoVanSupplierDetailsInterface;
+using BLAidSupplierDetailsInterface;
 using LorsaTia;
 using JalvaVo;
-using VelvoVanClientRecords;
+using BLAidClientRecords;
 
 namespace BrivaDex
 {
@@ -332,7 +332,7 @@ namespace BrivaDex
             }
         }
 
-        public static void CostCodes(VelvoVanAccessDataSet accessSet, VelvoVanSQLDataSet sqlSet, UltraCombo combo, ListBox listbox)
+        public static void CostCodes(BLAidAccessDataSet accessSet, BLAidSQLDataSet sqlSet, UltraCombo combo, ListBox listbox)
         {
             Globals theGlobals = Globals.GetInstance();
 
@@ -351,7 +351,7 @@ namespace BrivaDex
                         listbox.DataSource = sqlSet;
                     }
 
-                    using (VelvoVanSQLDataSetTableAdapters.CostCodesTableAdapter costCodesTableAdapter = new VelvoVanSQLDataSetTableAdapters.CostCodesTableAdapter())
+                    using (BLAidSQLDataSetTableAdapters.CostCodesTableAdapter costCodesTableAdapter = new BLAidSQLDataSetTableAdapters.CostCodesTableAdapter())
                     {
                         costCodesTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         // Clearing before the fill keeps repeated calls from adding duplicate
@@ -362,7 +362,7 @@ namespace BrivaDex
                 }
                 else
                 {
-                    using (VelvoVanAccessDataSetTableAdapters.CostCodesTableAdapter costCodesTableAdapter = new VelvoVanAccessDataSetTableAdapters.CostCodesTableAdapter())
+                    using (BLAidAccessDataSetTableAdapters.CostCodesTableAdapter costCodesTableAdapter = new BLAidAccessDataSetTableAdapters.CostCodesTableAdapter())
                     {
                         costCodesTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         costCodesTableAdapter.ClearBeforeFill = true;
@@ -378,7 +378,7 @@ namespace BrivaDex
             }
         }
 
-        public static void CurrentCostCodes(VelvoVanAccessDataSet accessSet, VelvoVanSQLDataSet sqlSet, UltraCombo combo)
+        public static void CurrentCostCodes(BLAidAccessDataSet accessSet, BLAidSQLDataSet sqlSet, UltraCombo combo)
         {
             Globals theGlobals = Globals.GetInstance();
 
@@ -392,7 +392,7 @@ namespace BrivaDex
                         combo.DataMember = "CurrentCostCodes";
                     }
 
-                    using (VelvoVanSQLDataSetTableAdapters.CurrentCostCodesTableAdapter costCodesTableAdapter = new VelvoVanSQLDataSetTableAdapters.CurrentCostCodesTableAdapter())
+                    using (BLAidSQLDataSetTableAdapters.CurrentCostCodesTableAdapter costCodesTableAdapter = new BLAidSQLDataSetTableAdapters.CurrentCostCodesTableAdapter())
                     {
                         costCodesTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         costCodesTableAdapter.ClearBeforeFill = true;
@@ -408,7 +408,7 @@ namespace BrivaDex
                         combo.DataMember = "CurrentCostCodes";
                     }
 
-                    using (VelvoVanAccessDataSetTableAdapters.CurrentCostCodesTableAdapter costCodesTableAdapter = new VelvoVanAccessDataSetTableAdapters.CurrentCostCodesTableAdapter())
+                    using (BLAidAccessDataSetTableAdapters.CurrentCostCodesTableAdapter costCodesTableAdapter = new BLAidAccessDataSetTableAdapters.CurrentCostCodesTableAdapter())
                     {
                         costCodesTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         costCodesTableAdapter.ClearBeforeFill = true;

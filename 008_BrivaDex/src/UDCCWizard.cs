@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinExplorerBar;
 using TeldaLin;
 using JalvaVo;
-using BLAidData;
 using ValreRo;
 
 namespace BrivaDex

@@ -11,13 +11,14 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinToolbars;
 
 using AlbeZo;
-using VelvoVanShared;
+using ValreRo;
 using MiviTro;
 using ValbeRia;
 using TeldaLin;
-using VelvoVanClientRecords;
-using VelvoVanClientDetails;
-using VelvoVanViewInterface;
+using BLAidClientRecords;
+using BLAidClientDetails;
+using BLAidViewInterface;
+using JalvaVo;
 
 namespace BrivaDex
 {
@@ -93,9 +94,9 @@ namespace BrivaDex
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ImageList mainImageList;
         private Infragistics.Win.UltraWinSchedule.UltraCalendarInfo calendarInfo;
-        private System.Data.Odbc.OdbcConnection odbcVelvoVanConnection;
-        private System.Data.Odbc.OdbcDataAdapter odbcClaimsQueryDataAdapter;
-        private System.Data.Odbc.OdbcCommand odbcClaimsQuerySelectCommand;
+        private Mono.Data.Sqlite.SqliteConnection odbcVelvoVanConnection;
+        private Mono.Data.Sqlite.SqliteDataAdapter odbcClaimsQueryDataAdapter;
+        private Mono.Data.Sqlite.SqliteCommand odbcClaimsQuerySelectCommand;
         private BrivaDex.ClaimsQueryDataSet claimsQueryDataSet;
         private System.Windows.Forms.Panel datePanel;
         private System.Windows.Forms.Panel subDatepanel;
@@ -105,8 +106,8 @@ namespace BrivaDex
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _VelvoVanCalendarControl_Toolbars_Dock_Area_Right;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _VelvoVanCalendarControl_Toolbars_Dock_Area_Top;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _VelvoVanCalendarControl_Toolbars_Dock_Area_Bottom;
-        private BrivaDex.VelvoVanSQLDataSet velvovanSQLDataSet;
-        private BrivaDex.VelvoVanAccessDataSet velvovanAccessDataSet;
+        private BrivaDex.BLAidSQLDataSet velvovanSQLDataSet;
+        private BrivaDex.BLAidAccessDataSet velvovanAccessDataSet;
         private AlbeZo.FeeEarnersSelect feeEarnersSelect;
         private MelbeNor.FormsDataSetTableAdapters.PBWD_DataTableAdapter pbwD_DataTableAdapter1;
         #endregion
@@ -488,7 +489,7 @@ namespace BrivaDex
                     {
                         if (DatabaseConnectionInfo.SqlDb)
                         {
-                            VelvoVanSQLDataSetTableAdapters.ClaimOwnerTableAdapter claimOwnerTableAdapter = new VelvoVanSQLDataSetTableAdapters.ClaimOwnerTableAdapter();
+                            BLAidSQLDataSetTableAdapters.ClaimOwnerTableAdapter claimOwnerTableAdapter = new BLAidSQLDataSetTableAdapters.ClaimOwnerTableAdapter();
                             claimOwnerTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                             claimOwnerTableAdapter.Fill(velvovanSQLDataSet.ClaimOwner, recordId, workStationId);
                             claimOwnerTableAdapter.Dispose();
@@ -500,7 +501,7 @@ namespace BrivaDex
                         }
                         else
                         {
-                            VelvoVanAccessDataSetTableAdapters.ClaimOwnerTableAdapter claimOwnerTableAdapter = new VelvoVanAccessDataSetTableAdapters.ClaimOwnerTableAdapter();
+                            BLAidAccessDataSetTableAdapters.ClaimOwnerTableAdapter claimOwnerTableAdapter = new BLAidAccessDataSetTableAdapters.ClaimOwnerTableAdapter();
                             claimOwnerTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                             claimOwnerTableAdapter.Fill(velvovanAccessDataSet.ClaimOwner, recordId, workStationId);
                             claimOwnerTableAdapter.Dispose();
@@ -644,9 +645,9 @@ namespace BrivaDex
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             this.mainImageList = new System.Windows.Forms.ImageList(this.components);
             this.calendarInfo = new Infragistics.Win.UltraWinSchedule.UltraCalendarInfo(this.components);
-            this.odbcVelvoVanConnection = new System.Data.Odbc.OdbcConnection();
-            this.odbcClaimsQueryDataAdapter = new System.Data.Odbc.OdbcDataAdapter();
-            this.odbcClaimsQuerySelectCommand = new System.Data.Odbc.OdbcCommand();
+            this.odbcVelvoVanConnection = new Mono.Data.Sqlite.SqliteConnection();
+            this.odbcClaimsQueryDataAdapter = new Mono.Data.Sqlite.SqliteDataAdapter();
+            this.odbcClaimsQuerySelectCommand = new Mono.Data.Sqlite.SqliteCommand();
             this.datePanel = new System.Windows.Forms.Panel();
             this.subDatepanel = new System.Windows.Forms.Panel();
             this.monthView = new Infragistics.Win.UltraWinSchedule.UltraMonthViewMulti();
@@ -656,8 +657,8 @@ namespace BrivaDex
             this._VelvoVanCalendarControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this._VelvoVanCalendarControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.claimsQueryDataSet = new BrivaDex.ClaimsQueryDataSet();
-            this.velvovanAccessDataSet = new BrivaDex.VelvoVanAccessDataSet();
-            this.velvovanSQLDataSet = new BrivaDex.VelvoVanSQLDataSet();
+            this.velvovanAccessDataSet = new BrivaDex.BLAidAccessDataSet();
+            this.velvovanSQLDataSet = new BrivaDex.BLAidSQLDataSet();
             this.feeEarnersSelect = new AlbeZo.FeeEarnersSelect();
             this.pbwD_DataTableAdapter1 = new MelbeNor.FormsDataSetTableAdapters.PBWD_DataTableAdapter();
             mainToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
@@ -735,7 +736,7 @@ namespace BrivaDex
             // 
             // odbcVelvoVanConnection
             // 
-            this.odbcVelvoVanConnection.ConnectionString = "DSN=Pi_VelvoVan;UID=VelvoVanUser;PWD=<password>";
+            this.odbcVelvoVanConnection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
             // 
             // odbcClaimsQueryDataAdapter
             // 
@@ -762,9 +763,9 @@ namespace BrivaDex
             // 
             this.odbcClaimsQuerySelectCommand.CommandText = resources.GetString("odbcClaimsQuerySelectCommand.CommandText");
             this.odbcClaimsQuerySelectCommand.Connection = this.odbcVelvoVanConnection;
-            this.odbcClaimsQuerySelectCommand.Parameters.AddRange(new System.Data.Odbc.OdbcParameter[] {
-            new System.Data.Odbc.OdbcParameter("Date", System.Data.Odbc.OdbcType.DateTime, 8, "Date"),
-            new System.Data.Odbc.OdbcParameter("Date1", System.Data.Odbc.OdbcType.DateTime, 8, "Date")});
+            this.odbcClaimsQuerySelectCommand.Parameters.AddRange(new Mono.Data.Sqlite.SqliteParameter[] {
+            new Mono.Data.Sqlite.SqliteParameter("Date", System.Data.DbType.DateTime, 8, "Date"),
+            new Mono.Data.Sqlite.SqliteParameter("Date1", System.Data.DbType.DateTime, 8, "Date")});
             // 
             // datePanel
             // 
@@ -868,10 +869,10 @@ namespace BrivaDex
             this.claimsQueryDataSet.Locale = new System.Globalization.CultureInfo("en-GB");
             this.claimsQueryDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 
-            this.velvovanAccessDataSet.DataSetName = "VelvoVanAccessDataSet";
+            this.velvovanAccessDataSet.DataSetName = "BLAidAccessDataSet";
             this.velvovanAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 
-            this.velvovanSQLDataSet.DataSetName = "VelvoVanSQLDataSet";
+            this.velvovanSQLDataSet.DataSetName = "BLAidSQLDataSet";
             this.velvovanSQLDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 
             // 

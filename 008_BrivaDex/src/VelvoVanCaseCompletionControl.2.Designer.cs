@@ -1,12 +1,12 @@
 namespace BrivaDex
 {
-  partial class VelvoVanCaseCompletionControl
+  partial class BLAidCaseCompletionControl
   {
     #region Component Designer generated code
 
     private void InitializeComponentPart5()
     {
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanCaseCompletionControl));
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidCaseCompletionControl));
       this.allStandardFeeDataSource.Rows.AddRange(
         new Infragistics.Win.UltraWinDataSource.UltraDataRow[]
         {

@@ -2,22 +2,17 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinDataSource;
-using VelvoVanViewInterface;
-using VelvoVanClientRecords;
-using VelvoVanData;
-using VelvoVanConstants;
-using VelvoVanFeeEarners;
-using VelvoVanShared;
+using BLAidViewInterface;
+using BLAidClientRecords;
+using ValreRo;
 using TeldaLin;
-using VelvoVanKeyValue;
-using AppUpgrader;
 using PelmeRa;
 using JalvaVo;
 
 
 namespace BrivaDex
 {
-	public partial class VelvoVanCaseCompletionControl : UserControl, IFrameControl, IClientClaimsConsumer, IStandardFeeUpdate
+	public partial class BLAidCaseCompletionControl : UserControl, IFrameControl, IClientClaimsConsumer, IStandardFeeUpdate
 	{
 		/// <summary>
 		/// Seeds the claim codes, grouped by ClaimClass 0 to 4; the fee combo sorts by the hidden
@@ -25,7 +20,7 @@ namespace BrivaDex
 		/// </summary>
 		private void InitializeComponentPart3()
 		{
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanCaseCompletionControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidCaseCompletionControl));
             Infragistics.Win.UltraWinEditors.DropDownEditorButton dropDownEditorButton1 = new Infragistics.Win.UltraWinEditors.DropDownEditorButton();
             Infragistics.Win.UltraWinEditors.DropDownEditorButton dropDownEditorButton2 = new Infragistics.Win.UltraWinEditors.DropDownEditorButton();
             Infragistics.Win.UltraWinEditors.DropDownEditorButton dropDownEditorButton3 = new Infragistics.Win.UltraWinEditors.DropDownEditorButton();

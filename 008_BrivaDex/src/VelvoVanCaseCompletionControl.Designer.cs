@@ -1,6 +1,6 @@
 namespace BrivaDex
 {
-    partial class VelvoVanCaseCompletionControl
+    partial class BLAidCaseCompletionControl
     {
         #region Component Designer generated code
 
@@ -39,7 +39,7 @@ namespace BrivaDex
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn2 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("Code");
             Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn3 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("Description");
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanCaseCompletionControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidCaseCompletionControl));
             Infragistics.Win.Appearance appearance23 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance24 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
@@ -114,18 +114,18 @@ namespace BrivaDex
             this.travelEditor = new Infragistics.Win.UltraWinEditors.UltraCurrencyEditor();
             this.standardFeeEditor = new Infragistics.Win.UltraWinEditors.UltraCurrencyEditor();
             this.lockButton = new Infragistics.Win.Misc.UltraButton();
-            this.clientDetailsControl = new VelvoVanClientDetails.ClientDetailsControl();
+            this.clientDetailsControl = new BLAidClientDetails.ClientDetailsControl();
             this.mainImageList = new System.Windows.Forms.ImageList(this.components);
             this.allOutcomeDataSource = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             this.allClaimDataSource = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             this.allStandardFeeDataSource = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
-            this.velvovanAccessDataSet = new VelvoVanAccessDataSet();
-            this.velvovanSQLDataSet = new VelvoVanSQLDataSet();
-            this._VelvoVanCaseCompletionControl_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this.blaidAccessDataSet = new BLAidAccessDataSet();
+            this.blaidSQLDataSet = new BLAidSQLDataSet();
+            this._BLAidCaseCompletionControl_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.mainToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
-            this._VelvoVanCaseCompletionControl_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._VelvoVanCaseCompletionControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._VelvoVanCaseCompletionControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidCaseCompletionControl_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidCaseCompletionControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidCaseCompletionControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             ((System.ComponentModel.ISupportInitialize)(this.pcdbDataSet)).BeginInit();
             this.mainPanel.SuspendLayout();
             this.valuesPanel.SuspendLayout();
@@ -158,8 +158,8 @@ namespace BrivaDex
             ((System.ComponentModel.ISupportInitialize)(this.allOutcomeDataSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.allClaimDataSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.allStandardFeeDataSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanAccessDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanSQLDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidAccessDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidSQLDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainToolbarsManager)).BeginInit();
             this.SuspendLayout();
             // 

@@ -8,18 +8,17 @@ using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win;
 using System.Drawing;
 using System.Linq;
-using VelvoVanFeeEarners;
 using AlbeZo;
-using VelvoVanSupplierDetailsInterface;
+using BLAidSupplierDetailsInterface;
 using System.IO;
 using TeldaLin;
-using VelvoVanViewInterface;
+using BLAidViewInterface;
 using PelmeRa;
 using ValbeRia;
 
 namespace BrivaDex
 {
-    public partial class VelvoVanCaseCompletionControl : UserControl, IFrameControl, IClientClaimsConsumer, IStandardFeeUpdate
+    public partial class BLAidCaseCompletionControl : UserControl, IFrameControl, IClientClaimsConsumer, IStandardFeeUpdate
     {
         /// <summary>
         /// Runs every completion rule and collects the failures as warnings rather than stopping at
@@ -353,7 +352,7 @@ namespace BrivaDex
 
             // These checks run outside the try above, so they still run when the fee checks were
             // cut short.
-            if (!(VelvoVanClientDetails.CompletionValidation.CheckDSCC(globals.m_ClientContractNo,
+            if (!(BLAidClientDetails.CompletionValidation.CheckDSCC(globals.m_ClientContractNo,
                                                                    globals.m_ClientUFN,
                                                                    dsccEditor.Text,
                                                                    out sMessage)))
@@ -362,7 +361,7 @@ namespace BrivaDex
                 sMessage = "";
             }
 
-            if (!(VelvoVanClientDetails.CompletionValidation.CheckMAAT(globals.m_ClientContractNo,
+            if (!(BLAidClientDetails.CompletionValidation.CheckMAAT(globals.m_ClientContractNo,
                                                                    globals.m_ClientUFN,
                                                                    maatEditor.Text,
                                                                    out sMessage)))
@@ -371,7 +370,7 @@ namespace BrivaDex
                 sMessage = "";
             }
 
-            if (!(VelvoVanClientDetails.CompletionValidation.CheckPA(globals.m_ClientContractNo,
+            if (!(BLAidClientDetails.CompletionValidation.CheckPA(globals.m_ClientContractNo,
                                                                    globals.m_ClientUFN,
                                                                    paEditor.Text,
                                                                    out sMessage)))
@@ -380,7 +379,7 @@ namespace BrivaDex
                 sMessage = "";
             }
 
-            if (!(VelvoVanClientDetails.CompletionValidation.CheckCaseNumber(globals.m_ClientContractNo,
+            if (!(BLAidClientDetails.CompletionValidation.CheckCaseNumber(globals.m_ClientContractNo,
                                                                    globals.m_ClientUFN,
                                                                    caseNumberEditor.Text,
                                                                    out sMessage)))
@@ -668,7 +667,7 @@ namespace BrivaDex
                         DateTime endDate2 = endDate;
                         // When From2 is empty the second window copies the first, so the OR below
                         // adds nothing.
-                        if (dr["From2"].ToString().Length > 0)
+                        if (Convert.ToString(dr["From2"]).Length > 0)
                         {
                             startDate2 = Convert.ToDateTime(dr["From2"]);
                             endDate2 = Convert.ToDateTime(dr["To2"]);

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
-using VelvoVanSearch=VelvoVanClientRecords.VelvoVanClientRecord;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -12,20 +11,19 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinDataSource;
 
 
 namespace BrivaDex
 {
-    public partial class VelvoVanCaseCompletionControl : System.Windows.Forms.UserControl, VelvoVanViewInterface.IFrameControl, BrivaDex.IClientClaimsConsumer, IStandardFeeUpdate
+    public partial class BLAidCaseCompletionControl : System.Windows.Forms.UserControl, BLAidViewInterface.IFrameControl, BrivaDex.IClientClaimsConsumer, IStandardFeeUpdate
     {
         /// <summary>
         /// Outcome rows carry a Period and an int ClaimClass of 0 or 1, and each class has one
         /// codeless "None" row. claimDataSource is read-only and gets columns only.
         /// </summary>
         private void InitializeComponentPart2() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanCaseCompletionControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidCaseCompletionControl));
             Infragistics.Win.Appearance appearance25 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();

@@ -5,19 +5,18 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 
-using VelvoVanShared;
+using ValreRo;
 using TorviRen;
 using ValbeRia;
 using AlbeZo;
-using VelvoVanViewInterface;
-using VelvoVanSupplierDetailsInterface;
-using VelvoVanClientDetails;
-using VelvoVanClientRecords;
+using BLAidViewInterface;
+using BLAidSupplierDetailsInterface;
+using BLAidClientDetails;
+using BLAidClientRecords;
 using MiviTro;
 using JalvaVo;
 using LorsaTia;
-using VelvoVanFolderExtractor;
-using VelvoVanConflictCheck;
+using BLAidFolderExtractor;
 using TeldaLin;
 
 using CrystalDecisions.CrystalReports.Engine;
@@ -25,7 +24,7 @@ using CrystalDecisions.Shared;
 
 namespace BrivaDex
 {
-    public partial class VelvoVanClientControl : System.Windows.Forms.UserControl, IFeeEarnerConsumer, IFrameControl, IClientDetailsConsumer, IClientRecordsConsumer, IClaimViewer, IDiagnosticsDisplay
+    public partial class BLAidClientControl : System.Windows.Forms.UserControl, IFeeEarnerConsumer, IFrameControl, IClientDetailsConsumer, IClientRecordsConsumer, IClaimViewer, IDiagnosticsDisplay
     {
         /// <summary>
         /// Each combo's single column name ("Percentage", "Hours", "Minutes") must match its
@@ -34,7 +33,7 @@ namespace BrivaDex
         /// </summary>
         private void InitializeComponentPart6()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BrivaDex.VelvoVanClientControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BrivaDex.BLAidClientControl));
             Infragistics.Win.Appearance appearance117 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance118 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance119 = new Infragistics.Win.Appearance();

@@ -3,15 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using VelvoVanShared;
-using VelvoVanViewInterface;
-using VelvoVanClientDetails;
+using ValreRo;
+using BLAidViewInterface;
+using BLAidClientDetails;
 using ValbeRia;
-using VelvoVanConflictCheck;
-using VelvoVanClientRecords;
+using BLAidClientRecords;
 using ZalraTro;
 using AlbeZo;
-using VelvoVanSupplierDetailsInterface;
+using BLAidSupplierDetailsInterface;
 using PelmeRa;
 using MelbeNor;
 using MelveTra;
@@ -19,12 +18,10 @@ using BrabeVex;
 using TorviRen;
 using TeldaLin;
 
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Shared;
 
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
@@ -33,7 +30,7 @@ using CrystalDecisions.Shared;
 
 namespace BrivaDex
 {
-    public partial class VelvoVanClientControl : System.Windows.Forms.UserControl, AlbeZo.IFeeEarnerConsumer, VelvoVanViewInterface.IFrameControl, VelvoVanClientDetails.IClientDetailsConsumer, VelvoVanClientRecords.IClientRecordsConsumer, IClaimViewer, TeldaLin.IDiagnosticsDisplay
+    public partial class BLAidClientControl : System.Windows.Forms.UserControl, AlbeZo.IFeeEarnerConsumer, BLAidViewInterface.IFrameControl, BLAidClientDetails.IClientDetailsConsumer, BLAidClientRecords.IClientRecordsConsumer, IClaimViewer, TeldaLin.IDiagnosticsDisplay
 
     // Client Manager Class
 
@@ -52,7 +49,7 @@ namespace BrivaDex
         /// </summary>
         private void InitializeComponentPart7()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanClientControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidClientControl));
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();

@@ -5,12 +5,8 @@ namespace BrivaDex
     using System.Drawing;
     using System.Windows.Forms;
     using JalvaVo;
-    using VelvoVanClientControl_Toolbars_Dock_Area_Left = Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea;
-    using VelvoVanClientControl_Toolbars_Dock_Area_Right = Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea;
-    using VelvoVanClientControl_Toolbars_Dock_Area_Top = Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea;
-    using VelvoVanClientControl_Toolbars_Dock_Area_Bottom = Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea;
     using TeldaLin;
-    using VelvoVanShared;
+    using ValreRo;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinDataSource;
@@ -19,13 +15,8 @@ namespace BrivaDex
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinToolbars;
 
-    partial class VelvoVanClientControl
+    partial class BLAidClientControl
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
 		#region Component Designer generated code
 
 		/// <summary>
@@ -37,7 +28,7 @@ namespace BrivaDex
 			this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance350 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance351 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanClientControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidClientControl));
             Infragistics.Win.Appearance appearance352 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance353 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance354 = new Infragistics.Win.Appearance();
@@ -111,7 +102,7 @@ namespace BrivaDex
             this.mainGridCommentPopupEditor = new CommentControl();
             this.gridFeeEarnerCombo = new Infragistics.Win.UltraWinGrid.UltraCombo();
             this.gridCostCodeCombo = new Infragistics.Win.UltraWinGrid.UltraCombo();
-            this.velvovanAccessDataSet = new BrivaDex.VelvoVanAccessDataSet();
+            this.blaidAccessDataSet = new BrivaDex.BLAidAccessDataSet();
             this.gridHrCombo = new Infragistics.Win.UltraWinGrid.UltraCombo();
             this.hrDataSource = new UltraDataSource(this.components);
             this.gridMinCombo = new Infragistics.Win.UltraWinGrid.UltraCombo();
@@ -135,13 +126,13 @@ namespace BrivaDex
             this.mainTabControl = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.mainTabSharedControlsPage = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.infoPanel = new System.Windows.Forms.TableLayoutPanel();
-            this.clientDetailsControl = new VelvoVanClientDetails.ClientDetailsControl();
+            this.clientDetailsControl = new BLAidClientDetails.ClientDetailsControl();
             this.templateDataSource = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
-            this._VelvoVanClientControl_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidClientControl_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.mainToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
-            this._VelvoVanClientControl_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._VelvoVanClientControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._VelvoVanClientControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidClientControl_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidClientControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidClientControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.addButton = new Infragistics.Win.Misc.UltraButton();
             this.addPanel = new System.Windows.Forms.TableLayoutPanel();
             this.clearButton = new Infragistics.Win.Misc.UltraButton();
@@ -173,10 +164,10 @@ namespace BrivaDex
             this.costsEditor = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
             this.percentageLabel = new Infragistics.Win.Misc.UltraLabel();
             this.dateEditor = new BrivaDex.DateControl();
-            this.velvovanSQLDataSet = new BrivaDex.VelvoVanSQLDataSet();
+            this.blaidSQLDataSet = new BrivaDex.BLAidSQLDataSet();
             ((System.ComponentModel.ISupportInitialize)(this.gridFeeEarnerCombo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridCostCodeCombo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanAccessDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidAccessDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridHrCombo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hrDataSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridMinCombo)).BeginInit();
@@ -210,7 +201,7 @@ namespace BrivaDex
             ((System.ComponentModel.ISupportInitialize)(this.commentEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.countEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.costsEditor)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanSQLDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidSQLDataSet)).BeginInit();
             this.SuspendLayout();
             // 
             // mainGridCommentPopupEditor
@@ -347,7 +338,7 @@ namespace BrivaDex
             // 
             this.gridCostCodeCombo.CheckedListSettings.CheckStateMember = "";
             this.gridCostCodeCombo.DataMember = "CostCodes";
-            this.gridCostCodeCombo.DataSource = this.velvovanAccessDataSet;
+            this.gridCostCodeCombo.DataSource = this.blaidAccessDataSet;
             appearance329.BackColor = System.Drawing.Color.White;
             appearance329.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
             appearance329.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
@@ -513,10 +504,10 @@ namespace BrivaDex
             this.gridCostCodeCombo.ValueMember = "CostID";
             this.gridCostCodeCombo.Visible = false;
             // 
-            // velvovanAccessDataSet
+            // blaidAccessDataSet
             // 
-            this.velvovanAccessDataSet.DataSetName = "VelvoVanAccessDataSet";
-            this.velvovanAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.blaidAccessDataSet.DataSetName = "BLAidAccessDataSet";
+            this.blaidAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // gridHrCombo
             // 
@@ -598,77 +589,6 @@ namespace BrivaDex
         }
 
 		#endregion
-
-        internal CommentControl mainGridCommentPopupEditor;
-        internal UltraCombo gridFeeEarnerCombo;
-        internal UltraCombo gridCostCodeCombo;
-        internal UltraCombo gridHrCombo;
-        internal UltraDataSource hrDataSource;
-        internal UltraCombo gridMinCombo;
-		internal VelvoVanSQLDataSet velvovanSQLDataSet;
-		internal VelvoVanAccessDataSet velvovanAccessDataSet;
-		internal UltraDataSource minDataSource;
-        internal UltraTextEditor mainGridCommentEditor;
-        internal UltraCombo gridHearingTypeCombo;
-        internal UltraDataSource hearingTypeDataSource;
-        internal UltraCombo gridIndividualCodeCombo;
-        internal UltraDataSource individualCodeDataSource;
-        internal UltraCombo gridEnhancedCombo;
-        internal UltraDataSource enhancedDataSource;
-        internal UltraTabPageControl currentTabPageControl;
-        internal CommentControl addGridCommentPopupEditor;
-        internal UltraGrid mainGrid;
-        internal UltraTabPageControl archivedTabPageControl;
-        private System.Windows.Forms.ImageList mainImageList;
-        private System.Windows.Forms.Label profitLabel;
-        private System.Windows.Forms.Label travelLabel;
-        private System.Windows.Forms.Label disbLabel;
-        private System.Windows.Forms.Label waitingLabel;
-        internal UltraTabControl mainTabControl;
-        internal UltraTabSharedControlsPage mainTabSharedControlsPage;
-        private System.Windows.Forms.TableLayoutPanel infoPanel;
-		internal UltraDataSource templateDataSource;
-        private VelvoVanClientDetails.ClientDetailsControl clientDetailsControl;
-
-        private VelvoVanClientControl_Toolbars_Dock_Area_Left _VelvoVanClientControl_Toolbars_Dock_Area_Left;
-		private UltraToolbarsManager mainToolbarsManager;
-		private VelvoVanClientControl_Toolbars_Dock_Area_Right _VelvoVanClientControl_Toolbars_Dock_Area_Right;
-		private VelvoVanClientControl_Toolbars_Dock_Area_Top _VelvoVanClientControl_Toolbars_Dock_Area_Top;
-		private VelvoVanClientControl_Toolbars_Dock_Area_Bottom _VelvoVanClientControl_Toolbars_Dock_Area_Bottom;
-
-
-        internal UltraButton addButton;
-        internal TableLayoutPanel addPanel;
-        internal UltraButton clearButton;
-        internal UltraButton docButton;
-        internal UltraCombo costCodeCombo;
-        internal UltraLabel dateLabel;
-        internal UltraCheckEditor printedEditor;
-        internal UltraCombo individualCodeCombo;
-        internal UltraLabel costCodeLabel;
-        internal UltraLabel hourLabel;
-        internal UltraLabel earnerLabel;
-        internal UltraLabel minLabel;
-        internal UltraLabel mileageLabel;
-        internal UltraLabel commentLabel;
-        internal UltraLabel individualCodeLabel;
-        internal UltraCombo percentCombo;
-        internal UltraCombo hourCombo;
-        internal UltraCombo minCombo;
-        internal UltraCombo feeEarnerCombo;
-        internal UltraLabel hearingTypeLabel;
-        internal UltraCombo hearingTypeCombo;
-        internal UltraNumericEditor mileageEditor;
-        internal UltraButton letterButton;
-        internal UltraCheckEditor enhanceEditor;
-        internal UltraTextEditor commentEditor;
-        internal UltraLabel countLabel;
-        internal UltraLabel costsLabel;
-        internal UltraNumericEditor countEditor;
-        internal UltraNumericEditor costsEditor;
-        internal UltraLabel percentageLabel;
-        internal DateControl dateEditor;
-
 
     }
 }

@@ -2,26 +2,22 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.Common;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
-using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
-using Keyoti.RapidSpell;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using ZalraTro;
 using JalvaVo;
 using AlbeZo;
-using VelvoVanViewInterface;
-using VelvoVanClientDetails;
-using VelvoVanClientRecords;
+using BLAidViewInterface;
+using BLAidClientDetails;
+using BLAidClientRecords;
 using TeldaLin;
 
 namespace BrivaDex
 {
-    public partial class VelvoVanClientControl : UserControl,
+    public partial class BLAidClientControl : UserControl,
                                         IFeeEarnerConsumer,
                                         IFrameControl,
                                         IClientDetailsConsumer,
@@ -39,7 +35,7 @@ namespace BrivaDex
         /// 
         private void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanClientControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidClientControl));
             Infragistics.Win.Appearance appearance375 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance376 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance377 = new Infragistics.Win.Appearance();
@@ -561,7 +557,7 @@ namespace BrivaDex
             //
             this.mainGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.mainGrid.DataMember = "Claims";
-            this.mainGrid.DataSource = this.velvovanAccessDataSet;
+            this.mainGrid.DataSource = this.blaidAccessDataSet;
             appearance169.BackColor = System.Drawing.Color.White;
             appearance169.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
             appearance169.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;

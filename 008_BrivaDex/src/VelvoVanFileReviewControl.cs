@@ -1,18 +1,18 @@
 using ValbeRia;
-using BrivaDex.VelvoVanSQLDataSetTableAdapters;
+using BrivaDex.BLAidSQLDataSetTableAdapters;
 using TeldaLin;
 using AlbeZo;
-using VelvoVanSupplierDetailsInterface;
-using VelvoVanViewInterface;
+using BLAidSupplierDetailsInterface;
+using BLAidViewInterface;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using BrivaDex.VelvoVanAccessDataSetTableAdapters;
-using VelvoVanShared;
+using BrivaDex.BLAidAccessDataSetTableAdapters;
+using ValreRo;
 using Infragistics.Win.UltraWinGrid;
-using TableInit = VelvoVanShared.TableInit;
+using TableInit = BrivaDex.TableInit;
 using WinForms = Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace BrivaDex
@@ -24,8 +24,8 @@ namespace BrivaDex
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ImageList mainImageList;
-        private VelvoVanAccessDataSet velvovanAccessDataSet;
-        private VelvoVanSQLDataSet velvovanSQLDataSet;
+        private BLAidAccessDataSet velvovanAccessDataSet;
+        private BLAidSQLDataSet velvovanSQLDataSet;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource contractNoDataSource;
         private System.Windows.Forms.Panel addPanel;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor faceToFaceCheckEditor;
@@ -120,7 +120,7 @@ namespace BrivaDex
                 {
                     mainGrid.DataSource = velvovanSQLDataSet;
                     mainGrid.DataMember = "FileReview";
-                    using (var fileReviewTableAdapter = new VelvoVanSQLDataSetTableAdapters.FileReviewTableAdapter())
+                    using (var fileReviewTableAdapter = new BLAidSQLDataSetTableAdapters.FileReviewTableAdapter())
                     {
                         fileReviewTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         fileReviewTableAdapter.ClearBeforeFill = true;
@@ -132,7 +132,7 @@ namespace BrivaDex
                 }
                 else
                 {
-                    using (var fileReviewTableAdapter = new VelvoVanAccessDataSetTableAdapters.FileReviewTableAdapter())
+                    using (var fileReviewTableAdapter = new BLAidAccessDataSetTableAdapters.FileReviewTableAdapter())
                     {
                         fileReviewTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         fileReviewTableAdapter.ClearBeforeFill = true;
@@ -246,7 +246,7 @@ namespace BrivaDex
                     // Update the database and confirm success
                     try
                     {
-                        using (var fileReviewTableAdapter = new VelvoVanSQLDataSetTableAdapters.FileReviewTableAdapter())
+                        using (var fileReviewTableAdapter = new BLAidSQLDataSetTableAdapters.FileReviewTableAdapter())
                         {
                             fileReviewTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                             // The adapter writes inserts, updates and deletes for the FileReview
@@ -289,7 +289,7 @@ namespace BrivaDex
                 // Update the database and confirm success
                 try
                 {
-                    using (var fileReviewTableAdapter = new VelvoVanAccessDataSetTableAdapters.FileReviewTableAdapter())
+                    using (var fileReviewTableAdapter = new BLAidAccessDataSetTableAdapters.FileReviewTableAdapter())
                     {
                         fileReviewTableAdapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         // Only the FileReview table is written.

@@ -1,8 +1,7 @@
 namespace BrivaDex
 {
     using TeldaLin;
-    using VelvoVanShared;
-    using Infragistics.Excel;
+    using ValreRo;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinDataSource;
     using Infragistics.Win.UltraWinEditors;
@@ -15,11 +14,11 @@ namespace BrivaDex
     using System.Data;
     using System.Windows.Forms;
     using AlbeZo;
-    using VelvoVanViewInterface;
-    using VelvoVanSupplierDetailsInterface;
+    using BLAidViewInterface;
+    using BLAidSupplierDetailsInterface;
     using System.Collections.Generic;
 
-    public partial class VelvoVanPoliceStationStandbyControl : UserControl, IPoliceSchemeConsumer, 
+    public partial class BLAidPoliceStationStandbyControl : UserControl, IPoliceSchemeConsumer, 
         IFrameControl, IFeeEarnerConsumer, ISupplierDetailsConsumer
     {
         /// <summary>
@@ -37,8 +36,8 @@ namespace BrivaDex
         private List<GridHelper.GridColumnInfo> defaultInfo;
         private IContainer components = null;
         private ImageList mainImageList;
-        private VelvoVanAccessDataSet velvovanAccessDataSet;
-        private VelvoVanSQLDataSet velvovanSQLDataSet;
+        private BLAidAccessDataSet blaidAccessDataSet;
+        private BLAidSQLDataSet blaidSQLDataSet;
         private UltraDataSource hrDataSource;
         private UltraDataSource contractNoDataSource;
         private Panel addPanel;
@@ -63,23 +62,23 @@ namespace BrivaDex
         private UltraGrid mainGrid;
         private UltraTabPageControl archivedTabPageControl;
         private UltraToolbarsManager mainToolbarsManager;
-        private UltraToolbarsDockArea _VelvoVanPoliceStationStandbyControl_Toolbars_Dock_Area_Left;
-        private UltraToolbarsDockArea _VelvoVanPoliceStationStandbyControl_Toolbars_Dock_Area_Right;
-        private UltraToolbarsDockArea _VelvoVanPoliceStationStandbyControl_Toolbars_Dock_Area_Top;
-        private UltraToolbarsDockArea _VelvoVanPoliceStationStandbyControl_Toolbars_Dock_Area_Bottom;
+        private UltraToolbarsDockArea _BLAidPoliceStationStandbyControl_Toolbars_Dock_Area_Left;
+        private UltraToolbarsDockArea _BLAidPoliceStationStandbyControl_Toolbars_Dock_Area_Right;
+        private UltraToolbarsDockArea _BLAidPoliceStationStandbyControl_Toolbars_Dock_Area_Top;
+        private UltraToolbarsDockArea _BLAidPoliceStationStandbyControl_Toolbars_Dock_Area_Bottom;
         private UltraCombo gridHrCombo;
         private PCDBDataSet pcdbDataSet;
         private UltraGrid schemePoliceGrid;
         private UltraTextEditor gridPoliceCourtIDEditor;
         private UltraTextEditor policeCourtIDEditor;
 
-        public VelvoVanPoliceStationStandbyControl()
+        public BLAidPoliceStationStandbyControl()
         {
             this.globals = Globals.GetInstance();
             this.InitializeComponent();
         }
 
-        private void VelvoVanPoliceStationStandbyControl_Load(object sender, EventArgs e)
+        private void BLAidPoliceStationStandbyControl_Load(object sender, EventArgs e)
         {
             this.dateEditor.DateTime = DateTime.Now;
             SupplierDetailsProvider.Instance.AddConsumer(this);
@@ -116,7 +115,7 @@ namespace BrivaDex
         public void UpdateFeeEarners()
         {
             DiagnosticsMediator.Instance.SetDiagnosticsMessage("Police Station Standby ... Updating fee earner");
-            TableInit.FeeEarner(feeEarnerCombo, this.gridFeeEarnerCombo);
+            TableInit.FeeEarner(new[] { feeEarnerCombo, this.gridFeeEarnerCombo });
         }
 
         private void InitGrid()
@@ -127,25 +126,25 @@ namespace BrivaDex
             {
                 if (DatabaseConnectionInfo.SqlDb)
                 {
-                    mainGrid.DataSource = velvovanSQLDataSet;
+                    mainGrid.DataSource = blaidSQLDataSet;
                     mainGrid.DataMember = "PoliceStationStandby";
-                    using (BrivaDex.VelvoVanSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.VelvoVanSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter())
+                    using (BrivaDex.BLAidSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.BLAidSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter())
                     {
                         ta.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         ta.ClearBeforeFill = true;
                         // Only archived rows are loaded on the Archived tab and only current rows
                         // otherwise; ClearBeforeFill makes a tab switch replace the rows rather
                         // than merge them.
-                        ta.Fill(this.velvovanSQLDataSet.PoliceStationStandby, this.mainTabControl.SelectedTab.Key == "Archived");
+                        ta.Fill(this.blaidSQLDataSet.PoliceStationStandby, this.mainTabControl.SelectedTab.Key == "Archived");
                     }
                 }
                 else
                 {
-                    using (BrivaDex.VelvoVanAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.VelvoVanAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter())
+                    using (BrivaDex.BLAidAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.BLAidAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter())
                     {
                         ta.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         ta.ClearBeforeFill = true;
-                        ta.Fill(this.velvovanAccessDataSet.PoliceStationStandby, this.mainTabControl.SelectedTab.Key == "Archived");
+                        ta.Fill(this.blaidAccessDataSet.PoliceStationStandby, this.mainTabControl.SelectedTab.Key == "Archived");
                     }
                 }
 
@@ -194,14 +193,14 @@ namespace BrivaDex
             {
                 // A row added while the Archived tab is open is stored as archived, so it stays in
                 // the list it was added to.
-                this.velvovanSQLDataSet.PoliceStationStandby.AddPoliceStationStandbyRow(globals.GetRecordID(), globals.m_WorkStationID, this.feeEarnerCombo.Value.ToString(),
+                this.blaidSQLDataSet.PoliceStationStandby.AddPoliceStationStandbyRow(globals.GetRecordID(), globals.m_WorkStationID, this.feeEarnerCombo.Value.ToString(),
                     this.dateEditor.DateTime, this.policeCourtIDEditor.Text, Convert.ToInt32(timeHrCombo.Value), 0,
                     Convert.ToDouble(this.hotelExpEditor.Value), this.commentEditor.Text, DateTime.Now, mainTabControl.SelectedTab.Key == "Archived",
                     this.contractCombo.Value.ToString(), DateTime.Now, 0, 0, false, false, false);
             }
             else
             {
-                this.velvovanAccessDataSet.PoliceStationStandby.AddPoliceStationStandbyRow(globals.GetRecordID(), globals.m_WorkStationID, this.feeEarnerCombo.Value.ToString(),
+                this.blaidAccessDataSet.PoliceStationStandby.AddPoliceStationStandbyRow(globals.GetRecordID(), globals.m_WorkStationID, this.feeEarnerCombo.Value.ToString(),
                     this.dateEditor.DateTime, this.policeCourtIDEditor.Text, Convert.ToInt32(timeHrCombo.Value), 0,
                     Convert.ToDouble(this.hotelExpEditor.Value), this.commentEditor.Text, DateTime.Now, mainTabControl.SelectedTab.Key == "Archived",
                     this.contractCombo.Value.ToString(), DateTime.Now, 0, 0, false, false, false);
@@ -224,12 +223,12 @@ namespace BrivaDex
             this.mainGrid.UpdateData();
             if (DatabaseConnectionInfo.SqlDb)
             {
-                if (this.velvovanSQLDataSet.HasChanges())
+                if (this.blaidSQLDataSet.HasChanges())
                 {
-                    DataSet g = this.velvovanSQLDataSet.GetChanges();
+                    DataSet g = this.blaidSQLDataSet.GetChanges();
                     if (g.HasErrors)
                     {
-                        foreach (DataTable dt in this.velvovanSQLDataSet.Tables)
+                        foreach (DataTable dt in this.blaidSQLDataSet.Tables)
                         {
                             foreach (DataRow dr in dt.Rows)
                             {
@@ -245,10 +244,10 @@ namespace BrivaDex
                     }
                     try
                     {
-                        using (BrivaDex.VelvoVanSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.VelvoVanSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter())
+                        using (BrivaDex.BLAidSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.BLAidSQLDataSetTableAdapters.PoliceStationStandbyTableAdapter())
                         {
                             ta.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                            ta.Update(this.velvovanSQLDataSet.PoliceStationStandby);
+                            ta.Update(this.blaidSQLDataSet.PoliceStationStandby);
                         }
                     }
                     catch (Exception ex)
@@ -260,12 +259,12 @@ namespace BrivaDex
             }
             else
             {
-                if (this.velvovanAccessDataSet.HasChanges())
+                if (this.blaidAccessDataSet.HasChanges())
                 {
-                    DataSet g = this.velvovanAccessDataSet.GetChanges();
+                    DataSet g = this.blaidAccessDataSet.GetChanges();
                     if (g.HasErrors)
                     {
-                        foreach (DataTable dt in this.velvovanAccessDataSet.Tables)
+                        foreach (DataTable dt in this.blaidAccessDataSet.Tables)
                         {
                             foreach (DataRow dr in dt.Rows)
                             {
@@ -279,10 +278,10 @@ namespace BrivaDex
                     }
                     try
                     {
-                        using (BrivaDex.VelvoVanAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.VelvoVanAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter())
+                        using (BrivaDex.BLAidAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter ta = new BrivaDex.BLAidAccessDataSetTableAdapters.PoliceStationStandbyTableAdapter())
                         {
                             ta.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                            ta.Update(this.velvovanAccessDataSet.PoliceStationStandby);
+                            ta.Update(this.blaidAccessDataSet.PoliceStationStandby);
                         }
                     }
                     catch (Exception ex)

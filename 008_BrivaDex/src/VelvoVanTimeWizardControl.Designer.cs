@@ -1,24 +1,7 @@
 namespace BrivaDex
 {
-    partial class VelvoVanTimeWizardControl
+    partial class BLAidTimeWizardControl
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if disposing; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #region Component Designer generated code
 
@@ -31,7 +14,7 @@ namespace BrivaDex
             this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance106 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance107 = new Infragistics.Win.Appearance();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VelvoVanTimeWizardControl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BLAidTimeWizardControl));
             Infragistics.Win.Appearance appearance108 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance109 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance110 = new Infragistics.Win.Appearance();
@@ -315,7 +298,7 @@ namespace BrivaDex
             this.filePanel = new System.Windows.Forms.Panel();
             this.claimsGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.clientPanel = new System.Windows.Forms.Panel();
-            this.clientDetailsControl = new VelvoVanClientDetails.ClientDetailsControl();
+            this.clientDetailsControl = new BLAidClientDetails.ClientDetailsControl();
             this.wizardsView = new System.Windows.Forms.TreeView();
             this.TimeWizard_Fill_Panel = new System.Windows.Forms.Panel();
             this.mainSplitContainer = new System.Windows.Forms.SplitContainer();
@@ -324,13 +307,13 @@ namespace BrivaDex
             this.dateLabel = new Infragistics.Win.Misc.UltraLabel();
             this.feeEarnerCombo = new Infragistics.Win.UltraWinGrid.UltraCombo();
             this.earnerLabel = new Infragistics.Win.Misc.UltraLabel();
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
             this.mainToolbarsManager = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
-            this.velvovanAccessDataSet = new VelvoVanAccessDataSet();
-            this.velvovanSQLDataSet = new VelvoVanSQLDataSet();
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom = new Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea();
+            this.blaidAccessDataSet = new BLAidAccessDataSet();
+            this.blaidSQLDataSet = new BLAidSQLDataSet();
             ((System.ComponentModel.ISupportInitialize)(this.gridFeeEarnerCombo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridHrCombo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hrDataSource)).BeginInit();
@@ -356,8 +339,8 @@ namespace BrivaDex
             ((System.ComponentModel.ISupportInitialize)(this.dateEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.feeEarnerCombo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainToolbarsManager)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanAccessDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanSQLDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidAccessDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidSQLDataSet)).BeginInit();
             this.SuspendLayout();
             // 
             // gridCommentPopupEditor
@@ -2024,16 +2007,16 @@ namespace BrivaDex
             this.earnerLabel.TabIndex = 2;
             this.earnerLabel.Text = "Default &Fee Earner:";
             // 
-            // _VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left
+            // _BLAidTimeWizardControl_Toolbars_Dock_Area_Left
             // 
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 117);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.Name = "_VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left";
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(0, 344);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left.ToolbarsManager = this.mainToolbarsManager;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Left;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.Location = new System.Drawing.Point(0, 117);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.Name = "_BLAidTimeWizardControl_Toolbars_Dock_Area_Left";
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.Size = new System.Drawing.Size(0, 344);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left.ToolbarsManager = this.mainToolbarsManager;
             // 
             // mainToolbarsManager
             // 
@@ -2084,62 +2067,62 @@ namespace BrivaDex
             ResetGrid1});
             this.mainToolbarsManager.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.mainToolbarsManager_ToolClick);
             // 
-            // _VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right
+            // _BLAidTimeWizardControl_Toolbars_Dock_Area_Right
             // 
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(652, 117);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.Name = "_VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right";
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(0, 344);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right.ToolbarsManager = this.mainToolbarsManager;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Right;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.Location = new System.Drawing.Point(652, 117);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.Name = "_BLAidTimeWizardControl_Toolbars_Dock_Area_Right";
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.Size = new System.Drawing.Size(0, 344);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right.ToolbarsManager = this.mainToolbarsManager;
             // 
-            // _VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top
+            // _BLAidTimeWizardControl_Toolbars_Dock_Area_Top
             // 
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.Name = "_VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top";
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(652, 117);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top.ToolbarsManager = this.mainToolbarsManager;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Top;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 0);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.Name = "_BLAidTimeWizardControl_Toolbars_Dock_Area_Top";
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(652, 117);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top.ToolbarsManager = this.mainToolbarsManager;
             // 
-            // _VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom
+            // _BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom
             // 
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 461);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.Name = "_VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom";
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(652, 0);
-            this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.mainToolbarsManager;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(191)))), ((int)(((byte)(219)))), ((int)(((byte)(255)))));
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.DockedPosition = Infragistics.Win.UltraWinToolbars.DockedPosition.Bottom;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.ForeColor = System.Drawing.SystemColors.ControlText;
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.Location = new System.Drawing.Point(0, 461);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.Name = "_BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom";
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.Size = new System.Drawing.Size(652, 0);
+            this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom.ToolbarsManager = this.mainToolbarsManager;
             // 
-            // velvovanAccessDataSet
+            // blaidAccessDataSet
             // 
-            this.velvovanAccessDataSet.DataSetName = "VelvoVanAccessDataSet";
-            this.velvovanAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.blaidAccessDataSet.DataSetName = "BLAidAccessDataSet";
+            this.blaidAccessDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // velvovanSQLDataSet
+            // blaidSQLDataSet
             // 
-            this.velvovanSQLDataSet.DataSetName = "VelvoVanSQLDataSet";
-            this.velvovanSQLDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.blaidSQLDataSet.DataSetName = "BLAidSQLDataSet";
+            this.blaidSQLDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // VelvoVanTimeWizardControl
+            // BLAidTimeWizardControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(228)))), ((int)(((byte)(248)))));
             this.Controls.Add(this.TimeWizard_Fill_Panel);
-            this.Controls.Add(this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Left);
-            this.Controls.Add(this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Right);
-            this.Controls.Add(this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Top);
-            this.Controls.Add(this._VelvoVanTimeWizardControl_Toolbars_Dock_Area_Bottom);
-            this.Name = "VelvoVanTimeWizardControl";
+            this.Controls.Add(this._BLAidTimeWizardControl_Toolbars_Dock_Area_Left);
+            this.Controls.Add(this._BLAidTimeWizardControl_Toolbars_Dock_Area_Right);
+            this.Controls.Add(this._BLAidTimeWizardControl_Toolbars_Dock_Area_Top);
+            this.Controls.Add(this._BLAidTimeWizardControl_Toolbars_Dock_Area_Bottom);
+            this.Name = "BLAidTimeWizardControl";
             this.Size = new System.Drawing.Size(652, 461);
-            this.Load += new System.EventHandler(this.VelvoVanTimeWizardControl_Load);
+            this.Load += new System.EventHandler(this.BLAidTimeWizardControl_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridFeeEarnerCombo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridHrCombo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hrDataSource)).EndInit();
@@ -2168,8 +2151,8 @@ namespace BrivaDex
             ((System.ComponentModel.ISupportInitialize)(this.dateEditor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.feeEarnerCombo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainToolbarsManager)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanAccessDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velvovanSQLDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidAccessDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.blaidSQLDataSet)).EndInit();
             this.ResumeLayout(false);
 
         }

@@ -9,7 +9,7 @@ using System.Linq;
 using Infragistics.Win.UltraWinDataSource;
 
 using TeldaLin;
-using VelvoVanShared;
+using ValreRo;
 
 namespace BatchDB
 {

@@ -1,4 +1,4 @@
-namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
+namespace BrivaDex.BLAidAccessDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
@@ -10,11 +10,11 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public class ClaimsTableAdapter : global::System.ComponentModel.Component {
         
-        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        private global::Mono.Data.Sqlite.SqliteDataAdapter _adapter;
 
-        private global::System.Data.OleDb.OleDbConnection _connection;
+        private global::Mono.Data.Sqlite.SqliteConnection _connection;
 
-        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        private global::Mono.Data.Sqlite.SqliteCommand[] _commandCollection;
         
         private bool _clearBeforeFill;
         
@@ -26,7 +26,7 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+        private global::Mono.Data.Sqlite.SqliteDataAdapter Adapter {
             get {
                 if ((this._adapter == null)) {
                     this.InitAdapter();
@@ -37,7 +37,7 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        internal global::System.Data.OleDb.OleDbConnection Connection {
+        internal global::Mono.Data.Sqlite.SqliteConnection Connection {
             get {
                 if ((this._connection == null)) {
                     this.InitConnection();
@@ -57,7 +57,7 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
                 }
                 for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
                     if ((this.CommandCollection[i] != null)) {
-                        ((global::System.Data.OleDb.OleDbCommand)(this.CommandCollection[i])).Connection = value;
+                        ((global::Mono.Data.Sqlite.SqliteCommand)(this.CommandCollection[i])).Connection = value;
                     }
                 }
             }
@@ -65,7 +65,7 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+        protected global::Mono.Data.Sqlite.SqliteCommand[] CommandCollection {
             get {
                 if ((this._commandCollection == null)) {
                     this.InitCommandCollection();
@@ -88,7 +88,7 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitAdapter() {
-            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            this._adapter = new global::Mono.Data.Sqlite.SqliteDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Claims";
@@ -119,7 +119,7 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("ClaimsCreationDate", "ClaimsCreationDate");
             tableMapping.ColumnMappings.Add("ClaimsCreatedBy", "ClaimsCreatedBy");
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
+            this._adapter.DeleteCommand = new global::Mono.Data.Sqlite.SqliteCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             this._adapter.DeleteCommand.CommandText = "DELETE FROM `Claims` WHERE ((`RecordID` = ?) AND (`WorkStationID` = ?) AND ((? = " +
                 "1 AND `UFN` IS NULL) OR (`UFN` = ?)) AND ((? = 1 AND `EarnerReference` IS NULL)" +
@@ -141,53 +141,53 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
                 "laimsCreationDate` = ?)) AND ((? = 1 AND `ClaimsCreatedBy` IS NULL) OR (`Claims" +
                 "CreatedBy` = ?)))";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_RecordID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_WorkStationID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_UFN", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_UFN", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_EarnerReference", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_EarnerReference", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_CostID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_CostID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Date", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Date", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_TimeTakenHr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TimeTakenHr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_TimeTakenMin", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TimeTakenMin", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Mileage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Mileage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Rate", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Rate", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Cost", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Cost", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_HearingType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_HearingType", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_IndividualCode", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_IndividualCode", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Synchronized", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Synchronized", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsLastUpdate", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsLastUpdate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsArchive", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsArchive", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ContractNo", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ContractNo", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Enhanced", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Enhanced", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_EnhancedPercentage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_EnhancedPercentage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_LetterType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_LetterType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Printed", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Printed", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsLastEditor", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsLastEditor", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsCreationDate", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsCreationDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsCreatedBy", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsCreatedBy", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_RecordID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_WorkStationID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_UFN", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_UFN", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_EarnerReference", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_EarnerReference", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_CostID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_CostID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Date", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Date", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_TimeTakenHr", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_TimeTakenHr", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_TimeTakenMin", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_TimeTakenMin", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Mileage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Mileage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Rate", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Rate", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Cost", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Cost", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_HearingType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_HearingType", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_IndividualCode", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_IndividualCode", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Synchronized", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Synchronized", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsLastUpdate", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsLastUpdate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsArchive", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsArchive", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ContractNo", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ContractNo", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Enhanced", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Enhanced", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_EnhancedPercentage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_EnhancedPercentage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_LetterType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_LetterType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Printed", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Printed", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsLastEditor", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsLastEditor", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsCreationDate", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsCreationDate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsCreatedBy", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.DeleteCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsCreatedBy", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.InsertCommand = new global::Mono.Data.Sqlite.SqliteCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO `Claims` (`RecordID`, `WorkStationID`, `UFN`, `EarnerReference`, `Cos" +
                 "tID`, `Date`, `TimeTakenHr`, `TimeTakenMin`, `Mileage`, `Rate`, `Cost`, `Commen" +
@@ -197,33 +197,33 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
                 "UES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)" +
                 "";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("RecordID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("WorkStationID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("UFN", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("EarnerReference", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CostID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Date", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TimeTakenHr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TimeTakenMin", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Mileage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Rate", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Cost", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Comment", global::System.Data.OleDb.OleDbType.LongVarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Comment", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("HearingType", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IndividualCode", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Synchronized", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsLastUpdate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsArchive", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ContractNo", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Enhanced", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("EnhancedPercentage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("LetterType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Letter", global::System.Data.OleDb.OleDbType.LongVarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Letter", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Printed", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsLastEditor", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsCreationDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsCreatedBy", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("RecordID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("WorkStationID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("UFN", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("EarnerReference", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("CostID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Date", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("TimeTakenHr", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("TimeTakenMin", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Mileage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Rate", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Cost", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Comment", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Comment", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("HearingType", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IndividualCode", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Synchronized", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsLastUpdate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsArchive", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ContractNo", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Enhanced", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("EnhancedPercentage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("LetterType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Letter", global::System.Data.DbType.Binary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Letter", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Printed", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsLastEditor", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsCreationDate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsCreatedBy", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand = new global::Mono.Data.Sqlite.SqliteCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE `Claims` SET `RecordID` = ?, `WorkStationID` = ?, `UFN` = ?, `EarnerRefere" +
                 "nce` = ?, `CostID` = ?, `Date` = ?, `TimeTakenHr` = ?, `TimeTakenMin` = ?, `Mile" +
@@ -251,92 +251,92 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
                 "Date` = ?)) AND ((? = 1 AND `ClaimsCreatedBy` IS NULL) OR (`ClaimsCreatedBy` = ?" +
                 ")))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("RecordID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("WorkStationID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("UFN", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("EarnerReference", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CostID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Date", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TimeTakenHr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("TimeTakenMin", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Mileage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Rate", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Cost", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Comment", global::System.Data.OleDb.OleDbType.LongVarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Comment", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("HearingType", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IndividualCode", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Synchronized", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsLastUpdate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsArchive", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ContractNo", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Enhanced", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("EnhancedPercentage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("LetterType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Letter", global::System.Data.OleDb.OleDbType.LongVarBinary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Letter", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Printed", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsLastEditor", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsCreationDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsCreatedBy", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Current, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_RecordID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_WorkStationID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_UFN", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_UFN", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_EarnerReference", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_EarnerReference", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_CostID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_CostID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Date", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Date", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_TimeTakenHr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TimeTakenHr", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_TimeTakenMin", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_TimeTakenMin", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Mileage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Mileage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Rate", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Rate", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Cost", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Cost", global::System.Data.OleDb.OleDbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_HearingType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_HearingType", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_IndividualCode", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_IndividualCode", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Synchronized", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Synchronized", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsLastUpdate", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsLastUpdate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsArchive", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsArchive", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ContractNo", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ContractNo", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Enhanced", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Enhanced", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_EnhancedPercentage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_EnhancedPercentage", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_LetterType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_LetterType", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_Printed", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_Printed", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsLastEditor", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsLastEditor", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsCreationDate", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsCreationDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, false, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_ClaimsCreatedBy", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, true, null));
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ClaimsCreatedBy", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("RecordID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("WorkStationID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("UFN", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("EarnerReference", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("CostID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Date", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("TimeTakenHr", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("TimeTakenMin", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Mileage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Rate", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Cost", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Comment", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Comment", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("HearingType", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IndividualCode", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Synchronized", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsLastUpdate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsArchive", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ContractNo", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Enhanced", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("EnhancedPercentage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("LetterType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Letter", global::System.Data.DbType.Binary, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Letter", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Printed", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsLastEditor", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsCreationDate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsCreatedBy", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_RecordID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "RecordID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_WorkStationID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "WorkStationID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_UFN", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_UFN", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_EarnerReference", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_EarnerReference", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EarnerReference", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_CostID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_CostID", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CostID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Date", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Date", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Date", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_TimeTakenHr", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_TimeTakenHr", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenHr", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_TimeTakenMin", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_TimeTakenMin", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "TimeTakenMin", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Mileage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Mileage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Mileage", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Rate", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Rate", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Rate", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Cost", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Cost", global::System.Data.DbType.Double, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Cost", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_HearingType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_HearingType", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "HearingType", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_IndividualCode", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_IndividualCode", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "IndividualCode", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Synchronized", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Synchronized", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Synchronized", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsLastUpdate", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsLastUpdate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastUpdate", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsArchive", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsArchive", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ContractNo", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ContractNo", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Enhanced", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Enhanced", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Enhanced", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_EnhancedPercentage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_EnhancedPercentage", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "EnhancedPercentage", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_LetterType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_LetterType", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "LetterType", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_Printed", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_Printed", global::System.Data.DbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Printed", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsLastEditor", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsLastEditor", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsLastEditor", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsCreationDate", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsCreationDate", global::System.Data.DbType.DateTime, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreationDate", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IsNull_ClaimsCreatedBy", global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, true, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Original_ClaimsCreatedBy", global::System.Data.DbType.String, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsCreatedBy", global::System.Data.DataRowVersion.Original, false, null));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitConnection() {
-            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection = new global::Mono.Data.Sqlite.SqliteConnection();
             this._connection.ConnectionString = global::BrivaDex.Properties.Settings.Default.VelvoVanAccessConnectionString;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
-            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection = new global::Mono.Data.Sqlite.SqliteCommand[1];
+            this._commandCollection[0] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT     RecordID, WorkStationID, UFN, EarnerReference, CostID, [Date], TimeTakenHr, TimeTakenMin, Mileage, Rate, Cost, Comment, HearingType, \r\n" +
                 "                      IndividualCode, Synchronized, ClaimsLastUpdate, ClaimsArchive, ContractNo, Enhanced, EnhancedPercentage, LetterType, Letter, Printed, \r\n" +
@@ -344,30 +344,30 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
                 "FROM         Claims\r\n" +
                 "WHERE     (UFN = ?) AND (ContractNo = ?) AND (ClaimsArchive = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("UFN", global::System.Data.OleDb.OleDbType.WChar, 12, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ContractNo", global::System.Data.OleDb.OleDbType.WChar, 12, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ClaimsArchive", global::System.Data.OleDb.OleDbType.Boolean, 2, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("UFN", global::System.Data.DbType.String, 12, global::System.Data.ParameterDirection.Input, 0, 0, "UFN", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ContractNo", global::System.Data.DbType.String, 12, global::System.Data.ParameterDirection.Input, 0, 0, "ContractNo", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ClaimsArchive", global::System.Data.DbType.Boolean, 2, global::System.Data.ParameterDirection.Input, 0, 0, "ClaimsArchive", global::System.Data.DataRowVersion.Current, false, null));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(VelvoVanAccessDataSet.ClaimsDataTable dataTable, string UFN, string ContractNo, bool ClaimsArchive) {
+        public virtual int Fill(BLAidAccessDataSet.ClaimsDataTable dataTable, string UFN, string ContractNo, bool ClaimsArchive) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((UFN == null)) {
                 throw new global::System.ArgumentNullException("UFN");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(UFN));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(UFN));
             }
             if ((ContractNo == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((string)(ContractNo));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((string)(ContractNo));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = ((bool)(ClaimsArchive));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = ((bool)(ClaimsArchive));
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -379,22 +379,22 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
-        public virtual VelvoVanAccessDataSet.ClaimsDataTable GetData(string UFN, string ContractNo, bool ClaimsArchive) {
+        public virtual BLAidAccessDataSet.ClaimsDataTable GetData(string UFN, string ContractNo, bool ClaimsArchive) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((UFN == null)) {
                 throw new global::System.ArgumentNullException("UFN");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(UFN));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(UFN));
             }
             if ((ContractNo == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((string)(ContractNo));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((string)(ContractNo));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = ((bool)(ClaimsArchive));
-            VelvoVanAccessDataSet.ClaimsDataTable dataTable = new VelvoVanAccessDataSet.ClaimsDataTable();
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = ((bool)(ClaimsArchive));
+            BLAidAccessDataSet.ClaimsDataTable dataTable = new BLAidAccessDataSet.ClaimsDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
@@ -402,14 +402,14 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(VelvoVanAccessDataSet.ClaimsDataTable dataTable) {
+        public virtual int Update(BLAidAccessDataSet.ClaimsDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(VelvoVanAccessDataSet dataSet) {
+        public virtual int Update(BLAidAccessDataSet dataSet) {
             return this.Adapter.Update(dataSet, "Claims");
         }
         
@@ -433,145 +433,145 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         public virtual int Delete(int Original_RecordID, int Original_WorkStationID, string Original_UFN, string Original_EarnerReference, int Original_CostID, System.Nullable<System.DateTime> Original_Date, System.Nullable<int> Original_TimeTakenHr, System.Nullable<int> Original_TimeTakenMin, int Original_Mileage, System.Nullable<double> Original_Rate, System.Nullable<double> Original_Cost, string Original_HearingType, string Original_IndividualCode, bool Original_Synchronized, System.Nullable<System.DateTime> Original_ClaimsLastUpdate, bool Original_ClaimsArchive, string Original_ContractNo, bool Original_Enhanced, System.Nullable<int> Original_EnhancedPercentage, System.Nullable<int> Original_LetterType, bool Original_Printed, string Original_ClaimsLastEditor, System.Nullable<System.DateTime> Original_ClaimsCreationDate, string Original_ClaimsCreatedBy) {
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_RecordID));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((int)(Original_WorkStationID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((int)(Original_RecordID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((int)(Original_WorkStationID));
             if ((Original_UFN == null)) {
                 throw new global::System.ArgumentNullException("Original_UFN");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((string)(Original_UFN));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((string)(Original_UFN));
             }
             if ((Original_EarnerReference == null)) {
                 throw new global::System.ArgumentNullException("Original_EarnerReference");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((string)(Original_EarnerReference));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((string)(Original_EarnerReference));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((int)(Original_CostID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((int)(Original_CostID));
             if ((Original_Date.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((System.DateTime)(Original_Date.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((System.DateTime)(Original_Date.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             if ((Original_TimeTakenHr.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((int)(Original_TimeTakenHr.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((int)(Original_TimeTakenHr.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             if ((Original_TimeTakenMin.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((int)(Original_TimeTakenMin.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((int)(Original_TimeTakenMin.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((int)(Original_Mileage));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((int)(Original_Mileage));
             if ((Original_Rate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((double)(Original_Rate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((double)(Original_Rate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
             if ((Original_Cost.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((double)(Original_Cost.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((double)(Original_Cost.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = global::System.DBNull.Value;
             }
             if ((Original_HearingType == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((string)(Original_HearingType));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((string)(Original_HearingType));
             }
             if ((Original_IndividualCode == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((string)(Original_IndividualCode));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((string)(Original_IndividualCode));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((bool)(Original_Synchronized));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((bool)(Original_Synchronized));
             if ((Original_ClaimsLastUpdate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((System.DateTime)(Original_ClaimsLastUpdate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((System.DateTime)(Original_ClaimsLastUpdate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[28])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[29])).Value = ((bool)(Original_ClaimsArchive));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[28])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[29])).Value = ((bool)(Original_ClaimsArchive));
             if ((Original_ContractNo == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[31])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[31])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[31])).Value = ((string)(Original_ContractNo));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[31])).Value = ((string)(Original_ContractNo));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[32])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[33])).Value = ((bool)(Original_Enhanced));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[32])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[33])).Value = ((bool)(Original_Enhanced));
             if ((Original_EnhancedPercentage.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[34])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[35])).Value = ((int)(Original_EnhancedPercentage.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[34])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[35])).Value = ((int)(Original_EnhancedPercentage.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[34])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[35])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[34])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[35])).Value = global::System.DBNull.Value;
             }
             if ((Original_LetterType.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[36])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[37])).Value = ((int)(Original_LetterType.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[36])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[37])).Value = ((int)(Original_LetterType.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[36])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[37])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[36])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[37])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[38])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[39])).Value = ((bool)(Original_Printed));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[38])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[39])).Value = ((bool)(Original_Printed));
             if ((Original_ClaimsLastEditor == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[40])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[41])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[40])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[41])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[40])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[41])).Value = ((string)(Original_ClaimsLastEditor));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[40])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[41])).Value = ((string)(Original_ClaimsLastEditor));
             }
             if ((Original_ClaimsCreationDate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[42])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[43])).Value = ((System.DateTime)(Original_ClaimsCreationDate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[42])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[43])).Value = ((System.DateTime)(Original_ClaimsCreationDate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[42])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[43])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[42])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[43])).Value = global::System.DBNull.Value;
             }
             if ((Original_ClaimsCreatedBy == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[44])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[45])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[44])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[45])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[44])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.DeleteCommand.Parameters[45])).Value = ((string)(Original_ClaimsCreatedBy));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[44])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.DeleteCommand.Parameters[45])).Value = ((string)(Original_ClaimsCreatedBy));
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.DeleteCommand.Connection.State;
             if (((this.Adapter.DeleteCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -595,121 +595,121 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
         public virtual int Insert(int RecordID, int WorkStationID, string UFN, string EarnerReference, int CostID, System.Nullable<System.DateTime> Date, System.Nullable<int> TimeTakenHr, System.Nullable<int> TimeTakenMin, int Mileage, System.Nullable<double> Rate, System.Nullable<double> Cost, string Comment, string HearingType, string IndividualCode, bool Synchronized, System.Nullable<System.DateTime> ClaimsLastUpdate, bool ClaimsArchive, string ContractNo, bool Enhanced, System.Nullable<int> EnhancedPercentage, System.Nullable<int> LetterType, byte[] Letter, bool Printed, string ClaimsLastEditor, System.Nullable<System.DateTime> ClaimsCreationDate, string ClaimsCreatedBy) {
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(RecordID));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((int)(WorkStationID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((int)(RecordID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((int)(WorkStationID));
             if ((UFN == null)) {
                 throw new global::System.ArgumentNullException("UFN");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(UFN));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((string)(UFN));
             }
             if ((EarnerReference == null)) {
                 throw new global::System.ArgumentNullException("EarnerReference");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(EarnerReference));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((string)(EarnerReference));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((int)(CostID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((int)(CostID));
             if ((Date.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((System.DateTime)(Date.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((System.DateTime)(Date.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             if ((TimeTakenHr.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((int)(TimeTakenHr.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((int)(TimeTakenHr.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             if ((TimeTakenMin.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((int)(TimeTakenMin.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((int)(TimeTakenMin.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((int)(Mileage));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((int)(Mileage));
             if ((Rate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((double)(Rate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((double)(Rate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             if ((Cost.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((double)(Cost.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((double)(Cost.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             if ((Comment == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((string)(Comment));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((string)(Comment));
             }
             if ((HearingType == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((string)(HearingType));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((string)(HearingType));
             }
             if ((IndividualCode == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = ((string)(IndividualCode));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = ((string)(IndividualCode));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = ((bool)(Synchronized));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = ((bool)(Synchronized));
             if ((ClaimsLastUpdate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[15])).Value = ((System.DateTime)(ClaimsLastUpdate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[15])).Value = ((System.DateTime)(ClaimsLastUpdate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[15])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[16])).Value = ((bool)(ClaimsArchive));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[16])).Value = ((bool)(ClaimsArchive));
             if ((ContractNo == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[17])).Value = ((string)(ContractNo));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[17])).Value = ((string)(ContractNo));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[18])).Value = ((bool)(Enhanced));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[18])).Value = ((bool)(Enhanced));
             if ((EnhancedPercentage.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[19])).Value = ((int)(EnhancedPercentage.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[19])).Value = ((int)(EnhancedPercentage.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[19])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[19])).Value = global::System.DBNull.Value;
             }
             if ((LetterType.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[20])).Value = ((int)(LetterType.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[20])).Value = ((int)(LetterType.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[20])).Value = global::System.DBNull.Value;
             }
             if ((Letter == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[21])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[21])).Value = ((byte[])(Letter));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[21])).Value = ((byte[])(Letter));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[22])).Value = ((bool)(Printed));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[22])).Value = ((bool)(Printed));
             if ((ClaimsLastEditor == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[23])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[23])).Value = ((string)(ClaimsLastEditor));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[23])).Value = ((string)(ClaimsLastEditor));
             }
             if ((ClaimsCreationDate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[24])).Value = ((System.DateTime)(ClaimsCreationDate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[24])).Value = ((System.DateTime)(ClaimsCreationDate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[24])).Value = global::System.DBNull.Value;
             }
             if ((ClaimsCreatedBy == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[25])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[25])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.InsertCommand.Parameters[25])).Value = ((string)(ClaimsCreatedBy));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.InsertCommand.Parameters[25])).Value = ((string)(ClaimsCreatedBy));
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
             if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -733,261 +733,261 @@ namespace BrivaDex.VelvoVanAccessDataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(int RecordID, int WorkStationID, string UFN, string EarnerReference, int CostID, System.Nullable<System.DateTime> Date, System.Nullable<int> TimeTakenHr, System.Nullable<int> TimeTakenMin, int Mileage, System.Nullable<double> Rate, System.Nullable<double> Cost, string Comment, string HearingType, string IndividualCode, bool Synchronized, System.Nullable<System.DateTime> ClaimsLastUpdate, bool ClaimsArchive, string ContractNo, bool Enhanced, System.Nullable<int> EnhancedPercentage, System.Nullable<int> LetterType, byte[] Letter, bool Printed, string ClaimsLastEditor, System.Nullable<System.DateTime> ClaimsCreationDate, string ClaimsCreatedBy, int Original_RecordID, int Original_WorkStationID, string Original_UFN, string Original_EarnerReference, int Original_CostID, System.Nullable<System.DateTime> Original_Date, System.Nullable<int> Original_TimeTakenHr, System.Nullable<int> Original_TimeTakenMin, int Original_Mileage, System.Nullable<double> Original_Rate, System.Nullable<double> Original_Cost, string Original_HearingType, string Original_IndividualCode, bool Original_Synchronized, System.Nullable<System.DateTime> Original_ClaimsLastUpdate, bool Original_ClaimsArchive, string Original_ContractNo, bool Original_Enhanced, System.Nullable<int> Original_EnhancedPercentage, System.Nullable<int> Original_LetterType, bool Original_Printed, string Original_ClaimsLastEditor, System.Nullable<System.DateTime> Original_ClaimsCreationDate, string Original_ClaimsCreatedBy) {
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(RecordID));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((int)(WorkStationID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((int)(RecordID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((int)(WorkStationID));
             if ((UFN == null)) {
                 throw new global::System.ArgumentNullException("UFN");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(UFN));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((string)(UFN));
             }
             if ((EarnerReference == null)) {
                 throw new global::System.ArgumentNullException("EarnerReference");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(EarnerReference));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((string)(EarnerReference));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((int)(CostID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((int)(CostID));
             if ((Date.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((System.DateTime)(Date.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((System.DateTime)(Date.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = global::System.DBNull.Value;
             }
             if ((TimeTakenHr.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((int)(TimeTakenHr.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((int)(TimeTakenHr.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = global::System.DBNull.Value;
             }
             if ((TimeTakenMin.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((int)(TimeTakenMin.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((int)(TimeTakenMin.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((int)(Mileage));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((int)(Mileage));
             if ((Rate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((double)(Rate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((double)(Rate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = global::System.DBNull.Value;
             }
             if ((Cost.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((double)(Cost.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((double)(Cost.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = global::System.DBNull.Value;
             }
             if ((Comment == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((string)(Comment));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((string)(Comment));
             }
             if ((HearingType == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(HearingType));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(HearingType));
             }
             if ((IndividualCode == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((string)(IndividualCode));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((string)(IndividualCode));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((bool)(Synchronized));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((bool)(Synchronized));
             if ((ClaimsLastUpdate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((System.DateTime)(ClaimsLastUpdate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((System.DateTime)(ClaimsLastUpdate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((bool)(ClaimsArchive));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[16])).Value = ((bool)(ClaimsArchive));
             if ((ContractNo == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((string)(ContractNo));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[17])).Value = ((string)(ContractNo));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((bool)(Enhanced));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[18])).Value = ((bool)(Enhanced));
             if ((EnhancedPercentage.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((int)(EnhancedPercentage.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = ((int)(EnhancedPercentage.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[19])).Value = global::System.DBNull.Value;
             }
             if ((LetterType.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((int)(LetterType.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = ((int)(LetterType.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[20])).Value = global::System.DBNull.Value;
             }
             if ((Letter == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((byte[])(Letter));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[21])).Value = ((byte[])(Letter));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((bool)(Printed));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[22])).Value = ((bool)(Printed));
             if ((ClaimsLastEditor == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((string)(ClaimsLastEditor));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[23])).Value = ((string)(ClaimsLastEditor));
             }
             if ((ClaimsCreationDate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((System.DateTime)(ClaimsCreationDate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = ((System.DateTime)(ClaimsCreationDate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[24])).Value = global::System.DBNull.Value;
             }
             if ((ClaimsCreatedBy == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((string)(ClaimsCreatedBy));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[25])).Value = ((string)(ClaimsCreatedBy));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((int)(Original_RecordID));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((int)(Original_WorkStationID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[26])).Value = ((int)(Original_RecordID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[27])).Value = ((int)(Original_WorkStationID));
             if ((Original_UFN == null)) {
                 throw new global::System.ArgumentNullException("Original_UFN");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((string)(Original_UFN));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[28])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[29])).Value = ((string)(Original_UFN));
             }
             if ((Original_EarnerReference == null)) {
                 throw new global::System.ArgumentNullException("Original_EarnerReference");
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((string)(Original_EarnerReference));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[30])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((string)(Original_EarnerReference));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((int)(Original_CostID));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[33])).Value = ((int)(Original_CostID));
             if ((Original_Date.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((System.DateTime)(Original_Date.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = ((System.DateTime)(Original_Date.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[34])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[35])).Value = global::System.DBNull.Value;
             }
             if ((Original_TimeTakenHr.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((int)(Original_TimeTakenHr.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = ((int)(Original_TimeTakenHr.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[36])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[37])).Value = global::System.DBNull.Value;
             }
             if ((Original_TimeTakenMin.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((int)(Original_TimeTakenMin.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = ((int)(Original_TimeTakenMin.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[38])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[39])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((int)(Original_Mileage));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[40])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[41])).Value = ((int)(Original_Mileage));
             if ((Original_Rate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = ((double)(Original_Rate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = ((double)(Original_Rate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[42])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[43])).Value = global::System.DBNull.Value;
             }
             if ((Original_Cost.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = ((double)(Original_Cost.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = ((double)(Original_Cost.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[44])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[45])).Value = global::System.DBNull.Value;
             }
             if ((Original_HearingType == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = ((string)(Original_HearingType));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[46])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[47])).Value = ((string)(Original_HearingType));
             }
             if ((Original_IndividualCode == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[48])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[49])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[48])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[49])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[48])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[49])).Value = ((string)(Original_IndividualCode));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[48])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[49])).Value = ((string)(Original_IndividualCode));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[50])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[51])).Value = ((bool)(Original_Synchronized));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[50])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[51])).Value = ((bool)(Original_Synchronized));
             if ((Original_ClaimsLastUpdate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[52])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[53])).Value = ((System.DateTime)(Original_ClaimsLastUpdate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[52])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[53])).Value = ((System.DateTime)(Original_ClaimsLastUpdate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[52])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[53])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[52])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[53])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[54])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[55])).Value = ((bool)(Original_ClaimsArchive));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[54])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[55])).Value = ((bool)(Original_ClaimsArchive));
             if ((Original_ContractNo == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[56])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[57])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[56])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[57])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[56])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[57])).Value = ((string)(Original_ContractNo));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[56])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[57])).Value = ((string)(Original_ContractNo));
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[58])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[59])).Value = ((bool)(Original_Enhanced));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[58])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[59])).Value = ((bool)(Original_Enhanced));
             if ((Original_EnhancedPercentage.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[60])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[61])).Value = ((int)(Original_EnhancedPercentage.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[60])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[61])).Value = ((int)(Original_EnhancedPercentage.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[60])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[61])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[60])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[61])).Value = global::System.DBNull.Value;
             }
             if ((Original_LetterType.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[62])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[63])).Value = ((int)(Original_LetterType.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[62])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[63])).Value = ((int)(Original_LetterType.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[62])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[63])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[62])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[63])).Value = global::System.DBNull.Value;
             }
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[64])).Value = ((object)(0));
-            ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[65])).Value = ((bool)(Original_Printed));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[64])).Value = ((object)(0));
+            ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[65])).Value = ((bool)(Original_Printed));
             if ((Original_ClaimsLastEditor == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[66])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[67])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[66])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[67])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[66])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[67])).Value = ((string)(Original_ClaimsLastEditor));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[66])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[67])).Value = ((string)(Original_ClaimsLastEditor));
             }
             if ((Original_ClaimsCreationDate.HasValue == true)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[68])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[69])).Value = ((System.DateTime)(Original_ClaimsCreationDate.Value));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[68])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[69])).Value = ((System.DateTime)(Original_ClaimsCreationDate.Value));
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[68])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[69])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[68])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[69])).Value = global::System.DBNull.Value;
             }
             if ((Original_ClaimsCreatedBy == null)) {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[70])).Value = ((object)(1));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[71])).Value = global::System.DBNull.Value;
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[70])).Value = ((object)(1));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[71])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[70])).Value = ((object)(0));
-                ((global::System.Data.OleDb.OleDbParameter)(this.Adapter.UpdateCommand.Parameters[71])).Value = ((string)(Original_ClaimsCreatedBy));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[70])).Value = ((object)(0));
+                ((global::Mono.Data.Sqlite.SqliteParameter)(this.Adapter.UpdateCommand.Parameters[71])).Value = ((string)(Original_ClaimsCreatedBy));
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 

@@ -1,0 +1,405 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLAidClientDetails;
+using BrivaDex;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Mono.Data.Sqlite;
+using TeldaLin;
+using ValreRo;
+using Xunit;
+using Globals = BrivaDex.Globals;
+
+namespace BLAid.Tests
+{
+    /// <summary>
+    /// The client screens of 008 BrivaDex: client select, the client details dialog (CDS1Form)
+    /// with its new class of work (NewClaimClass), reassign, and the time records view, on a
+    /// temporary Access (SQLite) database with the write licence.
+    /// </summary>
+    public class ClientScreensTests : IDisposable
+    {
+        const string Contract = "1A123456BC", Other = "2B654321CD";
+        string db, data;
+        Control view;
+        Globals globals = Globals.GetInstance();
+
+        public ClientScreensTests()
+        {
+            data = TestDb.UseTempData();
+            db = DatabaseConnectionInfo.DbPath;
+            DatabaseConnectionInfo.ReadOnlyLicense = false;
+            globals.m_ReadOnlyLicence = false;
+            DatabaseConnectionInfo.LettersPathSaved = Path.Combine(data, "Saved") + "/";
+            DatabaseConnectionInfo.LettersPath = Path.Combine(data, "Letters");
+            UltraGrid.ShowPrintPreviewDialog = false;
+            TestDb.Exec(db, "INSERT INTO SupplierDetails (ContractNo, Name, LondonRate) VALUES (@p0, 'Firm', 0), (@p1, 'Branch', 1)", Contract, Other);
+            TestDb.Exec(db, "INSERT INTO FeeEarnerDetails (EarnerReference, EarnerType, Surname, FirstName) VALUES ('ABC', 1, 'Able', 'Ann')");
+            BLAidSupplierDetailsInterface.SupplierDetailsProvider.Instance.UpdateSupplierDetails();
+            AlbeZo.FeeEarnerProvider.Instance.UpdateFeeEarners();
+            AlbeZo.FeeEarnerProvider.Instance.DefaultFeeEarner = "ABC";
+            Client("010120/001", "Smith", "John", 0);
+            Client("020220/002", "Jones", "Amy", 1);
+            Client("030320/003", "Brown", "Old", 0, archived: true);
+            ClientClass("010120/001", 0);
+            ClientClass("010120/001", 1);
+            Select("010120/001", 0, "Smith", "John");
+        }
+
+        public void Dispose()
+        {
+            if (view != null)
+            {
+                ((BLAidViewInterface.IFrameControl)view).CheckBeforeExit(true);
+                DiagnosticsMediator.Instance.RemoveDisplay(view as IDiagnosticsDisplay);
+                view.FindForm().Dispose();
+            }
+            globals.m_ReadOnlyLicence = true;
+            DatabaseConnectionInfo.ReadOnlyLicense = true;
+            // The mediators would call the closed views (also the frame's) again in the next test.
+            foreach (object list in new[] { Field(ClientDetailsMediator.Instance, "consumers"), Field(BLAidClientRecords.ClientRecordsMediator.Instance, "consumers"),
+                Field(AlbeZo.FeeEarnerProvider.Instance, "consumers"), Field(globals, "clientClaimsConsumer"), Field(ValbeRia.ClientSelectMediator.Instance, "consumers") })
+            {
+                foreach (Control closed in ((System.Collections.IList)list).OfType<Control>().Where(c => c.IsDisposed).ToList())
+                    ((System.Collections.IList)list).Remove(closed);
+            }
+        }
+
+        #region Helpers
+
+        void Client(string ufn, string surname, string first, int claimClass, bool archived = false, string contract = Contract)
+        {
+            TestDb.Exec(db, "INSERT INTO ClientDetails (ContractNo, UFN, UFNDate, ClaimClass, Surname, FirstName, OfficeClientCode, ClientDetailsArchive, Deleted) "
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'OC', @p6, 0)", contract, ufn, UfnDate(ufn), claimClass, surname, first, archived);
+        }
+
+        void ClientClass(string ufn, int claimClass)
+        {
+            TestDb.Exec(db, "INSERT INTO ClientClaims (UFN, ContractNo, ClaimClass, Concluded, ClientClaimsDeleted, DSCC, MAAT, PA) VALUES (@p0, @p1, @p2, 0, 0, 'D' || @p2, 'M' || @p2, 'P' || @p2)",
+                ufn, Contract, claimClass);
+        }
+
+        static DateTime UfnDate(string ufn)
+        {
+            return new DateTime(2000 + int.Parse(ufn.Substring(4, 2)), int.Parse(ufn.Substring(2, 2)), int.Parse(ufn.Substring(0, 2)));
+        }
+
+        void Select(string ufn, int claimClass, string surname, string first)
+        {
+            globals.m_ClientUFN = ufn;
+            globals.m_ClientContractNo = Contract;
+            globals.m_ClaimClass = claimClass;
+            globals.m_Surname = surname;
+            globals.m_FirstName = first;
+        }
+
+        DataTable Query(string sql, params object[] values)
+        {
+            DataTable table = new DataTable();
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + db))
+            using (SqliteCommand cmd = new SqliteCommand(sql, con))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                }
+                new SqliteDataAdapter(cmd).Fill(table);
+            }
+            return table;
+        }
+
+        object Value(string sql, params object[] values)
+        {
+            DataTable table = Query(sql, values);
+            return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static object Field(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (field != null)
+                {
+                    return field.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static T Get<T>(object owner, string name)
+        {
+            return (T)Field(owner, name);
+        }
+
+        T Open<T>(T control) where T : Control
+        {
+            view = control;
+            Form host = new Form { Width = 1200, Height = 800 };
+            control.Dock = DockStyle.Fill;
+            host.Controls.Add(control);
+            host.Show();
+            Application.DoEvents();
+            return control;
+        }
+
+        /// <summary>Clicks a ribbon tool of a view or form.</summary>
+        static void Tool(object owner, string key)
+        {
+            UltraToolbarsManager manager = Get<UltraToolbarsManager>(owner, "mainToolbarsManager");
+            manager.GetType().GetMethod("OnToolClick", Any).Invoke(manager, new object[] { manager.Tools[key] });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs action while its modal forms are answered: message boxes get their first button
+        /// (OK or Yes) clicked, other dialogs go to onForm (cancelled without one).
+        /// </summary>
+        static void Modal(Action action, Action<Form> onForm = null)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            Exception error = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                    {
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            form.Controls.OfType<Button>().First().PerformClick();
+                            continue;
+                        }
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                if (onForm == null)
+                                    form.DialogResult = DialogResult.Cancel;
+                                else
+                                    onForm(form);
+                            }
+                            catch (Exception e)
+                            {
+                                error = error ?? e;
+                                form.DialogResult = DialogResult.Abort;
+                            }
+                        }));
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            if (error != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        static string LastMessage
+        {
+            get { return DiagnosticsMediator.Instance.Messages.Last().message; }
+        }
+
+        static List<string> Cells(UltraGrid grid, string key)
+        {
+            return grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[key].Text).OrderBy(t => t).ToList();
+        }
+
+        static void SelectRow(UltraGrid grid, string key, string value)
+        {
+            grid.Selected.Rows.Clear();
+            grid.Rows.Cast<UltraGridRow>().First(r => r.Cells[key].Text == value).Selected = true;
+            Application.DoEvents();
+        }
+
+        class Consumer : IClientDetailsConsumer
+        {
+            public List<string> Updates = new List<string>();
+            public void UpdateClientDetails(bool forceImmediateUpdate) { Updates.Add(ClientDetailsMediator.Instance.UFN); }
+        }
+
+        #endregion
+
+        /// <summary>Answers the client details dialog: fill sets its fields, then OK (twice for a new client).</summary>
+        void Answer(Form form, Action<CDS1Form> fill)
+        {
+            if (form is CDS1Form)
+            {
+                fill((CDS1Form)form);
+                Tool(form, "OK");
+                if (form.Visible && form.DialogResult == DialogResult.None)
+                    Tool(form, "OK");
+            }
+            else if (form is NewClaimClass)
+            {
+                Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "maatEditor").Text = "M9";
+                Get<CheckBox>(form, "dutySolicitorCheckBox").Checked = true;
+                Tool(form, "OK");
+            }
+            else
+                form.DialogResult = DialogResult.Cancel;
+        }
+
+        [Fact]
+        public void ClientDetailsAddsEditsAndCopiesClientsWithTheirClassOfWork()
+        {
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            // New: the next free number of the day; the class of work comes from the new class dialog; a person is made.
+            globals.m_InitialUFNPart2 = 1;
+            Modal(() => Tool(select, "New"), f => Answer(f, form =>
+            {
+                Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "ufnDate").Value = new DateTime(2020, 1, 1);
+                Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "surnameEditor").Text = "Green";
+                Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "firstNameEditor").Text = "Gail";
+                Get<UltraCombo>(form, "genderCombo").Value = 1;
+                Get<UltraCombo>(form, "classCombo").Value = 2;
+                Get<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "clientIncomeEditor").Value = 120.5;
+            }));
+            DataRow green = Query("SELECT * FROM ClientDetails WHERE Surname = 'Green'").Rows[0];
+            Assert.Equal(new object[] { "010120/002", Contract, 2L, "1", 120.5, DiagnosticsMediator.MachineName }, new[] { green["UFN"], green["ContractNo"], green["ClaimClass"],
+                green["Gender"], green["ClientIncome"], green["ClientDetailsCreatedBy"] });
+            DataRow claim = Query("SELECT * FROM ClientClaims WHERE UFN = '010120/002'").Rows[0];
+            Assert.Equal(new object[] { 2L, "", "M9", true }, new[] { claim["ClaimClass"], claim["DSCC"], claim["MAAT"], claim["DutySolicitor"] });
+            Assert.Equal(1L, Value("SELECT COUNT(*) FROM Person WHERE Surname = 'Green'"));
+
+            // Edit: the selected client, a restored class of work.
+            TestDb.Exec(db, "UPDATE ClientClaims SET ClientClaimsDeleted = 1 WHERE UFN = '010120/001' AND ClaimClass = 1");
+            Select("010120/001", 0, "Smith", "John");
+            Modal(() => Tool(select, "Edit"), f => Answer(f, form =>
+            {
+                Assert.Equal("Smith", Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "surnameEditor").Text);
+                Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "townEditor").Text = "Leeds";
+                Get<UltraCombo>(form, "classCombo").Value = 1;
+            }));
+            Assert.Equal(new object[] { "Leeds", 1L, 1L }, new[] { Value("SELECT Town FROM ClientDetails WHERE UFN = '010120/001'"),
+                Value("SELECT ClaimClass FROM ClientDetails WHERE UFN = '010120/001'"), Value("SELECT COUNT(*) FROM ClientDetails WHERE UFN LIKE '010120/%' AND Surname = 'Smith'") });
+            Assert.Equal(false, Value("SELECT ClientClaimsDeleted FROM ClientClaims WHERE UFN = '010120/001' AND ClaimClass = 1"));
+
+            // Copy: the same client under the next free UFN; the original stays.
+            Select("010120/001", 1, "Smith", "John");
+            Modal(() => Tool(select, "Copy"), f => Answer(f, form => { }));
+            Assert.Equal(new object[] { "Leeds", "Smith" }, new[] { Value("SELECT Town FROM ClientDetails WHERE UFN = '010120/003'"), Value("SELECT Surname FROM ClientDetails WHERE UFN = '010120/001'") });
+        }
+
+        [Fact]
+        public void ReassignMovesAClientToAnotherContractAndLeavesAPlaceholder()
+        {
+            TestDb.Exec(db, "INSERT INTO Claims (RecordID, WorkStationID, UFN, ContractNo) VALUES (1, 1, '010120/001', @p0)", Contract);
+            // The client selected elsewhere (globals) is selected in the list.
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            globals.m_InitialUFNPart2 = 5;
+            Modal(() => Tool(select, "Reassign"), form =>
+            {
+                Get<UltraCombo>(form, "contractCombo").Value = Other;
+                Tool(form, "OK");
+            });
+            Assert.Equal(new object[] { "Smith", 2L, "010120/005" }, new[] { Value("SELECT Surname FROM ClientDetails WHERE ContractNo = @p0", Other),
+                Value("SELECT COUNT(*) FROM ClientClaims WHERE ContractNo = @p0", Other), Value("SELECT UFN FROM Claims WHERE RecordID = 1") });
+            Assert.Equal(new object[] { "REASSIGNED", true }, new[] { Value("SELECT OfficeClientCode FROM ClientDetails WHERE UFN = '010120/001' AND ContractNo = @p0", Contract),
+                Value("SELECT Deleted FROM ClientDetails WHERE UFN = '010120/001' AND ContractNo = @p0", Contract) });
+        }
+
+        [Fact]
+        public void TimeRecordsAreAddedCopiedPastedArchivedRestoredAndRolledBack()
+        {
+            TestDb.Exec(db, "INSERT INTO Claims (RecordID, WorkStationID, UFN, ContractNo, EarnerReference, CostID, [Date], TimeTakenHr, TimeTakenMin, Rate, Cost, "
+                + "ClaimsArchive, Comment) VALUES (1, 7, '010120/001', @p0, 'ABC', 102010, @p1, 1, 0, 49.7, 49.7, 0, 'prep')", Contract, new DateTime(2020, 1, 2));
+            Select("010120/001", 1, "Smith", "John");
+            BLAidClientControl records = Open(new BLAidClientControl());
+            records.NowVisible();
+            UltraGrid grid = Get<UltraGrid>(records, "mainGrid");
+            Assert.Equal(new[] { "prep" }, Cells(grid, "Comment"));
+
+            // A record from the add panel is saved by Update.
+            Get<UltraCombo>(records, "feeEarnerCombo").Value = "ABC";
+            Get<UltraCombo>(records, "costCodeCombo").Value = 101010;
+            Get<UltraCombo>(records, "hourCombo").Text = "2";
+            Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(records, "commentEditor").Text = "call";
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(records, "addButton").PerformClick());
+            Modal(() => Tool(records, "Update"));
+            DataRow added = Query("SELECT * FROM Claims WHERE Comment = 'call'").Rows[0];
+            Assert.Equal(new object[] { 101010L, 2L, "ABC", Contract }, new[] { added["CostID"], added["TimeTakenHr"], added["EarnerReference"], added["ContractNo"] });
+
+            // Copy and paste give a new record; an unsaved edit is rolled back.
+            SelectRow(grid, "Comment", "prep");
+            Modal(() => { Tool(records, "Copy"); Tool(records, "Paste"); Tool(records, "Update"); });
+            Assert.Equal(2L, Value("SELECT COUNT(*) FROM Claims WHERE Comment = 'prep'"));
+            grid.Rows[0].Cells["Comment"].Value = "changed";
+            Modal(() => Tool(records, "Rollback"));
+            Assert.DoesNotContain("changed", Cells(grid, "Comment"));
+
+            // Archive and restore.
+            SelectRow(grid, "Comment", "call");
+            Modal(() => Tool(records, "Archive"));
+            Assert.Equal(true, Value("SELECT ClaimsArchive FROM Claims WHERE Comment = 'call'"));
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(records, "mainTabControl");
+            tabs.SelectedTab = tabs.Tabs[1];
+            Assert.Equal(new[] { "call" }, Cells(grid, "Comment"));
+            SelectRow(grid, "Comment", "call");
+            Modal(() => Tool(records, "Restore"));
+            Assert.Equal(false, Value("SELECT ClaimsArchive FROM Claims WHERE Comment = 'call'"));
+
+            // The client report and the file note open the report viewer (which hides the frame meanwhile).
+            globals.Frame = new BLAidFrame(globals, null);
+            tabs.SelectedTab = tabs.Tabs[0];
+            SelectRow(grid, "Comment", "call");
+            List<string> shown = new List<string>();
+            Action<Form> close = form => { shown.Add(form.GetType().Name); form.DialogResult = DialogResult.Cancel; };
+            Modal(() => Tool(records, "ClientReport"), close);
+            SelectRow(grid, "Comment", "call");
+            Modal(() => Tool(records, "FileNote"), close);
+            Assert.Equal(new[] { "ReportView", "ReportView" }, shown);
+            globals.Frame.Dispose();
+            globals.Frame = null;
+        }
+
+        [Fact]
+        public void ClientSelectQueriesTabsArchivesDeletesRestoresAndSelects()
+        {
+            Modal(() =>
+            {
+            TestDb.Exec(db, "INSERT INTO Claims (RecordID, WorkStationID, UFN, ContractNo) VALUES (1, 1, '020220/002', @p0)", Contract);
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            UltraGrid clients = Get<UltraGrid>(select, "clientDetailsGrid");
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(select, "mainTabControl");
+            Assert.Equal(new[] { "010120/001", "020220/002" }, Cells(clients, "UFN"));
+            Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(select, "queryEditor").Text = "Jon";
+            Assert.Equal(new[] { "020220/002" }, Cells(clients, "UFN"));
+            Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(select, "queryEditor").Text = "";
+            tabs.SelectedTab = tabs.Tabs["Archived"];
+            Assert.Equal(new[] { "030320/003" }, Cells(clients, "UFN"));
+
+            // Selecting a current client sets the globals; leaving the view tells the other views.
+            tabs.SelectedTab = tabs.Tabs["Current"];
+            SelectRow(clients, "UFN", "020220/002");
+            Assert.Equal(new object[] { "020220/002", 1, "Jones" }, new object[] { globals.m_ClientUFN, globals.m_ClaimClass, globals.m_Surname });
+            Consumer consumer = new Consumer();
+            ClientDetailsMediator.Instance.AddConsumer(consumer);
+            Assert.True(select.CheckBeforeExit(false));
+            Assert.Equal("020220/002", consumer.Updates.Last());
+
+            Tool(select, "Archive");
+            Assert.Equal(new[] { "010120/001" }, Cells(clients, "UFN"));
+            tabs.SelectedTab = tabs.Tabs["Archived"];
+            SelectRow(clients, "UFN", "030320/003");
+            Tool(select, "Restore");
+            SelectRow(clients, "UFN", "020220/002");
+            Modal(() => Tool(select, "Delete"));
+            Assert.Equal(new object[] { true, false, 0L }, new[] { Value("SELECT Deleted FROM ClientDetails WHERE UFN = '020220/002'"),
+                Value("SELECT ClientDetailsArchive FROM ClientDetails WHERE UFN = '020220/002'"), Value("SELECT COUNT(*) FROM Claims WHERE UFN = '020220/002'") });
+            tabs.SelectedTab = tabs.Tabs["Deleted"];
+            Assert.Equal(new[] { "020220/002" }, Cells(clients, "UFN"));
+            tabs.SelectedTab = tabs.Tabs["Current"];
+            Assert.Equal(new[] { "010120/001", "030320/003" }, Cells(clients, "UFN"));
+            });
+        }
+    }
+}
