@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
+using ValreRo;
 
 namespace DrataVo
 {

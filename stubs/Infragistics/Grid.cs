@@ -29,6 +29,8 @@ namespace Infragistics.Win.UltraWinGrid
         protected bool m_Ensuring;
         protected int m_InInitializeRow;
         protected int m_ListChangeSuppressed;
+        protected List<UltraGridRow> m_ReInitRows = new List<UltraGridRow>();
+        protected bool m_ReInitPosted;
         protected Dictionary<object, UltraGridRow> m_RowMap = new Dictionary<object, UltraGridRow>();
         protected Selected m_Selected;
         protected UltraGridRow m_ActiveRow;
@@ -244,9 +246,18 @@ namespace Infragistics.Win.UltraWinGrid
                 case ListChangedType.ItemChanged:
                     if (m_InInitializeRow == 0 && !m_RowsDirty && !m_Ensuring && e.NewIndex >= 0 && e.NewIndex < m_List.Count)
                     {
+                        // As a bound grid, the row is initialised again once the change has finished (on the
+                        // next pass over the rows): handlers that set cells inside a DataTable's change corrupt its index.
                         UltraGridRow row;
-                        if (m_RowMap.TryGetValue(RowKey(m_List[e.NewIndex], e.NewIndex), out row))
-                            FireInitializeRow(row, true);
+                        if (m_RowMap.TryGetValue(RowKey(m_List[e.NewIndex], e.NewIndex), out row) && !m_ReInitRows.Contains(row))
+                        {
+                            m_ReInitRows.Add(row);
+                            if (!m_ReInitPosted && IsHandleCreated && !IsDisposed)
+                            {
+                                m_ReInitPosted = true;
+                                BeginInvoke((MethodInvoker)delegate { m_ReInitPosted = false; if (!IsDisposed) EnsureRows(); });
+                            }
+                        }
                     }
                     OnRowsChanged();
                     return;
@@ -272,7 +283,10 @@ namespace Infragistics.Win.UltraWinGrid
         internal void EnsureRows()
         {
             if (!m_RowsDirty || m_Ensuring)
+            {
+                FireReInitialize();
                 return;
+            }
             m_Ensuring = true;
             List<UltraGridRow> created = new List<UltraGridRow>();
             try
@@ -315,6 +329,19 @@ namespace Infragistics.Win.UltraWinGrid
             }
             foreach (UltraGridRow row in created)
                 FireInitializeRow(row, false);
+            FireReInitialize();
+        }
+
+        /// <summary>InitializeRow again for the rows whose items changed and are still shown.</summary>
+        protected void FireReInitialize()
+        {
+            while (m_ReInitRows.Count > 0 && m_InInitializeRow == 0 && !m_Ensuring)
+            {
+                UltraGridRow row = m_ReInitRows[0];
+                m_ReInitRows.RemoveAt(0);
+                if (m_RowMap.ContainsValue(row))
+                    FireInitializeRow(row, true);
+            }
         }
 
         /// <summary>Rows of a child band (not kept up to date with later list changes).</summary>

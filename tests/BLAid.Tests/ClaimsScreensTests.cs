@@ -407,9 +407,8 @@ namespace BLAid.Tests
             Modal(() => Tool(vat, "Update"));
             Assert.Contains(messages, m => m.Contains("ARE YOU SURE?"));
             Assert.Equal(2L, Value("SELECT COUNT(*) FROM Rate"));
-            MethodInfo getRate = typeof(Globals).Assembly.GetType("BrivaDex.VAT").GetMethod("GetRate");
-            Assert.Equal(new object[] { 0.15, 0.2, 0.2 }, new[] { new DateTime(2009, 6, 1), new DateTime(2020, 1, 1), new DateTime(1990, 1, 1) }
-                .Select(d => getRate.Invoke(null, new object[] { d })).ToArray());
+            Assert.Equal(new[] { 0.15, 0.2, 0.2 }, new[] { new DateTime(2009, 6, 1), new DateTime(2020, 1, 1), new DateTime(1990, 1, 1) }
+                .Select(ValreRo.VAT.GetRate).ToArray());
         }
 
         [Fact]
@@ -443,6 +442,23 @@ namespace BLAid.Tests
             Modal(() => Tool(review, "Update"));
             Assert.Equal(new object[] { 2L, "BCD", 49.89 }, new[] { Value("SELECT COUNT(*) FROM FileReview"), Value("SELECT DISTINCT Supervisor FROM FileReview"),
                 Math.Round(Convert.ToDouble(Value("SELECT SUM(Value) FROM FileReview")), 2) });
+        }
+
+        [Fact]
+        public void StandbyAddedAndSavedInTheSessionIsArchived()
+        {
+            BLAidPoliceStationStandbyControl standby = Open(new BLAidPoliceStationStandbyControl());
+            Get<UltraCombo>(standby, "feeEarnerCombo").Value = "ABC";
+            Get<UltraCombo>(standby, "contractCombo").Value = Contract;
+            Get<UltraTextEditor>(standby, "policeCourtIDEditor").Text = "0001";
+            Get<UltraCombo>(standby, "timeHrCombo").Value = 3;
+            Modal(() => Call(standby, "addButton_Click", null, EventArgs.Empty));
+            Modal(() => Tool(standby, "Update"));
+            // The grid's InitializeRow (which sets Value) must not run inside the DataTable's change.
+            Get<UltraGrid>(standby, "mainGrid").Rows[0].Selected = true;
+            Modal(() => Tool(standby, "Archive"));
+            Assert.Equal(new object[] { 1L, 12.75 }, new object[] { Value("SELECT COUNT(*) FROM PoliceStationStandby WHERE PoliceStationStandbyArchive = 1"),
+                Value("SELECT Value FROM PoliceStationStandby") });
         }
 
         class ClaimViewer : IClaimViewer

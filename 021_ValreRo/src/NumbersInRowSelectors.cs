@@ -4,7 +4,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
-namespace BrivaDex
+namespace ValreRo
 {
     /// <summary>
     /// Creation filter that draws the 1-based row number inside each grid row selector.

@@ -1,12 +1,12 @@
 using System;
 using System.Diagnostics;
 
-namespace BrivaDex
+namespace ValreRo
 {
 	/// <summary>
 	/// VAT rate lookup.
 	/// </summary>
-	class VAT
+	public class VAT
 	{
 
 		/// <summary>
@@ -22,10 +22,10 @@ namespace BrivaDex
 
 			try
 			{
-                using (VatDataSetTableAdapters.QRateTableAdapter adapter = new BrivaDex.VatDataSetTableAdapters.QRateTableAdapter())
+                using (BrivaDex.VatDataSetTableAdapters.QRateTableAdapter adapter = new BrivaDex.VatDataSetTableAdapters.QRateTableAdapter())
                 {
 
-                    using (VatDataSet.QRateDataTable data = new VatDataSet.QRateDataTable())
+                    using (BrivaDex.VatDataSet.QRateDataTable data = new BrivaDex.VatDataSet.QRateDataTable())
                     {
 
 
