@@ -631,7 +631,17 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridColumn Column { get; protected set; }
-        public string Caption { get; set; }
+        protected string m_Caption;
+
+        /// <summary>
+        /// The column's key until a caption is set, as the grid shows it.
+        /// </summary>
+        public string Caption
+        {
+            get { return m_Caption ?? Column.Key; }
+            set { m_Caption = value; }
+        }
+
         public int VisiblePosition { get; set; }
     }
 

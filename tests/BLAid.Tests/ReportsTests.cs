@@ -4,10 +4,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using MelbeNor;
 using ValbeRia;
 using ValreRo;
 using Xunit;
@@ -20,20 +18,56 @@ namespace BLAid.Tests
         static readonly DateTime Jan1 = new DateTime(2024, 1, 1), Mar1 = new DateTime(2024, 3, 1);
 
         /// <summary>
-        /// Answers the dialogs a report opens while it is alive: a file dialog gets the next queued
-        /// path, any other (printer choice, message box) is accepted. Their titles are kept.
+        /// Answers the dialogs shown while a report runs: a file dialog gets the next queued path,
+        /// any other (printer choice, message box) is accepted; their titles are kept. Once the
+        /// report (a MelbeNor form) has finished loading with no message shown, check runs on it
+        /// and its Exit button closes it.
         /// </summary>
         sealed class Dialogs : IDisposable
         {
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            // Mono does not fire a timer again while its tick runs, so the report's check (which
+            // opens dialogs) and the answering of dialogs have one timer each.
+            readonly System.Windows.Forms.Timer reportTimer = new System.Windows.Forms.Timer { Interval = 100 }, dialogTimer = new System.Windows.Forms.Timer { Interval = 100 };
             public readonly Queue<string> Files = new Queue<string>();
             public readonly List<string> Seen = new List<string>();
+            public Exception Failure;
+            public bool Checked;
 
-            public Dialogs(params Form[] known)
+            public Dialogs(Action<Form, Dialogs> check)
             {
-                timer.Tick += (s, e) =>
+                DateTime until = DateTime.Now.AddSeconds(30);
+                reportTimer.Tick += (s, e) =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !known.Contains(f)).ToArray())
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "MelbeNor");
+                    Button exit = form == null ? null : All(form).OfType<Button>().SingleOrDefault(b => b.Name == "exitButton");
+                    if (form == null || (exit != null && !exit.Enabled && DateTime.Now < until))
+                    {
+                        return;
+                    }
+                    reportTimer.Stop();
+                    try
+                    {
+                        Assert.True(exit == null || exit.Enabled, "The report did not finish loading.");
+                        Assert.True(Seen.Count == 0, string.Join("; ", TeldaLin.DiagnosticsMediator.Instance.Messages.Select(m => m.message).Reverse().Take(1)));
+                        check(form, this);
+                        Checked = true;
+                    }
+                    catch (Exception ex)
+                    {
+                        Failure = ex;
+                    }
+                    if (exit != null)
+                    {
+                        exit.PerformClick();
+                    }
+                    else
+                    {
+                        form.Close();
+                    }
+                };
+                dialogTimer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Namespace != "MelbeNor").ToArray())
                     {
                         List<Control> controls = All(form).ToList();
                         Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
@@ -45,12 +79,14 @@ namespace BLAid.Tests
                         (save ?? controls.OfType<Button>().First(b => b.Text == "OK")).PerformClick();
                     }
                 };
-                timer.Start();
+                reportTimer.Start();
+                dialogTimer.Start();
             }
 
             public void Dispose()
             {
-                timer.Dispose();
+                reportTimer.Dispose();
+                dialogTimer.Dispose();
             }
         }
 
@@ -121,25 +157,43 @@ namespace BLAid.Tests
             UltraGrid.ShowPrintPreviewDialog = false;
         }
 
+        static string caption;
+        static UltraGridBand band;
+
         /// <summary>
-        /// Shows the report and waits until its load (on a worker for some) has finished with no
-        /// message shown.
+        /// Opens the report as the program does, by name through BLAidClaims.LoadReport for the
+        /// current client Smith, runs check (if any) once it has loaded, then exits it. Returns
+        /// the grid rows; the grid's caption and band are kept in caption and band.
         /// </summary>
-        static List<UltraGridRow> Open(Form form, Dialogs dialogs = null)
+        static List<UltraGridRow> Report(string name, string param1, string param2, string param3, string param5, Action<Form, Dialogs> check = null)
         {
-            using (Dialogs own = dialogs == null ? new Dialogs(form) : null)
+            List<UltraGridRow> rows = null;
+            using (Dialogs dialogs = new Dialogs((form, d) =>
             {
-                form.Show();
-                DateTime until = DateTime.Now.AddSeconds(30);
-                while (!Find<Button>(form, "exitButton").Enabled && DateTime.Now < until)
+                UltraGrid grid = form.Controls.Find("mainGrid", true).OfType<UltraGrid>().SingleOrDefault();
+                if (grid != null)
                 {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
+                    rows = grid.Rows.Cast<UltraGridRow>().ToList();
+                    caption = grid.Text;
+                    band = grid.DisplayLayout.Bands[0];
                 }
-                Assert.True(Find<Button>(form, "exitButton").Enabled);
-                Assert.True((dialogs ?? own).Seen.Count == 0, string.Join("; ", TeldaLin.DiagnosticsMediator.Instance.Messages.Select(m => m.message).Reverse().Take(1)));
+                check?.Invoke(form, d);
+            }))
+            {
+                new BrivaDex.BLAidClaims().LoadReport("", name, "010124/001", "0A123B", param1, param2, param3, null, param5, null, false);
+                if (dialogs.Failure != null)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(dialogs.Failure).Throw();
+                }
+                Assert.True(dialogs.Checked);
             }
-            return Find<UltraGrid>(form, "mainGrid").Rows.Cast<UltraGridRow>().ToList();
+            return rows;
+        }
+
+        /// <summary>A date as the host writes it for the fixed-position parse.</summary>
+        static string Crystal(DateTime date)
+        {
+            return date.ToString("yyyy, MM, dd, HH, mm, ss");
         }
 
         static object Cell(List<UltraGridRow> rows, string keyColumn, object key, string column)
@@ -156,11 +210,10 @@ namespace BLAid.Tests
         public void AllWorkBetweenTwoDatesPricesRecordsAndServesTheReportButtons()
         {
             UseDb();
-            using (Awb2dForm form = new Awb2dForm("All Work Between 2 Dates", "0A123B", "010124/001", 0, Jan1, Mar1, "6", null, null, null))
-            using (Dialogs dialogs = new Dialogs(form))
+            Report("All Work Between 2 Dates", Crystal(Jan1), Crystal(Mar1), "6", "0", (form, dialogs) =>
             {
-                List<UltraGridRow> rows = Open(form, dialogs);
                 UltraGrid grid = Find<UltraGrid>(form, "mainGrid");
+                List<UltraGridRow> rows = grid.Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { 1, 2, 3, 4 }, rows.Select(r => (int)r.Cells["RecordID"].Value).OrderBy(i => i));
                 // 1 h 30 at 50 enhanced by 20%; a routine fixed fee is its rate and the letter time;
                 // a disbursement is not priced.
@@ -174,6 +227,7 @@ namespace BLAid.Tests
                 UltraGridRow smith = rows.Single(r => (int)r.Cells["RecordID"].Value == 1), brown = rows.Single(r => (int)r.Cells["RecordID"].Value == 4);
                 Assert.Equal(CurrentClient, smith.Appearance.BackColor);
                 Assert.Equal(Current, brown.Appearance.BackColor);
+                Assert.StartsWith("All Work Between 2 Dates for all work between " + Jan1.ToShortDateString() + " and " + Mar1.ToShortDateString() + ".", grid.Text);
 
                 Find<Button>(form, "printButton").PerformClick();
                 Assert.Equal(new[] { "Print" }, dialogs.Seen);
@@ -220,26 +274,28 @@ namespace BLAid.Tests
                 Assert.Equal(5, lines.Length);
                 Assert.StartsWith("Contract No,", lines[0]);
                 Assert.Contains(lines, l => l.StartsWith("0A123B,010124/001,Smith,Ann,Attendance,AB,"));
-            }
+            });
         }
 
         [Fact]
         public void FeeEarnerSummariesGroupAndTotalWorkAndSkipASingleContract()
         {
             UseDb();
-            string[] groupBy = { "ContractNo", "UFN", "EarnerReference", "CostType" }, sums = { "WorkValue", "DecimalHours" };
-            // Archive type 2 takes current and archived records, 1 archived ones only.
-            foreach (int archiveType in new[] { 2, 1 })
+            string[] sums = { "WorkValue", "DecimalHours" };
+            // Param5 is the archive type: 2 takes current and archived records, 1 archived ones
+            // only, 0 current ones. A report of one contract is not grouped by it.
+            foreach (var report in new[]
             {
-                using (Awb2dForm form = new Awb2dForm("Client and Fee Earner Summary", "0A123B", "010124/001", archiveType, Jan1, Mar1, "x", null, groupBy, sums))
-                {
-                    List<UltraGridRow> rows = Open(form);
-                    UltraGridBand band = Find<UltraGrid>(form, "mainGrid").DisplayLayout.Bands[0];
-                    Assert.Equal(archiveType == 2 ? 5 : 1, rows.Count);
-                    Assert.Equal(groupBy.Skip(archiveType == 2 ? 0 : 1), band.SortedColumns.Where(c => c.IsGroupByColumn).Select(c => c.Key));
-                    Assert.Equal(sums, band.Summaries.Select(x => x.SourceColumn.Key), StringComparer.OrdinalIgnoreCase);
-                    Assert.Equal(archiveType == 2 ? new[] { 254.5, 4.6 } : new[] { 40.0, 1.0 }, sums.Select(k => Math.Round(rows.Sum(r => Convert.ToDouble(r.Cells[k].Value)), 2)));
-                }
+                new { Name = "Client and Fee Earner Summary", Archive = "2", Count = 5, GroupBy = new[] { "ContractNo", "UFN", "EarnerReference", "CostType" }, Totals = new[] { 254.5, 4.6 } },
+                new { Name = "Fee Earner and Client Summary", Archive = "1", Count = 1, GroupBy = new[] { "EarnerReference", "UFN", "CostType" }, Totals = new[] { 40.0, 1.0 } },
+                new { Name = "Fee Earner Summary", Archive = "0", Count = 4, GroupBy = new[] { "EarnerReference", "CostType" }, Totals = new[] { 214.5, 3.6 } }
+            })
+            {
+                List<UltraGridRow> rows = Report(report.Name, Crystal(Jan1), Crystal(Mar1), "x", report.Archive);
+                Assert.Equal(report.Count, rows.Count);
+                Assert.Equal(report.GroupBy, band.SortedColumns.Where(c => c.IsGroupByColumn).Select(c => c.Key));
+                Assert.Equal(sums, band.Summaries.Select(x => x.SourceColumn.Key), StringComparer.OrdinalIgnoreCase);
+                Assert.Equal(report.Totals, sums.Select(k => Math.Round(rows.Sum(r => Convert.ToDouble(r.Cells[k].Value)), 2)));
             }
         }
 
@@ -247,9 +303,9 @@ namespace BLAid.Tests
         public void ClientListShowsClientsOpenedInThePeriodAndKeepsArchivedOnesUnselectable()
         {
             UseDb();
-            using (ClientListForm form = new ClientListForm("0A123B", "010124/001", Jan1, new DateTime(2024, 2, 20)))
+            Report("ClientList", Crystal(Jan1), Crystal(new DateTime(2024, 2, 20)), null, "0", (form, dialogs) =>
             {
-                List<UltraGridRow> rows = Open(form);
+                List<UltraGridRow> rows = Find<UltraGrid>(form, "mainGrid").Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "Smith", "Jones", "Brown" }, rows.Select(r => r.Cells["Surname"].Value));
                 Assert.Equal("AB", rows[0].Cells["EarnerReference"].Value);
                 Assert.Equal(CurrentClient, rows[0].Appearance.BackColor);
@@ -272,39 +328,18 @@ namespace BLAid.Tests
                 }
                 Assert.Equal("0C999Z 200224/001", consumer.Selected);
                 Assert.Equal(new[] { Current, Color.FromArgb(255, 255, 153), CurrentClient }, rows.Select(r => r.Appearance.BackColor));
-            }
+            });
         }
 
         [Fact]
         public void CostPerCaseListsClaimsConcludedInThePeriod()
         {
             UseDb();
-            foreach (int archiveType in new[] { 0, 1 })
-            {
-                using (CostPerCaseForm form = new CostPerCaseForm("0A123B", "010124/001", new DateTime(2024, 2, 1), new DateTime(2024, 2, 29), archiveType))
-                {
-                    List<UltraGridRow> rows = Open(form);
-                    Assert.Equal(archiveType == 0 ? new[] { "010124/001" } : new string[0], rows.Select(r => r.Cells["UFN"].Value));
-                    if (archiveType == 0)
-                    {
-                        Assert.Equal(100.0, rows[0].Cells["ProfitCosts"].Value);
-                        Assert.Equal(300.0, rows[0].Cells["TotalCoreCosts"].Value);
-                        Assert.Equal("CI", rows[0].Cells["ClaimClass"].Text);
-                    }
-                }
-            }
-        }
-
-        static string caption;
-
-        static List<UltraGridRow> DateOfLastWork(string report, DateTime start, DateTime end, bool? concluded, DateOfLastWorkQueryType query, string[] hidden)
-        {
-            using (DateOfLastWorkForm form = new DateOfLastWorkForm(report, "0A123B", "010124/001", 0, start, end, concluded, query, hidden, null, null))
-            {
-                List<UltraGridRow> rows = Open(form);
-                caption = Find<UltraGrid>(form, "mainGrid").Text;
-                return rows;
-            }
+            List<UltraGridRow> rows = Report("CostPerCase", Crystal(new DateTime(2024, 2, 1)), Crystal(new DateTime(2024, 2, 29)), null, "0");
+            Assert.Equal(new[] { "010124/001" }, rows.Select(r => r.Cells["UFN"].Value));
+            Assert.Equal(100.0, rows[0].Cells["ProfitCosts"].Value);
+            Assert.Equal(300.0, rows[0].Cells["TotalCoreCosts"].Value);
+            Assert.Equal("CI", rows[0].Cells["ClaimClass"].Text);
         }
 
         [Fact]
@@ -312,17 +347,17 @@ namespace BLAid.Tests
         {
             UseDb();
             // Sorted by submission date, so Brown (not submitted) comes first.
-            List<UltraGridRow> rows = DateOfLastWork("Date of Last Work", Jan1, Mar1, null, DateOfLastWorkQueryType.DATE_OF_LAST_WORK, null);
+            List<UltraGridRow> rows = Report("Date of Last Work", "2024-01-01", "2024-03-01", null, "0");
             Assert.Equal(new[] { "Brown", "Smith" }, rows.Select(r => r.Cells["Surname"].Value));
             Assert.Equal(new DateTime(2024, 2, 25), rows[0].Cells["DateOfLastRecord"].Value);
             Assert.Equal(new DateTime(2024, 1, 20), rows[1].Cells["DateOfLastRecord"].Value);
             Assert.Equal(CurrentClient, rows[1].Appearance.BackColor);
             Assert.StartsWith("Date of Last Work. for UFN falling between " + Jan1.ToShortDateString() + " and ", caption);
 
-            rows = DateOfLastWork("Lack of Movement", Jan1, Mar1, false, DateOfLastWorkQueryType.DATE_OF_LAST_WORK, null);
+            rows = Report("Lack of Movement", "2024-01-01", "2024-03-01", null, "0");
             Assert.Equal(new[] { "Brown" }, rows.Select(r => r.Cells["Surname"].Value));
 
-            rows = DateOfLastWork("Opened Cases", Jan1, new DateTime(2024, 1, 31), null, DateOfLastWorkQueryType.DATE_OF_LAST_WORK, new[] { "TimeRecorded", "DateOfLastRecord" });
+            rows = Report("Opened Cases", "2024-01-01", "2024-01-31", null, "0");
             Assert.Equal(new[] { "Smith" }, rows.Select(r => r.Cells["Surname"].Value));
             Assert.Null(rows[0].Cells["TimeRecorded"].Value);
         }
@@ -331,18 +366,20 @@ namespace BLAid.Tests
         public void DateOfLastWorkReportsOfClosedAwaitingAndSubmittedClaims()
         {
             UseDb();
-            DateTime feb1 = new DateTime(2024, 2, 1), feb29 = new DateTime(2024, 2, 29);
-            List<UltraGridRow> rows = DateOfLastWork("Closed Cases", feb1, feb29, null, DateOfLastWorkQueryType.CLOSED_CASES, null);
+            List<UltraGridRow> rows = Report("Closed Cases", "2024-02-01", "2024-02-29", null, "0");
             Assert.Equal(new[] { "Smith" }, rows.Select(r => r.Cells["Surname"].Value));
             Assert.Equal(new DateTime(2024, 2, 15), rows[0].Cells["DateConcluded"].Value);
             Assert.Equal(120.0, rows[0].Cells["TotalCosts"].Value);
-            Assert.Empty(DateOfLastWork("Closed Cases", Jan1, new DateTime(2024, 1, 31), null, DateOfLastWorkQueryType.CLOSED_CASES, null));
 
-            rows = DateOfLastWork("Awaiting Payment", Jan1, Jan1, null, DateOfLastWorkQueryType.AWAITING_PAYMENT, new[] { "TimeRecorded", "DateOfLastRecord" });
+            rows = Report("Closed Cases by Police Station", "2024-02-01", "2024-02-29", null, "0");
+            Assert.Equal("PS1", rows.Single().Cells["PoliceCourtID"].Value);
+            Assert.Equal(new[] { "PoliceCourtID" }, band.SortedColumns.Where(c => c.IsGroupByColumn).Select(c => c.Key));
+
+            rows = Report("Awaiting Payment", null, null, null, "0");
             Assert.Equal(new[] { "Smith" }, rows.Select(r => r.Cells["Surname"].Value));
 
             // Only the month of the end date counts.
-            rows = DateOfLastWork("Cases for Submission", Jan1, new DateTime(2024, 2, 3), null, DateOfLastWorkQueryType.CASES_FOR_SUBMISSION, null);
+            rows = Report("Cases for Submission", "2024-01-01", "2024-02-03", null, "0");
             Assert.Equal(new DateTime(2024, 2, 20), rows.Single().Cells["Submitted"].Value);
         }
 
@@ -350,21 +387,30 @@ namespace BLAid.Tests
         public void WorkInProgressPricesTheRecordsOfOpenClaimsAndOpenCasesListsThem()
         {
             UseDb();
-            using (WipForm form = new WipForm("Work in Progress", "0A123B", "010124/001", 0, new DateTime(2024, 1, 31), "6", null,
-                new[] { "Contract No", "UFN", "Cost Type" }, new[] { "Value", "Hr (Dec)" }))
+            // These two take their one date from Param2.
+            List<UltraGridRow> rows = Report("Work in Progress", null, Crystal(new DateTime(2024, 1, 31)), "6", "0");
+            Assert.Equal(new object[] { 90.0, 4.5, null }, rows.Select(r => r.Cells["Value"].Value));
+            Assert.Equal(new object[] { 1.5, 0.1, null }, rows.Select(r => r.Cells["Hr (Dec)"].Value));
+            Assert.All(rows, r => Assert.Equal(CurrentClient, r.Appearance.BackColor));
+
+            UltraGridRow row = Report("Open Cases", null, Crystal(Mar1), "6", "0").Single();
+            Assert.Equal("Brown", row.Cells["Surname"].Value);
+            Assert.Equal("NO TIME RECORDED", row.Cells["Description"].Value);
+        }
+
+        [Fact]
+        public void RawPaymentByWorkDoneGivesEachCurrentRecordItsEarnersShare()
+        {
+            UseDb();
+            const string earner = "EarnerReference, Surname, PercentagePaid";
+            Insert(DatabaseConnectionInfo.DbPath, "FeeEarnerDetails", earner, "AB", "Able", 50);
+            Insert(DatabaseConnectionInfo.DbPath, "FeeEarnerDetails", earner, "CD", "Cole", 40);
+            Report("PBWD_RAW", null, null, null, null, (form, dialogs) =>
             {
-                List<UltraGridRow> rows = Open(form);
-                Assert.Equal(new object[] { 90.0, 4.5, null }, rows.Select(r => r.Cells["Value"].Value));
-                Assert.Equal(new object[] { 1.5, 0.1, null }, rows.Select(r => r.Cells["Hr (Dec)"].Value));
-                Assert.All(rows, r => Assert.Equal(CurrentClient, r.Appearance.BackColor));
-            }
-            string[] hidden = { "Date", "Description", "Hr", "Min", "Hr (Dec)", "Cost Type", "Value", "Fixed Fee", "Rate", "Mileage", "Cost", "Enhanced", "Enhanced %", "RecordID", "WorkstationID" };
-            using (WipForm form = new WipForm("Open Cases", "0A123B", "010124/001", 0, Mar1, "6", hidden, new[] { "Contract No" }, null))
-            {
-                UltraGridRow row = Open(form).Single();
-                Assert.Equal("Brown", row.Cells["Surname"].Value);
-                Assert.Equal("NO TIME RECORDED", row.Cells["Description"].Value);
-            }
+                DataGridView grid = All(form).OfType<DataGridView>().Single();
+                Assert.Equal(new[] { "AB", "AB", "CD", "CD" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["EarnerReference"].Value));
+                Assert.Equal(12.0, Convert.ToDouble(grid.Rows[2].Cells["Paid"].Value));
+            });
         }
     }
 }

@@ -7,7 +7,7 @@ namespace MelbeNor
 {
     /// <summary>
     /// The raw payment by work done (PBWD_RAW report): each current time record with its fee
-    /// earner's percentage paid and the share of the cost that pays. Kept with its only caller,
+    /// earner's percentage paid and the share of the cost that pays. Opened by
     /// BrivaDex.BLAidClaims.LoadReport.
     /// </summary>
     public class PbwdForm : Form
