@@ -203,9 +203,9 @@ namespace BLAid.Tests
             }
         }
 
-        static string LastMessage
+        static List<string> Messages
         {
-            get { return DiagnosticsMediator.Instance.Messages.Last().message; }
+            get { return DiagnosticsMediator.Instance.Messages.Select(m => m.message).ToList(); }
         }
 
         static List<string> Cells(UltraGrid grid, string key)
@@ -224,6 +224,61 @@ namespace BLAid.Tests
         {
             public List<string> Updates = new List<string>();
             public void UpdateClientDetails(bool forceImmediateUpdate) { Updates.Add(ClientDetailsMediator.Instance.UFN); }
+        }
+
+        /// <summary>Double-clicks a cell of the grid, as the user opens its button or editor.</summary>
+        static void DoubleClick(UltraGrid grid, string comment, string key)
+        {
+            Application.DoEvents();
+            DataGridView cells = Get<DataGridView>(grid, "m_View");
+            UltraGridRow row = grid.Rows.Cast<UltraGridRow>().First(r => r.Cells["Comment"].Text == comment);
+            cells.CurrentCell = cells[key, row.Index];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(cells, new object[] { new DataGridViewCellEventArgs(cells.Columns[key].Index, row.Index) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Answers the letter editor with the text, the standard notes with the first note, the document list by closing it.</summary>
+        static void Write(Form form, string text)
+        {
+            if (form is LettersWizard)
+            {
+                TXTextControl.TextControl letter = Get<TXTextControl.TextControl>(form, "textControl");
+                letter.Text = text;
+                letter.Modified = true;
+                form.DialogResult = DialogResult.OK;
+            }
+            else if (form is ZalraTro.UserDefinedTextForm)
+            {
+                TreeView notes = Get<TreeView>(form, "commentView");
+                notes.SelectedNode = notes.Nodes[0];
+                form.DialogResult = DialogResult.OK;
+            }
+            else
+                form.DialogResult = DialogResult.Cancel;
+        }
+
+        /// <summary>Opens a comment editor's pop-up, takes the first standard note and closes the pop-up.</summary>
+        static void StandardNote(BLAidClientControl records, string editor, Action open)
+        {
+            Modal(() =>
+            {
+                open();
+                Get<Infragistics.Win.Misc.UltraButton>(Get<CommentControl>(records, editor + "CommentPopupEditor"), "standardNoteButton").PerformClick();
+                ((Infragistics.Win.UltraWinEditors.DropDownEditorButton)Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(records,
+                    editor == "addGrid" ? "commentEditor" : "mainGridCommentEditor").ButtonsRight[0]).CloseUp();
+            }, f => Write(f, null));
+        }
+
+        /// <summary>The time records view of a client with one record, "prep" (1-7).</summary>
+        BLAidClientControl OpenRecords()
+        {
+            TestDb.Exec(db, "INSERT INTO Claims (RecordID, WorkStationID, UFN, ContractNo, EarnerReference, CostID, [Date], ClaimsArchive, Comment, LetterType) "
+                + "VALUES (1, 7, '010120/001', @p0, 'ABC', 102010, @p1, 0, 'prep', 0)", Contract, new DateTime(2020, 1, 2));
+            Select("010120/001", 1, "Smith", "John");
+            BLAidClientControl records = Open(new BLAidClientControl());
+            records.NowVisible();
+            return records;
         }
 
         #endregion
@@ -349,14 +404,23 @@ namespace BLAid.Tests
 
             // The client report and the file note open the report viewer (which hides the frame meanwhile).
             globals.Frame = new BLAidFrame(globals, null);
+            globals.m_XDataPath = data;
+            Directory.CreateDirectory(Path.Combine(data, "Reports3"));
+            File.WriteAllText(Path.Combine(data, "Reports3", "ClientReport.rpt"), "");
+            File.WriteAllText(Path.Combine(data, "Reports3", "ClaimNote.rpt"), "");
             tabs.SelectedTab = tabs.Tabs[0];
             SelectRow(grid, "Comment", "call");
             List<string> shown = new List<string>();
-            Action<Form> close = form => { shown.Add(form.GetType().Name); form.DialogResult = DialogResult.Cancel; };
+            Action<Form> close = form =>
+            {
+                shown.Add(Get<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "reportViewer").ReportSource.ToString().Replace("\r", "").Trim());
+                form.DialogResult = DialogResult.Cancel;
+            };
             Modal(() => Tool(records, "ClientReport"), close);
             SelectRow(grid, "Comment", "call");
+            string record = grid.Selected.Rows[0].Cells["RecordID"].Text;
             Modal(() => Tool(records, "FileNote"), close);
-            Assert.Equal(new[] { "ReportView", "ReportView" }, shown);
+            Assert.Equal(new[] { "Report: ClientReport", "Report: ClaimNote\n  Parameter WorkStationParam = " + globals.m_WorkStationID + "\n  Parameter RecordIDParam = " + record }, shown);
             globals.Frame.Dispose();
             globals.Frame = null;
         }
@@ -400,6 +464,197 @@ namespace BLAid.Tests
             tabs.SelectedTab = tabs.Tabs["Current"];
             Assert.Equal(new[] { "010120/001", "030320/003" }, Cells(clients, "UFN"));
             });
+        }
+
+        [Fact]
+        public void ClientSelectAnonymisesDeletedClientsAndRemovesAClassOfWork()
+        {
+            TestDb.Exec(db, "UPDATE ClientDetails SET Deleted = 1, DateOfBirth = @p0, Town = 'Leeds' WHERE UFN = '020220/002'", new DateTime(1987, 3, 14));
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            UltraGrid clients = Get<UltraGrid>(select, "clientDetailsGrid");
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(select, "mainTabControl");
+            tabs.SelectedTab = tabs.Tabs["Deleted"];
+            SelectRow(clients, "UFN", "020220/002");
+            // The progress form runs one step per selected client and closes itself.
+            Modal(() => Tool(select, "Anonymize"), f => { });
+            Assert.Equal(new object[] { Contract, "020220/002", new DateTime(1987, 1, 1), "" }, Query("SELECT Surname, FirstName, DateOfBirth, Town FROM ClientDetails WHERE UFN = '020220/002'").Rows[0].ItemArray);
+            Assert.Equal("Smith", Value("SELECT Surname FROM ClientDetails WHERE UFN = '010120/001'"));
+
+            // A class of work other than the client's own is marked deleted.
+            tabs.SelectedTab = tabs.Tabs["Current"];
+            SelectRow(clients, "UFN", "010120/001");
+            UltraGrid classes = Get<UltraGrid>(select, "clientClaimsGrid");
+            SelectRow(classes, "ClaimClass", "CP");
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(select, "removeClaimButton").PerformClick());
+            Assert.Equal(new object[] { false, true }, Query("SELECT ClientClaimsDeleted FROM ClientClaims WHERE UFN = '010120/001' ORDER BY ClaimClass").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            Assert.Equal(new[] { "CI" }, Cells(classes, "ClaimClass"));
+        }
+
+        [Fact]
+        public void ClientDetailsFillsFromThePersonChecksConflictsAndLinksThePerson()
+        {
+            TorviRen.PersonItem person = new TorviRen.PersonItem();
+            person.Initialize();
+            person.Surname = "Smyth";
+            person.FirstName = "Jon";
+            person.DateOfBirth = new DateTime(1990, 5, 6);
+            TorviRen.AddressItem address = new TorviRen.AddressItem();
+            address.Initialize(person.PersonId);
+            address.AddressType = "Home";
+            address.DefaultAddress = true;
+            address.Address1 = "1 Road";
+            address.Postcode = "AB1 2CD";
+            person.AddAddress(address);
+            Assert.True(person.AddUpdate(null, -1, true));
+            TorviRen.PersonProvider.CurrentPerson = person.PersonId;
+
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            string conflicts = null;
+            Modal(() => Tool(select, "Edit"), f =>
+            {
+                if (f is CDS1Form)
+                {
+                    Tool(f, "FillFromPerson");
+                    Tool(f, "ConflictCheck");
+                    Tool(f, "OK");
+                }
+                else if (f is BLAidConflictCheck.ConflictCheck)
+                {
+                    conflicts = ((BLAidConflictCheck.ConflictCheck)f).ConflictOutput;
+                    f.DialogResult = DialogResult.OK;
+                }
+                else
+                    f.Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<Infragistics.Win.Misc.UltraButton>()).First(b => b.Name == "okButton").PerformClick();
+            });
+            Assert.Contains("Person: Smyth, Jon", conflicts);
+            Assert.Equal(new object[] { "Smyth", "Jon", new DateTime(1990, 5, 6), "1 Road", "AB1 2CD", true, conflicts },
+                Query("SELECT Surname, FirstName, DateOfBirth, CurrentAddress1, Postcode, ConflictChecked, ConflictOutput FROM ClientDetails WHERE UFN = '010120/001'").Rows[0].ItemArray);
+            Assert.Equal(1L, Value("SELECT COUNT(*) FROM ClientConnection WHERE UFN = '010120/001' AND ContractNo = @p0", Contract));
+        }
+
+        [Fact]
+        public void TimeRecordLettersCommentsAndDocumentsAreKeptWithTheRecord()
+        {
+            BLAidClientControl records = OpenRecords();
+            Directory.CreateDirectory(DatabaseConnectionInfo.LettersPath + "/StandardNotes");
+            File.WriteAllText(DatabaseConnectionInfo.LettersPath + "/StandardNotes/Court.txt", "Listed at court");
+            List<string> files;
+            File.WriteAllText(LorsaTia.LetterSave.GetDocumentPath(1, 7, "", true, out files) + "/scan.pdf", "pdf");
+            UltraGrid grid = Get<UltraGrid>(records, "mainGrid");
+
+            // The record's letter is saved beside it, its documents come from the backup folder.
+            Modal(() => DoubleClick(grid, "prep", "CommentButton"), f => Write(f, "Dear client"));
+            Modal(() => DoubleClick(grid, "prep", "DocumentButton"), f => Write(f, null));
+            StandardNote(records, "mainGrid", () => DoubleClick(grid, "prep", "Comment"));
+            Assert.Equal("Listed at court", grid.Rows[0].Cells["Comment"].Text.Trim());
+            Modal(() => Tool(records, "Update"));
+            Assert.Equal(new object[] { 6L, "Listed at court" }, new[] { Value("SELECT LetterType FROM Claims WHERE RecordID = 1"), Value("SELECT trim(Comment, char(10, 13)) FROM Claims WHERE RecordID = 1") });
+            byte[] letter, word;
+            LorsaTia.LetterSave.LoadLetter(1, 7, out letter, out word);
+            Assert.Contains("Dear client", System.Text.Encoding.UTF8.GetString(letter));
+            Assert.True(File.Exists(LorsaTia.LetterSave.GetDocumentPath(1, 7, "", false, out files) + "/scan.pdf"));
+
+            // The add panel's letter, documents and comment go with the new record.
+            Get<UltraCombo>(records, "feeEarnerCombo").Value = "ABC";
+            Get<UltraCombo>(records, "costCodeCombo").Value = 101010;
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(records, "letterButton").PerformClick(), f => Write(f, "Dear sir"));
+            StandardNote(records, "addGrid", () => Get<Control>(records, "commentEditor").Controls.OfType<Button>().First().PerformClick());
+            int recordId = Get<int>(records, "currentRecordID");
+            File.WriteAllText(LorsaTia.LetterSave.GetDocumentPath(recordId, globals.m_WorkStationID, "", true, out files) + "/scan.pdf", "pdf");
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(records, "docButton").PerformClick());
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(records, "addButton").PerformClick());
+            Modal(() => Tool(records, "Update"));
+            Assert.Equal(new object[] { 6L, "Listed at court" }, new[] { Value("SELECT LetterType FROM Claims WHERE RecordID = @p0", recordId), Value("SELECT trim(Comment, char(10, 13)) FROM Claims WHERE RecordID = @p0", recordId) });
+            LorsaTia.LetterSave.LoadLetter(recordId, globals.m_WorkStationID, out letter, out word);
+            Assert.Contains("Dear sir", System.Text.Encoding.UTF8.GetString(letter));
+        }
+
+        [Fact]
+        public void TimeRecordsAreExportedToAWorkbook()
+        {
+            BLAidClientControl records = OpenRecords();
+            // Mono's file dialog starts on the desktop folder and refuses to save while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+            UserSettings.SetValue("AlternativeFileSave", false);
+            string file = Path.Combine(data, "records.xls");
+            Modal(() => Tool(records, "Export"), save =>
+            {
+                save.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            });
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(file)))
+            {
+                OfficeOpenXml.ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                Assert.Contains("prep", Enumerable.Range(1, sheet.Dimension.End.Column).Select(c => sheet.Cells[2, c].Text));
+            }
+        }
+
+        [Fact]
+        public void ClientSelectNeedsAChoiceToAnonymiseAndKeepsTheCurrentClassAndUncheckedConflicts()
+        {
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            UltraGrid clients = Get<UltraGrid>(select, "clientDetailsGrid");
+            clients.Selected.Rows.Clear();
+            Modal(() => Tool(select, "Anonymize"));
+            Assert.Contains("Please select some clients to anonymize", Messages);
+            Assert.Equal(2L, Value("SELECT COUNT(*) FROM ClientDetails WHERE Surname IN ('Smith', 'Jones')"));
+
+            // The client's own class of work can't be removed.
+            SelectRow(clients, "UFN", "010120/001");
+            UltraGrid classes = Get<UltraGrid>(select, "clientClaimsGrid");
+            SelectRow(classes, "ClaimClass", "CI");
+            Assert.False(Get<Infragistics.Win.Misc.UltraButton>(select, "removeClaimButton").Enabled);
+            SelectRow(classes, "ClaimClass", "CP");
+            Assert.True(Get<Infragistics.Win.Misc.UltraButton>(select, "removeClaimButton").Enabled);
+
+            // A cancelled conflict check leaves the client unchecked.
+            Modal(() => Tool(select, "Edit"), f =>
+            {
+                if (f is CDS1Form)
+                {
+                    Tool(f, "ConflictCheck");
+                    Tool(f, "OK");
+                }
+                else
+                    f.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal(new object[] { false, "" }, Query("SELECT ConflictChecked, ConflictOutput FROM ClientDetails WHERE UFN = '010120/001'").Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void TimeRecordLettersAreKeptOnlyWhenChangedUnderTheLicenceAndQueuedForPrinting()
+        {
+            BLAidClientControl records = OpenRecords();
+            UltraGrid grid = Get<UltraGrid>(records, "mainGrid");
+            UltraToolbarsManager tools = Get<UltraToolbarsManager>(records, "mainToolbarsManager");
+
+            // A cancelled letter changes nothing.
+            Modal(() => DoubleClick(grid, "prep", "CommentButton"));
+            Assert.False(tools.Tools["Update"].SharedProps.Enabled);
+            Assert.False(LorsaTia.LetterSave.LetterExists(1, 7));
+
+            // Printed alone is a change; a letter marked to print is queued for the printer with its path under the saved letters.
+            Modal(() => DoubleClick(grid, "prep", "CommentButton"), f => { Get<CheckBox>(f, "printedCheck").Checked = true; f.DialogResult = DialogResult.OK; });
+            Assert.True(tools.Tools["Update"].SharedProps.Enabled);
+            Modal(() => DoubleClick(grid, "prep", "CommentButton"), f => { Get<CheckBox>(f, "markToPrintCheck").Checked = true; Write(f, "Dear client"); });
+            Modal(() => Tool(records, "Update"));
+            Assert.Equal(new object[] { true, 2L }, Query("SELECT Printed, LetterType FROM Claims WHERE RecordID = 1").Rows[0].ItemArray);
+            DataRow action = Query("SELECT Agent, Title, Objective FROM ClientActions").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "[PRINTER]", "Preparation" }, new[] { action[0], action[1] });
+            Assert.Contains("<PartialPath>" + LorsaTia.LetterSave.GetLetterPath(1, 7, false).Substring(DatabaseConnectionInfo.LettersPathSaved.Length) + "</PartialPath>", (string)action[2]);
+
+            // Without the write licence the letter stays as it was.
+            DatabaseConnectionInfo.ReadOnlyLicense = true;
+            Modal(() => DoubleClick(grid, "prep", "CommentButton"), f => Write(f, "Changed"));
+            DatabaseConnectionInfo.ReadOnlyLicense = false;
+            byte[] letter, word;
+            LorsaTia.LetterSave.LoadLetter(1, 7, out letter, out word);
+            Assert.DoesNotContain("Changed", System.Text.Encoding.UTF8.GetString(letter));
+
+            // A file note needs a selected record.
+            grid.Selected.Rows.Clear();
+            Modal(() => Tool(records, "FileNote"));
+            Assert.Contains("Please select a record from which to print a File Note", Messages);
         }
     }
 }
