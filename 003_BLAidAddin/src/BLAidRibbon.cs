@@ -112,8 +112,10 @@ namespace BLAidAddin
 							// ends this part.
 							while (currentPos >= 0 && result != false)
 							{
-								hf.Range.SetRange(currentPos, currentPos);
-								hf.Range.Select();
+								// Each read of hf.Range is a new range, so one is kept to set and select.
+								Word.Range range = hf.Range;
+								range.SetRange(currentPos, currentPos);
+								range.Select();
 								result = ParsePart(parser, errorBuilder, ref currentPos);
 							}
 						}
@@ -127,8 +129,9 @@ namespace BLAidAddin
 							currentPos = 0;
 							while (currentPos >= 0 && result != false)
 							{
-								hf.Range.SetRange(currentPos, currentPos);
-								hf.Range.Select();
+								Word.Range range = hf.Range;
+								range.SetRange(currentPos, currentPos);
+								range.Select();
 								result = ParsePart(parser, errorBuilder, ref currentPos);
 							}
 						}
@@ -139,9 +142,8 @@ namespace BLAidAddin
 				currentPos = 0;
 				while (currentPos >= 0 && result != false)
 				{
-					// Each pass searches from the top of the body; tags already filled in have
-					// been replaced by their values.
-					currentPos = 0;
+					// Each pass searches on from currentPos; tags already filled in have been
+					// replaced by their values, and tags left in place are stepped over.
 					activeDoc.Range(currentPos, currentPos).Select();
 					result = ParsePart(parser, errorBuilder, ref currentPos);
 				}
@@ -195,7 +197,7 @@ namespace BLAidAddin
 					// Results starting with <FAILED come from the Tag...Details members below when
 					// their service call throws.
 					errorBuilder.AppendLine(x);
-					currentPos++;
+					currentPos = pos + 1;
 				}
 			}
 			else

@@ -11,8 +11,8 @@ namespace BLAidAddin
 	/// <summary>
 	/// WCF client for the tag parser service hosted by the case management application on this
 	/// machine. Each Invoke method forwards one call to the channel without catching, so
-	/// communication faults reach the caller. The pipe address in the constructor must match the
-	/// one the host listens on. The channel opens on its first call, so a new proxy reports Created
+	/// communication faults reach the caller. The address (setting TagParserServiceAddress) must
+	/// match the one the host listens on. The channel opens on its first call, so a new proxy reports Created
 	/// until then.
 	/// </summary>
 	public class ServiceProxy : ClientBase<ITagParseService>
@@ -20,13 +20,13 @@ namespace BLAidAddin
 
 		/// <summary>
 		/// This constructor builds the service model endpoint (contract, binding & address)
-		/// for the local named pipe tag parser service.
+		/// for the local tag parser service: net.tcp over TCP, otherwise the named pipe.
 		/// </summary>
 		public ServiceProxy()
 			: base(new ServiceEndpoint(
 					ContractDescription.GetContract(typeof(ITagParseService)),
-					new NetNamedPipeBinding(),
-					new EndpointAddress("net.pipe://localhost/blaid/tagparserservice")))
+					Properties.Settings.Default.TagParserServiceAddress.StartsWith("net.tcp://", StringComparison.OrdinalIgnoreCase) ? (System.ServiceModel.Channels.Binding)new NetTcpBinding(SecurityMode.None) : new NetNamedPipeBinding(),
+					new EndpointAddress(Properties.Settings.Default.TagParserServiceAddress)))
 		{
 		}
 

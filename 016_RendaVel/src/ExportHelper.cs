@@ -246,6 +246,9 @@ namespace RendaVel
                 OpenConnection(ref client);
                 // A cheap service call used as a liveness probe.
                 client.InvokeWorkStationID();
+                // Mono's WCF leaves a transaction open on the thread that opens a channel; the
+                // add-in's own database reads must not join it, or they keep the database locked.
+                System.Transactions.Transaction.Current = null;
             }
             catch (System.Exception ex)
             {

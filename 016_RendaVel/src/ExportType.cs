@@ -3,7 +3,7 @@ namespace RendaVel
     using ValbeRia;
     using Microsoft.Office.Tools.Outlook;
     using System.IO.Pipes;
-    using VelvoVanShared;
+    using ValreRo;
     
     
     /// <summary>

@@ -8,7 +8,13 @@ namespace RendaVel
     internal sealed partial class Globals
     {
         
+        private static ThisAddIn _ThisAddIn;
+        
+        private static Microsoft.Office.Tools.Outlook.Factory _factory;
+        
         private static ThisRibbonCollection _ThisRibbonCollection;
+        
+        private static ThisFormRegionCollection _ThisFormRegionCollection;
         
         private Globals()
         {

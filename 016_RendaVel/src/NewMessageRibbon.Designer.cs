@@ -4,6 +4,12 @@ namespace RendaVel
     {
         private System.ComponentModel.IContainer components = null;
 
+        public NewMessageRibbon()
+            : base(Globals.Factory.GetRibbonFactory())
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -362,7 +362,7 @@ namespace RendaVel
         }
 
         /// <summary>
-        /// Replaces a tag that starts with "&lt;X" by its expansion from Letters\Word
+        /// Replaces a tag that starts with "&lt;X" by its expansion from Letters\Outlook
         /// Addin\Outlook.xtg. The expansion is the text that follows the tag name in the file, up
         /// to and including the next "&gt;", with the spaces trimmed. Any other tag is left
         /// unchanged.
@@ -380,15 +380,15 @@ namespace RendaVel
                     // is checked.
                     if (!Directory.Exists(rootFolder + @"\Outlook Addin"))
                         Directory.CreateDirectory(rootFolder + @"\Outlook Addin");
-                    if (System.IO.File.Exists(rootFolder + @"\Word Addin\Outlook.xtg"))
+                    if (System.IO.File.Exists(rootFolder + @"\Outlook Addin\Outlook.xtg"))
                     {
-                        xTagText = System.IO.File.ReadAllText(rootFolder + @"\Word Addin\Outlook.xtg");
+                        xTagText = System.IO.File.ReadAllText(rootFolder + @"\Outlook Addin\Outlook.xtg");
                         xTagTEXT = xTagText.ToUpper();
                     }
                 }
                 catch (Exception e)
                 {
-                    TagSendError("Unable to open xtg file '" + rootFolder + @"\Word Addin\Outlook.xtg': " + e.Message);
+                    TagSendError("Unable to open xtg file '" + rootFolder + @"\Outlook Addin\Outlook.xtg': " + e.Message);
                 }
             }
             string newTAG = Tag.ToUpper();

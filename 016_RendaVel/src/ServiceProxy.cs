@@ -1,7 +1,7 @@
 namespace RendaVel
 {
     using ValbeRia;
-    using VelvoVanShared;
+    using ValreRo;
     using ZalraTro;
     using System;
     using System.Collections.Generic;
@@ -16,10 +16,11 @@ namespace RendaVel
     {
         /// <summary>
         /// The endpoint is built in code, so no config file entry is needed. The main application
-        /// must be running locally and listening on this pipe address, or the first call throws.
+        /// must be running locally and listening on the TagParserServiceAddress setting (net.tcp or
+        /// net.pipe), or the first call throws.
         /// </summary>
         public ServiceProxy() : 
-                base(new System.ServiceModel.Description.ServiceEndpoint(System.ServiceModel.Description.ContractDescription.GetContract(typeof(ZalraTro.ITagParseService)), new NetNamedPipeBinding(), new System.ServiceModel.EndpointAddress("net.pipe://localhost/velvovan/tagparserservice")))
+                base(new System.ServiceModel.Description.ServiceEndpoint(System.ServiceModel.Description.ContractDescription.GetContract(typeof(ZalraTro.ITagParseService)), Properties.Settings.Default.TagParserServiceAddress.StartsWith("net.tcp://") ? (System.ServiceModel.Channels.Binding)new NetTcpBinding(SecurityMode.None) : new NetNamedPipeBinding(), new System.ServiceModel.EndpointAddress(Properties.Settings.Default.TagParserServiceAddress)))
         {
         }
 

@@ -4,6 +4,10 @@ namespace RendaVel
     [System.Diagnostics.DebuggerNonUserCode]
     internal sealed partial class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase
     {
+        internal ThisRibbonCollection(Microsoft.Office.Tools.Ribbon.RibbonFactory factory) : base(factory)
+        {
+        }
+
         internal NewMessageRibbon BLAidRibbon
         {
             get { return this.GetRibbon<NewMessageRibbon>(); }

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using BrivaDex;
@@ -44,7 +46,24 @@ namespace BLAid
                 Flag("ShowFeeEarnerPercentage"), Flag("MoveFolders"), version, Number("UpdateType"), Log, Flag("StandaloneSelected"));
             // Brings an older data folder layout up to date before anything uses the user folders.
             BLAidFolderExtractor.BLAidDataStructure.Update();
+            // The add-ins' tag service, answered on this (UI) thread while the frame runs.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            ServiceHost host = null;
+            string address = Text("TagParserServiceAddress");
+            try
+            {
+                host = TagParseService.Open(address.Length == 0 ? "net.pipe://localhost/blaid/tagparserservice" : address);
+            }
+            catch (Exception ex)
+            {
+                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to host the tag parser service: " + ex.Message);
+            }
             claims.ShowFrame("");
+            if (host != null)
+            {
+                // Ends the host at once: a call still waiting for this thread could not finish now.
+                host.Abort();
+            }
         }
 
         private static string Text(string name)

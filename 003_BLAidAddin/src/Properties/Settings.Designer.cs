@@ -12,5 +12,17 @@ namespace BLAidAddin.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("net.pipe://localhost/blaid/tagparserservice")]
+        public string TagParserServiceAddress {
+            get {
+                return ((string)(this["TagParserServiceAddress"]));
+            }
+            set {
+                this["TagParserServiceAddress"] = value;
+            }
+        }
     }
 }

@@ -1,0 +1,29 @@
+namespace RendaVel.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        /// <summary>Address of the desktop program's tag parser service: net.pipe, or net.tcp on localhost where pipes can't be used.</summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("net.pipe://localhost/blaid/tagparserservice")]
+        public string TagParserServiceAddress {
+            get {
+                return ((string)(this["TagParserServiceAddress"]));
+            }
+            set {
+                this["TagParserServiceAddress"] = value;
+            }
+        }
+    }
+}

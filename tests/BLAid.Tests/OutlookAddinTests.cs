@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.ServiceModel;
+using System.Threading;
+using System.Windows.Forms;
+using MelveTra;
+using Microsoft.Office.Tools.Ribbon;
+using RendaVel;
+using ValreRo;
+using Xunit;
+using Outlook = Microsoft.Office.Interop.Outlook;
+
+namespace BLAid.Tests
+{
+    /// <summary>
+    /// The Outlook add-in (016 RendaVel) as Outlook runs it, on a stand-in Outlook: the add-in and its
+    /// ribbons made as VSTO makes them, their buttons clicked, their dialogs answered. The desktop
+    /// program's tag service is hosted here on a free localhost port, on a temporary database.
+    /// </summary>
+    public class OutlookAddinTests : IDisposable
+    {
+        protected const string Ufn = "010120/001", OtherUfn = "020220/002", ContractNo = "1A123456BC";
+        protected static Outlook.Application outlook = new Outlook.Application();
+        protected string data = TestDb.UseTempData();
+        protected ServiceHost host;
+        protected RibbonBase[] ribbons;
+        protected List<string> boxes = new List<string>();
+        protected DialogResult boxAnswer = DialogResult.OK;
+
+        public OutlookAddinTests()
+        {
+            foreach (string[] c in new[] { new[] { Ufn, "Smith", "John" }, new[] { OtherUfn, "Jones", "Anne" } })
+            {
+                TestDb.Exec(DatabaseConnectionInfo.DbPath, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, OfficeClientCode, Surname, FirstName, DateOfBirth, Deleted, ClientDetailsArchive) VALUES (@p0, @p1, 1, 'OC', @p2, @p3, @p4, 0, 0)",
+                    ContractNo, c[0], c[1], c[2], new DateTime(1980, 2, 3));
+            }
+            new BrivaDex.BLAidClaims().SetGlobals(false, data, data, Ufn, ContractNo, 1, "OC", "Smith", "John", "", "", 1, 0, data + "\\Letters", data + "\\Saved", data, false,
+                data, 2, DatabaseConnectionInfo.DbPath, false, 1, 0, null, null, null, false, false, false, "1.0", 0, null, true);
+            BrivaDex.Globals.GetInstance().m_ReadOnlyLicence = false;
+            DatabaseConnectionInfo.ReadOnlyLicense = false;
+
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string address = "net.tcp://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/blaid/tagparserservice";
+            listener.Stop();
+            // The program serves on its own UI thread; here the add-in waits on this one, so the
+            // service runs its calls on its own threads.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            host = TagParseService.Open(address);
+            SynchronizationContext.SetSynchronizationContext(context);
+            // Mono's WCF leaves a transaction open on the thread that opens the host; this thread's
+            // database writes must not join it.
+            System.Transactions.Transaction.Current = null;
+            RendaVel.Properties.Settings.Default.TagParserServiceAddress = address;
+
+            if (RendaVel.Globals.ThisAddIn == null)
+            {
+                new ThisAddIn(new Microsoft.Office.Tools.Outlook.Factory(), outlook);
+            }
+            // Outlook makes a set of ribbons for each window it opens.
+            ribbons = RendaVel.Globals.ThisAddIn.CreateRibbonObjects();
+            foreach (RibbonBase ribbon in ribbons)
+            {
+                ribbon.PerformLoad();
+            }
+            // In Outlook the add-in's diagnostics go to the program, which has its own log; here
+            // both share one process.
+            TeldaLin.DiagnosticsMediator.Instance.Server = null;
+            outlook.ActiveExplorer().Selection.Items.Clear();
+        }
+
+        public void Dispose()
+        {
+            host.Abort();
+            // The same on the thread where the add-in opened its channel.
+            System.Transactions.Transaction.Current = null;
+        }
+
+        protected Outlook.MailItem Mail(string subject, string body, params string[] attachments)
+        {
+            Outlook.MailItem mail = (Outlook.MailItem)outlook.CreateItem(Outlook.OlItemType.olMailItem);
+            mail.SenderEmailAddress = "listing@court.example";
+            mail.Recipients.Add("office@firm.example");
+            mail.Subject = subject;
+            mail.Body = body;
+            foreach (string name in attachments)
+            {
+                File.WriteAllText(data + "/" + name, "Text of " + name);
+                mail.Attachments.Add(data + "/" + name);
+            }
+            return mail;
+        }
+
+        /// <summary>
+        /// Clicks a ribbon button; each dialog that opens is answered in turn, each message box is
+        /// noted and answered with boxAnswer.
+        /// </summary>
+        protected void Click<T>(string button, params Action<Form>[] answers) where T : RibbonBase
+        {
+            int next = 0;
+            Exception error = null;
+            HashSet<Form> seen = new HashSet<Form>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                    {
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                if (form.GetType().Name.Contains("MessageBox"))
+                                {
+                                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                                    form.DialogResult = boxAnswer;
+                                }
+                                else
+                                {
+                                    answers[next++](form);
+                                }
+                            }
+                            catch (Exception e)
+                            {
+                                error = error ?? e;
+                                form.DialogResult = DialogResult.Abort;
+                            }
+                        }));
+                    }
+                };
+                timer.Start();
+                ribbons.OfType<T>().Single().PerformClick(button);
+            }
+            if (error != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+            }
+            Assert.Equal(answers.Length, next);
+        }
+
+        protected static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>The client selector: the one client found by the search text is chosen.</summary>
+        protected static Action<Form> Choose(string search)
+        {
+            return form =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "clientGrid");
+                Field<Control>(form, "selectEditor").Text = search;
+                DateTime end = DateTime.Now.AddSeconds(10);
+                while (grid.Rows.Count != 1 && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                grid.Rows[0].Selected = true;
+                Application.DoEvents();
+                Field<Button>(form, "okButton").PerformClick();
+            };
+        }
+
+        protected static Action<Form> Cancel = form => form.DialogResult = DialogResult.Cancel;
+
+        /// <summary>The export type: message file or plain text, fixed or asked each time.</summary>
+        protected static Action<Form> Format(bool msg, bool fix)
+        {
+            return form =>
+            {
+                Field<RadioButton>(form, msg ? "msgRadio" : "plainRadio").Checked = true;
+                Field<CheckBox>(form, "fixedCheck").Checked = fix;
+                Field<Button>(form, "okButton").PerformClick();
+            };
+        }
+
+        /// <summary>The document name dialog, with the name it suggests.</summary>
+        protected static Action<Form> Ok = form => Field<Button>(form, "okButton").PerformClick();
+
+        protected static List<DocInfo> Docs()
+        {
+            return DocInfo.GetGlobalDocs(BrivaDex.DataInterface.Instance, false, false).SelectMany(l => l).OrderBy(d => d.Title).ToList();
+        }
+
+        protected static string Saved(DocInfo doc)
+        {
+            return File.ReadAllText(DatabaseConnectionInfo.LettersPathSaved + doc.PartialPath);
+        }
+
+        [Fact]
+        public void ExplorerExport_FilesTheSelectedMailsAndAttachmentsWithTheChosenClient()
+        {
+            outlook.ActiveExplorer().Selection.Items.Add(Mail("Hearing", "The hearing is on Monday.", "statement.txt"));
+            outlook.ActiveExplorer().Selection.Items.Add(Mail("Bail", "Bail was granted."));
+            boxAnswer = DialogResult.Yes;
+
+            Click<ExplorerRibbon>("exportButton", Choose("Jones"), Format(false, false), Ok, Ok, Choose("Jones"), Format(false, false), Ok);
+
+            Assert.Equal(OtherUfn, BrivaDex.DataInterface.Instance.UFN);
+            Assert.Equal(new[] { "Attachment: statement.txt", "Email: Bail", "Email: Hearing" }, Docs().Select(d => d.Title));
+            Assert.Equal("Text of statement.txt", Saved(Docs()[0]));
+            Assert.Equal("FROM: listing@court.example\nTO: office@firm.example\nSUBJECT: Hearing\n\nMESSAGE: \nThe hearing is on Monday.\n\nATTACHED: statement.txt\n",
+                Saved(Docs()[2]).Replace("\r", ""));
+            Assert.Equal(new[] { "Do you want to export this email's attachments to BLAid?" }, boxes);
+            Assert.Equal("PLAIN FALSE", SettingsExtender.Instance.Get("OutlookExportFormat", "") + " " + SettingsExtender.Instance.Get("OutlookExportFixed", "FALSE"));
+        }
+
+        [Fact]
+        public void ReadExport_FilesTheOpenMailAsAMessage_AndAFixedFormatIsNotAskedAgain()
+        {
+            outlook.ActiveInspector().CurrentItem = Mail("Hearing", "The hearing is on Monday.", "statement.txt");
+            boxAnswer = DialogResult.No;
+
+            Click<ExistingMessageRibbon>("exportButton", Choose("Smith"), Format(true, true), Ok);
+            Assert.Equal("MSG TRUE", SettingsExtender.Instance.Get("OutlookExportFormat", "") + " " + SettingsExtender.Instance.Get("OutlookExportFixed", "FALSE"));
+            outlook.ActiveInspector().CurrentItem = Mail("Bail", "Bail was granted.");
+            Click<ExistingMessageRibbon>("exportButton", Choose("Smith"), Ok);
+
+            Assert.Equal(new[] { "Email: Bail", "Email: Hearing" }, Docs().Select(d => d.Title));
+            Assert.All(Docs(), d => Assert.EndsWith(".msg", d.PartialPath));
+            Assert.Contains("Subject: Hearing", Saved(Docs()[1]));
+            Assert.Equal(new[] { "Do you want to export this email's attachments to BLAid?" }, boxes);
+        }
+
+        [Fact]
+        public void RunTags_FillsTheSubjectAndHtmlBodyOfANewMessageForTheChosenClient()
+        {
+            Directory.CreateDirectory(data + "/Letters/Outlook Addin");
+            File.WriteAllText(data + "/Letters/Outlook Addin/Outlook.xtg", "<XNAME> <FIRSTNAME>");
+            Outlook.MailItem draft = Mail("Your case <UFN>", null);
+            draft.BodyFormat = Outlook.OlBodyFormat.olFormatHTML;
+            draft.HTMLBody = "<p>Dear ~|XNAME|~ ~|SURNAME|~,</p><p>your hearing is on Monday.</p>";
+            outlook.ActiveInspector().CurrentItem = draft;
+
+            Click<NewMessageRibbon>("tagButton", Choose("Jones"));
+
+            Assert.Equal("Your case " + OtherUfn, draft.Subject);
+            Assert.Equal("<p>Dear Anne Jones,</p><p>your hearing is on Monday.</p>", draft.HTMLBody);
+            Assert.Empty(boxes);
+        }
+
+        [Fact]
+        public void ExportAndRunTags_StopOnACancelledOrRefusedClientAndLeaveSentOrForeignItems()
+        {
+            TestDb.Exec(DatabaseConnectionInfo.DbPath, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, Surname, FirstName, DateOfBirth, Deleted, ClientDetailsArchive) VALUES (@p0, '030320/003', 1, 'Archer', 'Al', @p1, 0, 1)",
+                ContractNo, new DateTime(1970, 1, 1));
+            outlook.ActiveExplorer().Selection.Items.Add(Mail("Hearing", "The hearing is on Monday."));
+            Click<ExplorerRibbon>("exportButton", Cancel);
+            // The selector lists archived clients too; the program takes none of them.
+            Click<ExplorerRibbon>("exportButton", Choose("Archer"));
+            outlook.ActiveExplorer().Selection.Items[0] = "a meeting request";
+            Click<ExplorerRibbon>("exportButton");
+            Outlook.Application.SentFolder = data + "/sent";
+            Outlook.MailItem sent = Mail("Your case <UFN>", "Dear <SURNAME>");
+            sent.Send();
+            outlook.ActiveInspector().CurrentItem = sent;
+            Click<NewMessageRibbon>("tagButton", Choose("Smith"));
+
+            Assert.Equal(new[] { "Unable to select client with UFN 030320/003. Is this client deleted?", "No mail messages selected",
+                "This message has been sent and cannot be edited" }, boxes);
+            Assert.Equal("Your case <UFN>", sent.Subject);
+            Assert.Empty(Docs());
+            Assert.False(Directory.Exists(data + "/Users/" + DatabaseConnectionInfo.WindowsUserName + "/DocView"));
+            Assert.Equal("", SettingsExtender.Instance.Get("OutlookExportFormat", ""));
+        }
+
+        [Fact]
+        public void WithoutTheProgram_ExportAndRunTagsAskIfBlaidIsRunning()
+        {
+            host.Abort();
+            outlook.ActiveExplorer().Selection.Items.Add(Mail("Hearing", "The hearing is on Monday."));
+            outlook.ActiveInspector().CurrentItem = Mail("Your case <UFN>", "Dear <SURNAME>");
+
+            Click<ExplorerRibbon>("exportButton");
+            Click<ExistingMessageRibbon>("exportButton");
+            Click<NewMessageRibbon>("tagButton");
+
+            Assert.Equal(3, boxes.Count);
+            Assert.All(boxes.Take(2), box => Assert.StartsWith("Unable to add document into BLAid [EH:EM:2].\n\nIS BLAID RUNNING?", box));
+            Assert.StartsWith("Unable to parse ZalraTro.\n\nIS BLAID RUNNING?", boxes[2]);
+        }
+    }
+}
