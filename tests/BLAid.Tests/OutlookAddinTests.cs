@@ -169,7 +169,7 @@ namespace BLAid.Tests
             };
         }
 
-        protected static Action<Form> Cancel = form => form.DialogResult = DialogResult.Cancel;
+        protected static Action<Form> Cancel = form => Field<Button>(form, "cancelButton").PerformClick();
 
         /// <summary>The export type: message file or plain text, fixed or asked each time.</summary>
         protected static Action<Form> Format(bool msg, bool fix)
