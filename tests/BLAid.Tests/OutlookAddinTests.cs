@@ -75,9 +75,12 @@ namespace BLAid.Tests
             outlook.ActiveExplorer().Selection.Items.Clear();
         }
 
+        /// <summary>
+        /// Each host stays open till the process ends: Mono's net.tcp host can fail on a thread of
+        /// its own when it is closed while it waits for a caller.
+        /// </summary>
         public void Dispose()
         {
-            host.Abort();
             // The same on the thread where the add-in opened its channel.
             System.Transactions.Transaction.Current = null;
         }

@@ -21,10 +21,12 @@ namespace BLAid.Tests
     /// <summary>
     /// The add-ins' tag service, hosted as the program hosts it and called through a WCF channel.
     /// </summary>
-    public class TagServiceTests : IDisposable
+    public class TagServiceTests
     {
         protected const string Ufn = "010120/001", ContractNo = "1A123456BC";
         protected string db, data, address;
+        // Each host stays open till the process ends: Mono's net.tcp host can fail on a thread of
+        // its own when it is closed while it waits for a caller.
         protected ServiceHost host;
 
         protected class Consumer : IClientDetailsConsumer
@@ -53,11 +55,6 @@ namespace BLAid.Tests
             address = "net.tcp://localhost:" + ((IPEndPoint)free.LocalEndpoint).Port + "/blaid/tagparserservice";
             free.Stop();
             host = TagParseService.Open(address);
-        }
-
-        public void Dispose()
-        {
-            host.Abort();
         }
 
         /// <summary>
