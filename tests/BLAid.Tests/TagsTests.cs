@@ -134,40 +134,8 @@ namespace BLAid.Tests
 
         protected static DialogResult Show(Func<DialogResult> open, Action<Form> answer)
         {
-            HashSet<Form> seen = new HashSet<Form>();
-            Exception error = null;
-            DialogResult result;
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                answer(form);
-                            }
-                            catch (Exception e)
-                            {
-                                // A failed answer closes every dialog and fails the test.
-                                error = error ?? e;
-                                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                                {
-                                    open.DialogResult = DialogResult.Abort;
-                                }
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                result = open();
-            }
-            if (error != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            }
+            DialogResult result = DialogResult.None;
+            TestDb.Answer(() => result = open(), answer);
             return result;
         }
 

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
 using Mono.Data.Sqlite;
 
 namespace BLAid.Tests
@@ -72,6 +76,47 @@ namespace BLAid.Tests
                     }
                     cmd.ExecuteNonQuery();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Runs action while each modal form that it opens is handed once to answer, outside the
+        /// timer, as a person at the screen would answer it. A failed answer closes every dialog
+        /// and fails the test.
+        /// </summary>
+        public static void Answer(Action action, Action<Form> answer)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            Exception error = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                    {
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            try
+                            {
+                                answer(form);
+                            }
+                            catch (Exception e)
+                            {
+                                error = error ?? e;
+                                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                                {
+                                    open.DialogResult = DialogResult.Abort;
+                                }
+                            }
+                        }));
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
             }
         }
     }
