@@ -181,7 +181,7 @@ namespace ZalraTro
                                     item.UFN = row["UFN"].ToString();
                                     item.Surname = row["Surname"].ToString();
                                     item.FirstName = row["FirstName"].ToString();
-                                    item.DateOfBirth = Convert.ToDateTime(row["DateOfBirth"]);
+                                    item.DateOfBirth = row["DateOfBirth"] as DateTime?;
 
                                     items.Enqueue(item);
                                 }

@@ -12,6 +12,6 @@ namespace ZalraTro
         public string UFN { get; set; }
         public string Surname { get; set; }
         public string FirstName { get; set; }
-        public DateTime DateOfBirth { get; set; }
+        public DateTime? DateOfBirth { get; set; }
     }
 }

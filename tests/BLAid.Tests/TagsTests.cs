@@ -172,6 +172,8 @@ namespace BLAid.Tests
         {
             AddClient(Ufn, "Smith", "John");
             AddClient("020220/002", "Smithers", "Anne");
+            // The client form saves no date of birth when it is left empty.
+            TestDb.Exec(db, "UPDATE ClientDetails SET DateOfBirth = NULL WHERE Surname = 'Smithers'");
             AddClient("030320/003", "Jones", "Bob");
             AddClient("040420/004", "Smith", "Old", true);
             using (ClientSelector selector = new ClientSelector("", "", false, DatabaseConnectionInfo.ConnectionString, "Select client"))
