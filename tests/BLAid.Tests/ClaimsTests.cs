@@ -1,6 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BrivaDex;
 using Mono.Data.Sqlite;
 using ValreRo;
@@ -186,6 +189,41 @@ namespace BLAid.Tests
             DataRow sqlClass = sql.ClientClaims.AddClientClaimsRow("u", 1, "", "", 5, 0, 0, 0, 0, when, 1, 0, "PS1", true, false, false, "", 0, false,
                 false, false, when, false, "c", false, when, false, when, false, 0, when, "D1", "M1", "P1", when, "", false, "", "ed", "by", when, false);
             Assert.Equal(new object[] { "c", 5, "PS1", true, "D1" }, new[] { sqlClass["ContractNo"], sqlClass["OffenceCode"], sqlClass["PoliceCourtID"], sqlClass["DutySolicitor"], sqlClass["DSCC"] });
+        }
+
+        [Fact]
+        public void UDCCWizardTakesTheUsersCostCodesAndReturnsThemAsText()
+        {
+            BLAidClaims claims = new BLAidClaims();
+            string result = null;
+            TestDb.Answer(() => result = claims.ViewUDCC("<UDCC CostID=\"5\" SubID=\"10\" CostType=\"1\" Description=\"Advice\" Rate=\"45.5\" Visible=\"1\" FixedFee=\"0\">\r\n"
+                + "<UDCC CostID=\"99\" SubID=\"0\" CostType=\"0\" Description=\"Costs\" Rate=\"0\" Visible=\"1\" FixedFee=\"0\">\r\n"), form =>
+            {
+                if (!(form is UDCCWizard))
+                {
+                    form.Controls.OfType<Button>().First().PerformClick();
+                    return;
+                }
+                Func<string, Control> field = name => form.Controls.Find(name, true).Single();
+                ListBox codes = (ListBox)field("codesList");
+                Assert.Equal(new[] { "[5,10]     Advice", "[99,0]P Title: Costs" }, codes.Items.Cast<object>().Select(i => i.ToString()));
+                // A new rate for the advice, a new travel code before it, the title deleted, then OK.
+                codes.SelectedIndex = 0;
+                ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)field("rateEdit")).Value = 50.25;
+                ((Button)field("addButton")).PerformClick();
+                ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)field("subIDEdit")).Value = 5;
+                ((ComboBox)field("costTypeCombo")).SelectedIndex = 3;
+                field("descriptionEdit").Text = "Travel";
+                ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)field("rateEdit")).Value = 20;
+                ((CheckBox)field("fixedFeeCheck")).Checked = true;
+                ((Button)field("addButton")).PerformClick();
+                codes.SelectedIndex = 2;
+                ((Button)field("deleteButton")).PerformClick();
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(field("OptionsBar"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 22 + 11, 0) });
+            });
+            Assert.Equal("<UDCC CostID=\"5\" SubID=\"5\" CostType=\"3\" Description=\"Travel\" Rate=\"20\" Visible=\"1\" FixedFee=\"1\" >\r\n"
+                + "<UDCC CostID=\"5\" SubID=\"10\" CostType=\"1\" Description=\"Advice\" Rate=\"50.25\" Visible=\"1\" FixedFee=\"0\" >\r\n", result);
         }
     }
 }
