@@ -208,50 +208,21 @@ namespace BLAid.Tests
         /// </summary>
         protected static void Modal(Action action, Action<Form> onForm = null)
         {
-            HashSet<Form> seen = new HashSet<Form>();
-            Exception error = null;
-            using (Timer timer = new Timer { Interval = 50 })
+            TestDb.Answer(action, form =>
             {
-                timer.Tick += delegate
+                if (form.GetType().Name == "MessageBoxForm")
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            form.Controls.OfType<Button>().First().PerformClick();
-                            continue;
-                        }
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                if (onForm == null)
-                                {
-                                    form.DialogResult = DialogResult.Cancel;
-                                }
-                                else
-                                {
-                                    onForm(form);
-                                }
-                            }
-                            catch (Exception e)
-                            {
-                                error = error ?? e;
-                                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                                {
-                                    open.DialogResult = DialogResult.Abort;
-                                }
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            if (error != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            }
+                    form.Controls.OfType<Button>().First().PerformClick();
+                }
+                else if (onForm == null)
+                {
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                {
+                    onForm(form);
+                }
+            });
         }
 
         protected static string LastMessage

@@ -27,7 +27,6 @@ namespace BLAid.Tests
         protected const string Ufn = "010120/001", OtherUfn = "020220/002", ContractNo = "1A123456BC";
         protected static Outlook.Application outlook = new Outlook.Application();
         protected string data = TestDb.UseTempData();
-        protected ServiceHost host;
         protected RibbonBase[] ribbons;
         protected List<string> boxes = new List<string>();
         protected DialogResult boxAnswer = DialogResult.OK;
@@ -44,15 +43,11 @@ namespace BLAid.Tests
             BrivaDex.Globals.GetInstance().m_ReadOnlyLicence = false;
             DatabaseConnectionInfo.ReadOnlyLicense = false;
 
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            string address = "net.tcp://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/blaid/tagparserservice";
-            listener.Stop();
             // The program serves on its own UI thread; here the add-in waits on this one, so the
             // service runs its calls on its own threads.
             SynchronizationContext context = SynchronizationContext.Current;
             SynchronizationContext.SetSynchronizationContext(null);
-            host = TagParseService.Open(address);
+            string address = TestDb.HostTagService();
             SynchronizationContext.SetSynchronizationContext(context);
             // Mono's WCF leaves a transaction open on the thread that opens the host; this thread's
             // database writes must not join it.
@@ -75,10 +70,6 @@ namespace BLAid.Tests
             outlook.ActiveExplorer().Selection.Items.Clear();
         }
 
-        /// <summary>
-        /// Each host stays open till the process ends: Mono's net.tcp host can fail on a thread of
-        /// its own when it is closed while it waits for a caller.
-        /// </summary>
         public void Dispose()
         {
             // The same on the thread where the add-in opened its channel.
@@ -107,44 +98,19 @@ namespace BLAid.Tests
         protected void Click<T>(string button, params Action<Form>[] answers) where T : RibbonBase
         {
             int next = 0;
-            Exception error = null;
-            HashSet<Form> seen = new HashSet<Form>();
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            TestDb.Answer(() => ribbons.OfType<T>().Single().PerformClick(button), form =>
             {
-                timer.Tick += delegate
+                if (form.GetType().Name.Contains("MessageBox"))
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                if (form.GetType().Name.Contains("MessageBox"))
-                                {
-                                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                                    form.DialogResult = boxAnswer;
-                                }
-                                else
-                                {
-                                    answers[next++](form);
-                                }
-                            }
-                            catch (Exception e)
-                            {
-                                error = error ?? e;
-                                form.DialogResult = DialogResult.Abort;
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                ribbons.OfType<T>().Single().PerformClick(button);
-            }
-            if (error != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            }
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    form.DialogResult = boxAnswer;
+                }
+                else
+                {
+                    answers[next++](form);
+                }
+            });
             Assert.Equal(answers.Length, next);
         }
 
@@ -278,7 +244,7 @@ namespace BLAid.Tests
         [Fact]
         public void WithoutTheProgram_ExportAndRunTagsAskIfBlaidIsRunning()
         {
-            host.Abort();
+            RendaVel.Properties.Settings.Default.TagParserServiceAddress = TestDb.FreeAddress();
             outlook.ActiveExplorer().Selection.Items.Add(Mail("Hearing", "The hearing is on Monday."));
             outlook.ActiveInspector().CurrentItem = Mail("Your case <UFN>", "Dear <SURNAME>");
 

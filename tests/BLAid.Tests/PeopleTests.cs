@@ -144,45 +144,17 @@ namespace BLAid.Tests
         /// </summary>
         protected static void Modal(Action action, Action<Form> onForm = null)
         {
-            // A form is handled on its third tick, once it has finished loading. A failing handler
-            // closes its form, and its exception is thrown once action returns.
-            Dictionary<Form, int> seen = new Dictionary<Form, int>();
-            Exception failure = null;
-            using (Timer timer = new Timer { Interval = 50 })
+            TestDb.Answer(action, form =>
             {
-                timer.Tick += delegate
+                if (form.GetType().Name == "MessageBoxForm")
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        seen[form] = seen.ContainsKey(form) ? seen[form] + 1 : 1;
-                        if (seen[form] == 3 && form.GetType().Name == "MessageBoxForm")
-                        {
-                            form.Controls.OfType<Button>().First().PerformClick();
-                        }
-                        else if (seen[form] == 3 && onForm != null)
-                        {
-                            form.BeginInvoke(new Action(() =>
-                            {
-                                try
-                                {
-                                    onForm(form);
-                                }
-                                catch (Exception e)
-                                {
-                                    failure = failure ?? e;
-                                    form.Close();
-                                }
-                            }));
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            if (failure != null)
-            {
-                throw new Exception("A dialog's handler failed", failure);
-            }
+                    form.Controls.OfType<Button>().First().PerformClick();
+                }
+                else if (onForm != null)
+                {
+                    onForm(form);
+                }
+            });
         }
 
         /// <summary>The last message given to the user (diagnostics log).</summary>

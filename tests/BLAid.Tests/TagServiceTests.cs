@@ -25,9 +25,6 @@ namespace BLAid.Tests
     {
         protected const string Ufn = "010120/001", ContractNo = "1A123456BC";
         protected string db, data, address;
-        // Each host stays open till the process ends: Mono's net.tcp host can fail on a thread of
-        // its own when it is closed while it waits for a caller.
-        protected ServiceHost host;
 
         protected class Consumer : IClientDetailsConsumer
         {
@@ -50,11 +47,7 @@ namespace BLAid.Tests
             TestDb.Exec(db, "INSERT INTO Rate ([Start], [End], [Rate]) VALUES (@p0, @p1, 15)", new DateTime(2008, 12, 1), new DateTime(2009, 12, 31));
             // The program answers on its UI thread, as Main opens the host.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            address = "net.tcp://localhost:" + ((IPEndPoint)free.LocalEndpoint).Port + "/blaid/tagparserservice";
-            free.Stop();
-            host = TagParseService.Open(address);
+            address = TestDb.HostTagService();
         }
 
         /// <summary>

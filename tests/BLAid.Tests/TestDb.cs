@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.ExceptionServices;
+using System.ServiceModel;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 
@@ -13,6 +16,8 @@ namespace BLAid.Tests
     /// </summary>
     public static class TestDb
     {
+        static readonly List<ServiceHost> hosts = new List<ServiceHost>();
+
         public static string Root
         {
             get
@@ -118,6 +123,29 @@ namespace BLAid.Tests
             {
                 ExceptionDispatchInfo.Capture(error).Throw();
             }
+        }
+
+        /// <summary>
+        /// Hosts the program's tag service on a free localhost port, as Main hosts it, and returns
+        /// its address; the service answers on the thread's SynchronizationContext. Each host stays
+        /// open and held till the process ends: Mono's net.tcp host can fail on a thread of its own
+        /// when it is closed while it waits for a caller.
+        /// </summary>
+        public static string HostTagService()
+        {
+            string address = FreeAddress();
+            hosts.Add(BLAid.TagParseService.Open(address));
+            return address;
+        }
+
+        /// <summary>A tag service address on a free localhost port.</summary>
+        public static string FreeAddress()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return "net.tcp://localhost:" + port + "/blaid/tagparserservice";
         }
     }
 }
