@@ -89,12 +89,14 @@ namespace BrivaDex
     {
         /// <summary>
         /// Opens a letter (from the letters path) as a new letter and saves it in the user's
-        /// document view folder.
+        /// document view folder, with its Word copy (.doc) beside it; savedName is its name there
+        /// without the extension.
         /// </summary>
         public bool AddLetter(out string savedName, out string selectedLetter, out bool markedToPrint)
         {
             savedName = selectedLetter = "";
             markedToPrint = false;
+            string path;
             using (OpenFileDialog dialog = new OpenFileDialog { InitialDirectory = DatabaseConnectionInfo.LettersPath, Filter = "Letters (*.blw;*.rtf)|*.blw;*.rtf|All files (*.*)|*.*" })
             {
                 if (dialog.ShowDialog() != DialogResult.OK)
@@ -103,12 +105,14 @@ namespace BrivaDex
                 }
                 selectedLetter = Path.GetFileNameWithoutExtension(dialog.FileName);
                 Directory.CreateDirectory(DatabaseConnectionInfo.UserDataPath + "\\DocView");
-                savedName = DatabaseConnectionInfo.UserDataPath + "\\DocView\\" + BaseTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ".blw";
-                File.Copy(dialog.FileName, savedName);
+                savedName = BaseTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+                path = DatabaseConnectionInfo.UserDataPath + "\\DocView\\" + savedName + ".blw";
+                File.Copy(dialog.FileName, path);
+                File.Copy(dialog.FileName, Path.ChangeExtension(path, ".doc"));
             }
             string name;
-            bool saved = EditLetter(savedName, out name, out markedToPrint);
-            return saved || File.Exists(savedName);
+            bool saved = EditLetter(path, out name, out markedToPrint);
+            return saved || File.Exists(path);
         }
 
         public bool EditLetter(string filePath, out string savedName, out bool markedToPrint)

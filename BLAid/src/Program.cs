@@ -20,11 +20,12 @@ namespace BLAid
         private static XElement settings;
         private static string baseDir;
 
-        [STAThread]
-        public static void Main(string[] args)
+        /// <summary>
+        /// Reads BLAid.xml in the folder and hands its settings to SetGlobals.
+        /// </summary>
+        internal static BLAidClaims SetGlobals(string folder, string[] args)
         {
-            Application.EnableVisualStyles();
-            baseDir = AppDomain.CurrentDomain.BaseDirectory;
+            baseDir = folder;
             settings = XDocument.Load(Path.Combine(baseDir, "BLAid.xml")).Root;
             // AppStart passes the installed version as -VERSION=.
             string version = Text("InstalledVersion");
@@ -44,6 +45,14 @@ namespace BLAid
                 Flag("LetterInDB"), PathOf("TimeWizardPath"), Number("TimeWizardStyle"), sql ? Text("DbPath") : PathOf("DbPath"), sql,
                 Number("InitialUFNPart2"), Number("CDS11Type"), UmcForm, CreateCds11, FileDialog, Flag("AutoAwaitingPayment"),
                 Flag("ShowFeeEarnerPercentage"), Flag("MoveFolders"), version, Number("UpdateType"), Log, Flag("StandaloneSelected"));
+            return claims;
+        }
+
+        [STAThread]
+        public static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            BLAidClaims claims = SetGlobals(AppDomain.CurrentDomain.BaseDirectory, args);
             // Brings an older data folder layout up to date before anything uses the user folders.
             BLAidFolderExtractor.BLAidDataStructure.Update();
             // The add-ins' tag service, answered on this (UI) thread while the frame runs.
@@ -83,12 +92,13 @@ namespace BLAid
         }
 
         /// <summary>
-        /// A path of the settings, relative ones taken from the program's folder.
+        /// A path of the settings in Windows form (with \), as the code takes its paths, relative
+        /// ones taken from the program's folder.
         /// </summary>
         private static string PathOf(string name)
         {
             string value = Text(name);
-            return value.Length == 0 ? "" : Path.GetFullPath(Path.Combine(baseDir, value.Replace('\\', Path.DirectorySeparatorChar)));
+            return value.Length == 0 ? "" : Path.GetFullPath(Path.Combine(baseDir, value.Replace('\\', Path.DirectorySeparatorChar))).Replace(Path.DirectorySeparatorChar, '\\');
         }
 
         #region The calling application's jobs

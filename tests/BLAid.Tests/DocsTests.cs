@@ -530,10 +530,10 @@ namespace BLAid.Tests
             }
         }
 
-        protected void OpenView()
+        protected void OpenView(ILetterInterface li = null)
         {
             ClientDetailsMediator.Instance.UpdateConsumers(ContractNo, Ufn, 0, "Smith", "John", "", false);
-            view = new ClientDocsView(di, letters) { Dock = DockStyle.Fill };
+            view = new ClientDocsView(di, li ?? letters) { Dock = DockStyle.Fill };
             Form host = new Form { Width = 1200, Height = 800 };
             host.Controls.Add(view);
             host.Show();
@@ -602,37 +602,15 @@ namespace BLAid.Tests
         /// <summary>Runs action while each dialog it opens (other than a message box) goes to onForm.</summary>
         protected static void Modal(Action action, params Action<Form>[] onForms)
         {
-            HashSet<Form> seen = new HashSet<Form>();
-            Exception failure = null;
             Queue<Action<Form>> handlers = new Queue<Action<Form>>(onForms);
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            TestDb.Answer(action, form =>
             {
-                timer.Tick += delegate
+                if (!form.GetType().Name.Contains("MessageBox"))
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.GetType().Name.Contains("MessageBox") && seen.Add(f)).ToList())
-                    {
-                        Action<Form> handler = handlers.Count > 0 ? handlers.Dequeue() : f => { throw new Exception("Unexpected dialog " + f.Text); };
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                handler(form);
-                            }
-                            catch (Exception e)
-                            {
-                                failure = failure ?? e;
-                                form.DialogResult = DialogResult.Cancel;
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            if (failure != null)
-            {
-                throw new Exception("Dialog failed", failure);
-            }
+                    Action<Form> handler = handlers.Count > 0 ? handlers.Dequeue() : f => { throw new Exception("Unexpected dialog " + f.Text); };
+                    handler(form);
+                }
+            });
             Assert.Empty(handlers);
         }
 
@@ -737,6 +715,26 @@ namespace BLAid.Tests
         }
 
         [Fact]
+        public void ClientDocsView_OfTheProgramKeepsArchivedDocumentsApart()
+        {
+            // The paths as the desktop program reads them from BLAid.xml, relative to its folder.
+            File.WriteAllText(root + "/BLAid.xml", "<BLAid><DataPath>data</DataPath><DbPath>" + db + "</DbPath><LetterPath>favourites</LetterPath>"
+                + "<LetterPathSaved>letters</LetterPathSaved><LetterPathCentralSaved>central</LetterPathCentralSaved><StandaloneSelected>true</StandaloneSelected></BLAid>");
+            Program.SetGlobals(root, new string[0]);
+            DatabaseConnectionInfo.ReadOnlyLicense = false;
+            OpenView();
+            Modal(() => Tool("AddDocument"), Name("Charge sheet", Write(root + "/in/charge.pdf", "charge")));
+            Modal(() => Tool("AddDocument"), Name("Witness statement", Write(root + "/in/witness.pdf", "witness")));
+            Select("Witness statement");
+            Tool("Archive");
+            Tab("Archived");
+            Assert.Equal(new[] { "Witness statement" }, Names);
+            Tab("Current");
+            Assert.Equal(new[] { "Charge sheet" }, Names);
+            Assert.Equal(2, Query("SELECT * FROM ClientDocsCache").Rows.Count);
+        }
+
+        [Fact]
         public void ClientDocsView_AddsDocumentsAndLetters()
         {
             ClientRecord(1000, 2);
@@ -776,6 +774,17 @@ namespace BLAid.Tests
             Assert.Equal(new[] { "First.pdf", "Second.txt" }, Directory.GetFiles(DatabaseConnectionInfo.DataPath + "/Clipboard").Select(Path.GetFileName).OrderBy(n => n));
             Modal(() => Tool("Paste"), Name("Pasted 1"), Name("Pasted 2"));
             Assert.Contains("Pasted 2", Names);
+        }
+
+        [Fact]
+        public void ClientDocsView_AddLetterFilesALetterFromTheLettersFolder()
+        {
+            string template = Write(root + "/favourites/Client care.blw", "Dear client");
+            OpenView(new BrivaDex.LetterInterface());
+            Action<Form> ok = f => f.AcceptButton.PerformClick();
+            Modal(() => Tool("AddLetter"), f => { f.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = template; ok(f); }, ok, Name("Client care"));
+            Assert.Equal(new[] { "Client care" }, Names);
+            Assert.Equal("Dear client", File.ReadAllText(Letters + Global(di, false).Single(d => d.Type == "LETTER").PartialPath));
         }
 
         [Fact]
