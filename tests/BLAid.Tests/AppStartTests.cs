@@ -79,5 +79,29 @@ namespace BLAid.Tests
             Assert.Equal(new[] { "started", "error" }, seen.GetRange(0, 2));
             Assert.DoesNotContain("complete", seen);
         }
+
+        [Fact]
+        public void KillUpdateStopsARunningUpdateAndReportsIt()
+        {
+            string dir = NewFolder();
+            File.WriteAllText(Path.Combine(dir, "new.txt"), "new version");
+            string file = "<File><From>" + Path.Combine(dir, "new.txt") + "</From><To>" + dir + "\\app\\{0}.txt</To></File>";
+            File.WriteAllText(Path.Combine(dir, "files.xml"), "<FileConfig>" + string.Format(file, 1) + string.Format(file, 2) + "<File><From>COMPLETE</From></File></FileConfig>");
+            File.WriteAllText(Path.Combine(dir, "version.xml"),
+                "<VersionConfig><AvailableVersion>2.0</AvailableVersion><ApplicationUrl>" + new Uri(Path.Combine(dir, "files.xml")) + "</ApplicationUrl></VersionConfig>");
+            List<string> seen = new List<string>();
+            ManualResetEvent done = new ManualResetEvent(false);
+            IUpdater updater = new Updater();
+            updater.CurrentVersion = "1.0";
+            // The caller stops the update from its own thread while the first file is reported.
+            updater.UpdateFileNumber += (s, e) => { seen.Add("file " + e.CurrentFileNumber); new Thread(updater.KillUpdate).Start(); Thread.Sleep(500); };
+            updater.UpdateComplete += (s, e) => { seen.Add("complete"); done.Set(); };
+            updater.UpdateError += (s, e) => { seen.Add(e.ErrorStr); done.Set(); };
+            updater.CheckForUpdate(new Uri(Path.Combine(dir, "version.xml")).ToString());
+
+            Assert.True(done.WaitOne(30000));
+            Assert.Equal(new[] { "file 1", "Update Stopped" }, seen);
+            Assert.False(File.Exists(Path.Combine(dir, "app", "2.txt")));
+        }
     }
 }
