@@ -25,22 +25,11 @@ namespace BLAid.Tests
             return dir;
         }
 
-        /// <summary>Runs action while a timer closes the modal message boxes it opens; returns the diagnostics messages it logged.</summary>
+        /// <summary>Runs action while the modal message boxes it opens are closed; returns the diagnostics messages it logged.</summary>
         static string[] ClosingBoxes(Action action)
         {
             int before = DiagnosticsMediator.Instance.Messages.Last().id;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
+            TestDb.Answer(action, box => box.Close());
             return DiagnosticsMediator.Instance.Messages.Where(m => m.id > before).Select(m => m.message).ToArray();
         }
 
