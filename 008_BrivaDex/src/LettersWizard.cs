@@ -115,9 +115,13 @@ namespace BrivaDex
             return saved || File.Exists(path);
         }
 
+        /// <summary>
+        /// Edits a letter in the user's document view folder, keeping its Word copy (.doc) beside
+        /// it; savedName is its name there without the extension.
+        /// </summary>
         public bool EditLetter(string filePath, out string savedName, out bool markedToPrint)
         {
-            savedName = filePath;
+            savedName = Path.GetFileNameWithoutExtension(filePath);
             byte[] letter = File.ReadAllBytes(filePath);
             using (LettersWizard wizard = new LettersWizard(Globals.GetInstance(), letter, false, Path.GetFileName(filePath), false, 0, DataInterface.Instance))
             {
@@ -126,6 +130,7 @@ namespace BrivaDex
                 if (wizard.m_LetterChanged)
                 {
                     File.WriteAllBytes(filePath, wizard.m_TxData);
+                    File.WriteAllBytes(Path.ChangeExtension(filePath, ".doc"), wizard.m_WordData);
                 }
                 return wizard.m_LetterChanged;
             }

@@ -785,6 +785,17 @@ namespace BLAid.Tests
             Modal(() => Tool("AddLetter"), f => { f.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = template; ok(f); }, ok, Name("Client care"));
             Assert.Equal(new[] { "Client care" }, Names);
             Assert.Equal("Dear client", File.ReadAllText(Letters + Global(di, false).Single(d => d.Type == "LETTER").PartialPath));
+
+            // Editing the filed letter files the changed one beside it.
+            Modal(() => CellButton("Client care", "Edit"), f =>
+            {
+                TXTextControl.TextControl text = f.Controls.OfType<TXTextControl.TextControl>().Single();
+                text.Text = "Dear client, as agreed";
+                text.Modified = true;
+                ok(f);
+            }, Name("Client care 2"));
+            Assert.Equal(new[] { "Client care", "Client care 2" }, Names);
+            Assert.Contains("as agreed", File.ReadAllText(Letters + Global(di, false).Single(d => d.Title == "Client care 2").PartialPath));
         }
 
         [Fact]
