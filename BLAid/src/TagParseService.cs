@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.ServiceModel;
 using System.Threading;
 using AlbeZo;
@@ -142,7 +143,9 @@ namespace BLAid
 
         public FeeEarnerComboListHolder FeeEarnerComboList()
         {
-            return Run(() => new FeeEarnerComboListHolder { Items = FeeEarnerProvider.Instance.FeeEarnerComboList });
+            // The provider's items are AlbeZo.FeeEarnerItem, which the contract can't send; plain copies go.
+            return Run(() => new FeeEarnerComboListHolder { Items = FeeEarnerProvider.Instance.FeeEarnerComboList.Select(e => new FeeEarnerComboItem { EarnerReference = e.EarnerReference,
+                Surname = e.Surname, FirstName = e.FirstName, CrownCourtGrade = e.CrownCourtGrade }).ToList() });
         }
 
         public string LettersPath()

@@ -110,44 +110,19 @@ namespace BLAid.Tests
         protected void Click(string button, params Action<Form>[] answers)
         {
             int next = 0;
-            Exception error = null;
-            HashSet<Form> seen = new HashSet<Form>();
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            TestDb.Answer(() => ribbon.PerformClick(button), form =>
             {
-                timer.Tick += delegate
+                if (form.GetType().Name.Contains("MessageBox"))
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                if (form.GetType().Name.Contains("MessageBox"))
-                                {
-                                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                                    form.DialogResult = DialogResult.OK;
-                                }
-                                else
-                                {
-                                    answers[next++](form);
-                                }
-                            }
-                            catch (Exception e)
-                            {
-                                error = error ?? e;
-                                form.DialogResult = DialogResult.Abort;
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                ribbon.PerformClick(button);
-            }
-            if (error != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            }
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    form.DialogResult = DialogResult.OK;
+                }
+                else
+                {
+                    answers[next++](form);
+                }
+            });
             Assert.Equal(answers.Length, next);
         }
 
@@ -186,6 +161,24 @@ namespace BLAid.Tests
 
             Assert.Equal(new[] { "Our ref: " + OtherUfn, "Dear Anne Jones,\r\nyour hearing is on Monday.", "Jones file" }, Texts(doc));
             Assert.Equal(OtherUfn, DataInterface.Instance.UFN);
+            Assert.Empty(boxes);
+        }
+
+        [Fact]
+        public void Tag_FeeEarnerIsTheOneChosenInTheDialog()
+        {
+            TestDb.Exec(DatabaseConnectionInfo.DbPath, "INSERT INTO FeeEarnerDetails (EarnerReference, EarnerType, Surname, FirstName) VALUES ('ABC', 1, 'Able', 'Ann'), ('BCD', 1, 'Baker', 'Bob')");
+            AlbeZo.FeeEarnerProvider.Instance.UpdateFeeEarners();
+            Word.Document doc = Open("", "Your solicitor: <FEEEARNER>", "");
+
+            Click("tagButton", Choose(Ufn), form =>
+            {
+                ComboBox earners = (ComboBox)Field(form, "earnerCombo");
+                earners.SelectedItem = earners.Items.Cast<string>().Single(e => e.StartsWith("BCD "));
+                ((Button)Field(form, "okButton")).PerformClick();
+            });
+
+            Assert.Equal("Your solicitor: Bob Baker", doc.Content.Text);
             Assert.Empty(boxes);
         }
 
