@@ -45,10 +45,7 @@ namespace BLAid.Tests
 
             // The program serves on its own UI thread; here the add-in waits on this one, so the
             // service runs its calls on its own threads.
-            SynchronizationContext context = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
-            string address = TestDb.HostTagService();
-            SynchronizationContext.SetSynchronizationContext(context);
+            string address = TestDb.HostTagService(null);
             // Mono's WCF leaves a transaction open on the thread that opens the host; this thread's
             // database writes must not join it.
             System.Transactions.Transaction.Current = null;

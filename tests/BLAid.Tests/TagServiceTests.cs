@@ -47,7 +47,7 @@ namespace BLAid.Tests
             TestDb.Exec(db, "INSERT INTO Rate ([Start], [End], [Rate]) VALUES (@p0, @p1, 15)", new DateTime(2008, 12, 1), new DateTime(2009, 12, 31));
             // The program answers on its UI thread, as Main opens the host.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            address = TestDb.HostTagService();
+            address = TestDb.HostTagService(SynchronizationContext.Current);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Runtime.ExceptionServices;
 using System.ServiceModel;
+using SynchronizationContext = System.Threading.SynchronizationContext;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 
@@ -127,14 +128,17 @@ namespace BLAid.Tests
 
         /// <summary>
         /// Hosts the program's tag service on a free localhost port, as Main hosts it, and returns
-        /// its address; the service answers on the thread's SynchronizationContext. Each host stays
+        /// its address; the service answers on answerOn (Main: its UI thread). Each host stays
         /// open and held till the process ends: Mono's net.tcp host can fail on a thread of its own
         /// when it is closed while it waits for a caller.
         /// </summary>
-        public static string HostTagService()
+        public static string HostTagService(SynchronizationContext answerOn)
         {
             string address = FreeAddress();
+            SynchronizationContext current = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(answerOn);
             hosts.Add(BLAid.TagParseService.Open(address));
+            SynchronizationContext.SetSynchronizationContext(current);
             return address;
         }
 

@@ -28,7 +28,6 @@ namespace BLAid.Tests
         protected const string Ufn = "010120/001", OtherUfn = "020220/002", ContractNo = "1A123456BC";
         protected static Word.Application word = new Word.Application();
         protected string data = TestDb.UseTempData();
-        protected ServiceHost host;
         protected BLAidRibbon ribbon;
         protected List<string> boxes = new List<string>();
 
@@ -46,14 +45,9 @@ namespace BLAid.Tests
             BrivaDex.Globals.GetInstance().m_ReadOnlyLicence = false;
             DatabaseConnectionInfo.ReadOnlyLicense = false;
 
-            string address = FreeAddress();
-            // The program opens the host on its UI thread; here the add-in shares the process and
-            // waits on this one, so the host gets a thread of its own.
-            Exception error = null;
-            Thread opener = new Thread(() => { try { host = TagParseService.Open(address); } catch (Exception e) { error = e; } });
-            opener.Start();
-            opener.Join();
-            Assert.Null(error);
+            // The program answers on its UI thread; here the add-in shares the process and waits
+            // on this one, so the service answers on threads of its own.
+            string address = TestDb.HostTagService(null);
             BLAidAddin.Properties.Settings.Default.TagParserServiceAddress = address;
 
             if (BLAidAddin.Globals.ThisAddIn == null)
@@ -67,24 +61,11 @@ namespace BLAid.Tests
             TeldaLin.DiagnosticsMediator.Instance.Server = null;
         }
 
-        /// <summary>
-        /// Each host stays open till the process ends: Mono's net.tcp host can fail on a thread of
-        /// its own when it is closed while it waits for a caller.
-        /// </summary>
         public void Dispose()
         {
             // Mono's WCF leaves a transaction open on the thread that opens a channel; the next
             // test's database must not join it.
             System.Transactions.Transaction.Current = null;
-        }
-
-        protected static string FreeAddress()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Any, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "net.tcp://localhost:" + port + "/blaid/tagparserservice";
         }
 
         protected static Word.Document Open(string header, string body, string footer)
@@ -221,7 +202,7 @@ namespace BLAid.Tests
         [Fact]
         public void ServiceNotRunning_BothJobsReportItAndLeaveTheDocument()
         {
-            BLAidAddin.Properties.Settings.Default.TagParserServiceAddress = FreeAddress();
+            BLAidAddin.Properties.Settings.Default.TagParserServiceAddress = TestDb.FreeAddress();
             Word.Document doc = Open("", "Dear <SURNAME>", "");
 
             Click("tagButton");
