@@ -33,19 +33,7 @@ namespace BLAid.Tests
 
         public OutlookAddinTests()
         {
-            foreach (string[] c in new[] { new[] { Ufn, "Smith", "John" }, new[] { OtherUfn, "Jones", "Anne" } })
-            {
-                TestDb.Exec(DatabaseConnectionInfo.DbPath, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, OfficeClientCode, Surname, FirstName, DateOfBirth, Deleted, ClientDetailsArchive) VALUES (@p0, @p1, 1, 'OC', @p2, @p3, @p4, 0, 0)",
-                    ContractNo, c[0], c[1], c[2], new DateTime(1980, 2, 3));
-            }
-            new BrivaDex.BLAidClaims().SetGlobals(false, data, data, Ufn, ContractNo, 1, "OC", "Smith", "John", "", "", 1, 0, data + "\\Letters", data + "\\Saved", data, false,
-                data, 2, DatabaseConnectionInfo.DbPath, false, 1, 0, null, null, null, false, false, false, "1.0", 0, null, true);
-            BrivaDex.Globals.GetInstance().m_ReadOnlyLicence = false;
-            DatabaseConnectionInfo.ReadOnlyLicense = false;
-
-            // The program serves on its own UI thread; here the add-in waits on this one, so the
-            // service runs its calls on its own threads.
-            string address = TestDb.HostTagService(null);
+            string address = TestDb.StartForAddins(data, Ufn, OtherUfn, ContractNo);
             // Mono's WCF leaves a transaction open on the thread that opens the host; this thread's
             // database writes must not join it.
             System.Transactions.Transaction.Current = null;

@@ -151,5 +151,28 @@ namespace BLAid.Tests
             free.Stop();
             return "net.tcp://localhost:" + port + "/blaid/tagparserservice";
         }
+
+        /// <summary>
+        /// The desktop program as an add-in finds it, started on client Smith (ufn), with Jones
+        /// (otherUfn) of the same contract beside him, letters in data\Letters and writing allowed;
+        /// its tag service is hosted and its address returned.
+        /// </summary>
+        public static string StartForAddins(string data, string ufn, string otherUfn, string contractNo)
+        {
+            foreach (string[] c in new[] { new[] { ufn, "Smith", "John" }, new[] { otherUfn, "Jones", "Anne" } })
+            {
+                Exec(ValreRo.DatabaseConnectionInfo.DbPath, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, OfficeClientCode, Surname, FirstName, DateOfBirth, Deleted, ClientDetailsArchive) VALUES (@p0, @p1, 1, 'OC', @p2, @p3, @p4, 0, 0)",
+                    contractNo, c[0], c[1], c[2], new DateTime(1980, 2, 3));
+            }
+            new BrivaDex.BLAidClaims().SetGlobals(false, data, data, ufn, contractNo, 1, "OC", "Smith", "John", "", "", 1, 0, data + "\\Letters", data + "\\Saved", data, false,
+                data, 2, ValreRo.DatabaseConnectionInfo.DbPath, false, 1, 0, null, null, null, false, false, false, "1.0", 0, null, true);
+            // Each test is a new start of the program on client Smith.
+            BrivaDex.DataInterface.Instance.Reset();
+            BrivaDex.Globals.GetInstance().m_ReadOnlyLicence = false;
+            ValreRo.DatabaseConnectionInfo.ReadOnlyLicense = false;
+            // The program answers on its UI thread; here the add-in shares the process and waits
+            // on this one, so the service answers on threads of its own.
+            return HostTagService(null);
+        }
     }
 }

@@ -33,21 +33,7 @@ namespace BLAid.Tests
 
         public WordAddinTests()
         {
-            foreach (string[] c in new[] { new[] { Ufn, "Smith", "John" }, new[] { OtherUfn, "Jones", "Anne" } })
-            {
-                TestDb.Exec(DatabaseConnectionInfo.DbPath, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, OfficeClientCode, Surname, FirstName, DateOfBirth, Deleted, ClientDetailsArchive) VALUES (@p0, @p1, 1, 'OC', @p2, @p3, @p4, 0, 0)",
-                    ContractNo, c[0], c[1], c[2], new DateTime(1980, 2, 3));
-            }
-            new BLAidClaims().SetGlobals(false, data, data, Ufn, ContractNo, 1, "OC", "Smith", "John", "", "", 1, 0, data, data, data, false,
-                data, 2, DatabaseConnectionInfo.DbPath, false, 1, 0, null, null, null, false, false, false, "1.0", 0, null, true);
-            // Each test is a new start of the program on client Smith.
-            DataInterface.Instance.Reset();
-            BrivaDex.Globals.GetInstance().m_ReadOnlyLicence = false;
-            DatabaseConnectionInfo.ReadOnlyLicense = false;
-
-            // The program answers on its UI thread; here the add-in shares the process and waits
-            // on this one, so the service answers on threads of its own.
-            string address = TestDb.HostTagService(null);
+            string address = TestDb.StartForAddins(data, Ufn, OtherUfn, ContractNo);
             BLAidAddin.Properties.Settings.Default.TagParserServiceAddress = address;
 
             if (BLAidAddin.Globals.ThisAddIn == null)
@@ -134,8 +120,8 @@ namespace BLAid.Tests
         [Fact]
         public void Tag_FillsHeadersFootersAndBodyForTheChosenClient()
         {
-            Directory.CreateDirectory(data + "/Word Addin");
-            File.WriteAllText(data + "/Word Addin/Word.xtg", "<XNAME> <FIRSTNAME>");
+            Directory.CreateDirectory(data + "/Letters/Word Addin");
+            File.WriteAllText(data + "/Letters/Word Addin/Word.xtg", "<XNAME> <FIRSTNAME>");
             Word.Document doc = Open("Our ref: <UFN>", "Dear <XNAME> <SURNAME>,\r\nyour hearing is on Monday.", "<surname> file");
 
             Click("tagButton", Choose("Jones"));
@@ -180,7 +166,7 @@ namespace BLAid.Tests
             {
                 DataTable rows = new DataTable();
                 adapter.Fill(rows);
-                Assert.Equal("Letter to the court", File.ReadAllText(DatabaseConnectionInfo.LettersPath + rows.Rows.Cast<DataRow>().Single()[0]).Trim());
+                Assert.Equal("Letter to the court", File.ReadAllText(DatabaseConnectionInfo.LettersPathSaved + rows.Rows.Cast<DataRow>().Single()[0]).Trim());
             }
             Assert.Empty(boxes);
         }
