@@ -13,11 +13,11 @@ namespace BrivaDex
     /// The main frame ShowFrame opens: a navigation on the left with one entry per view and a
     /// panel on the right that holds the views. A view is created the first time it is shown.
     /// </summary>
-    public class BLAidFrame : Form
+    public class BLAidFrame : Form, IClaimViewer
     {
         /// <summary>
         /// One navigation entry: its name, the Security privilege that opens it ("" for none), how
-        /// to create the view, and the view once created.
+        /// to create the view, and the view once created; or a dialog, made each time (null: none).
         /// </summary>
         protected class ViewEntry
         {
@@ -25,6 +25,7 @@ namespace BrivaDex
             public string Privilege;
             public Func<Control> Create;
             public Control View;
+            public Func<Form> Dialog;
 
             public override string ToString()
             {
@@ -74,6 +75,14 @@ namespace BrivaDex
             AddView("Actions Calendar", "ActionsCalendar", () => new JalvaVo.ClientActionCalendar(li, di));
             AddView("People", "People", () => new BrabeVex.PeopleView(di));
             AddView("Release Notes", "", () => new PelmeRa.ReleaseNotesView());
+            // Dialogs that open over the view shown. People are written only with a licence.
+            AddDialog("Info Template", "PersonInfoTemplate", () => new BrabeVex.PersonInfoPopulate());
+            AddDialog("Sync People", "SyncPeople", () => !DatabaseConnectionInfo.ReadOnlyLicense && DiagnosticsMediator.Show("This option will create a person record for all clients where there is no person with " +
+                "a connection to that client of type 'Defendant'. Are you sure you want to proceed?", "People", MessageBoxButtons.YesNo) == DialogResult.Yes ? new BrabeVex.SyncClients() : null);
+            AddDialog("Import People", "", () => DatabaseConnectionInfo.ReadOnlyLicense ? null : new BrabeVex.ImportPeopleFromCSV());
+            AddDialog("Settings (Extended)", "SettingsEx", () => new SettingsExtenderForm());
+            AddDialog("Security", "Security", () => new PasswordUpdate(Security.Instance.CurrentUser));
+            AddDialog("E-mail", "", () => new EmailForm(di, "", null));
 
             Controls.Add(viewPanel);
             Controls.Add(navigation);
@@ -88,11 +97,17 @@ namespace BrivaDex
             emailSender = new EmailSender();
             di.MessageToSend += DataInterface_MessageToSend;
             globals.Frame = this;
+            globals.AddClaimViewer(this);
         }
 
         protected void AddView(string name, string privilege, Func<Control> create)
         {
             views.Add(new ViewEntry { Name = name, Privilege = privilege, Create = create });
+        }
+
+        protected void AddDialog(string name, string privilege, Func<Form> dialog)
+        {
+            views.Add(new ViewEntry { Name = name, Privilege = privilege, Dialog = dialog });
         }
 
         /// <summary>
@@ -122,7 +137,7 @@ namespace BrivaDex
 
         /// <summary>
         /// Leaves the current view (staying if it says no) and shows the entry's view, creating it
-        /// on first use.
+        /// on first use; or shows the entry's dialog over the current view.
         /// </summary>
         protected bool ShowView(ViewEntry entry)
         {
@@ -131,7 +146,17 @@ namespace BrivaDex
                 return true;
             }
             bool shown = false;
-            if ((entry.Privilege.Length == 0 || Security.Instance.CheckPermissions(entry.Privilege))
+            if (entry.Dialog != null)
+            {
+                if (entry.Privilege.Length == 0 || Security.Instance.CheckPermissions(entry.Privilege))
+                {
+                    using (Form dialog = entry.Dialog())
+                    {
+                        dialog?.ShowDialog(this);
+                    }
+                }
+            }
+            else if ((entry.Privilege.Length == 0 || Security.Instance.CheckPermissions(entry.Privilege))
                 && (current == null || !(current.View is IFrameControl) || ((IFrameControl)current.View).CheckBeforeExit(false)))
             {
                 try
@@ -141,10 +166,6 @@ namespace BrivaDex
                         entry.View = entry.Create();
                         entry.View.Dock = DockStyle.Fill;
                         viewPanel.Controls.Add(entry.View);
-                        if (entry.View is IClaimViewer)
-                        {
-                            globals.AddClaimViewer((IClaimViewer)entry.View);
-                        }
                     }
                     if (current != null)
                     {
@@ -172,6 +193,20 @@ namespace BrivaDex
             navigation.SelectedItem = current;
             switching = false;
             return shown;
+        }
+
+        /// <summary>
+        /// The claim viewer (a calendar double-click, once the client is chosen): shows Time Records,
+        /// which reloads for that client, then selects the record there. Viewers stay registered,
+        /// so a closed frame does nothing.
+        /// </summary>
+        public void ShowClaim(int workstationID, int recordID)
+        {
+            ViewEntry records = views.Find(v => v.Name == "Time Records");
+            if (!IsDisposed && ShowView(records))
+            {
+                ((IClaimViewer)records.View).ShowClaim(workstationID, recordID);
+            }
         }
 
         protected void DataInterface_MessageToSend(object sender, MessageToSendEventArgs e)

@@ -354,7 +354,7 @@ namespace BrabeVex
                         newPerson.Gender = System.Convert.ToInt32(param);
                         break;
                     case "PASSPORTNO":
-                        newPerson.NationalInsuranceNumber = param;
+                        newPerson.PassportNumber = param;
                         break;
                     case "ADDRESSTYPE":
                         // A TYPE command creates a new item, and the field commands that follow

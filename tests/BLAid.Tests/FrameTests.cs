@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,31 +15,45 @@ namespace BLAid.Tests
 {
     /// <summary>
     /// The frame as the desktop program opens it: SetGlobals, then ShowFrame with no licence id.
-    /// A person answers each message box (OK) and uses the navigation step by step.
+    /// A person answers each message box (OK or Yes) and each other dialog (answer), and uses the
+    /// navigation step by step.
     /// </summary>
     public class FrameTests : IDisposable
     {
         protected string data = TestDb.UseTempData();
         protected List<string> boxes = new List<string>();
-        protected Timer boxCloser = new Timer { Interval = 50 };
+        protected Action<Form> answer;
 
         public FrameTests()
         {
-            boxCloser.Tick += delegate
-            {
-                foreach (Form box in OpenBoxes())
-                {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    boxes.Add(text != null ? (string)text.GetValue(box) : box.Text);
-                    box.DialogResult = DialogResult.OK;
-                }
-            };
-            boxCloser.Start();
+            LogOff();
+        }
+
+        /// <summary>No one is logged on and the users are read again, as at a new start.</summary>
+        protected static void LogOff()
+        {
+            typeof(Security).GetField("doNotSetCurrentUser", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Security.Instance, "");
+            ((IDictionary)typeof(Security).GetField("currentUsers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Security.Instance)).Clear();
         }
 
         public void Dispose()
         {
-            boxCloser.Dispose();
+            // The providers and mediators keep their consumers, so the closed frame's views leave them.
+            foreach (object owner in new object[] { Globals.GetInstance(), BLAidSupplierDetailsInterface.SupplierDetailsProvider.Instance, AlbeZo.FeeEarnerProvider.Instance,
+                BLAidClientRecords.ClientRecordsMediator.Instance, BLAidClientDetails.ClientDetailsMediator.Instance, TeldaLin.DiagnosticsMediator.Instance })
+            {
+                for (Type type = owner.GetType(); type != null; type = type.BaseType)
+                {
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).Where(f => typeof(IList).IsAssignableFrom(f.FieldType)))
+                    {
+                        IList list = (IList)field.GetValue(owner);
+                        foreach (Control gone in (list ?? new object[0]).Cast<object>().OfType<Control>().Where(c => c.IsDisposed).ToList())
+                        {
+                            list.Remove(gone);
+                        }
+                    }
+                }
+            }
             Globals.GetInstance().m_ReadOnlyLicence = false;
             DatabaseConnectionInfo.ReadOnlyLicense = false;
         }
@@ -82,7 +99,19 @@ namespace BLAid.Tests
             BLAidClaims claims = new BLAidClaims();
             claims.SetGlobals(false, data, data, ufn, ufn.Length > 0 ? "AB123456XY" : "", 1, "OC1", "Able", "Anne", "", "", 1, 0, data, data, data, false,
                 data, 2, DatabaseConnectionInfo.DbPath, false, 1, 0, null, null, null, false, false, false, "1.0", 0, null, true);
-            claims.ShowFrame("");
+            TestDb.Answer(() => claims.ShowFrame(""), form =>
+            {
+                if (form.GetType().Name.Contains("MessageBox"))
+                {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    form.Controls.OfType<Button>().First().PerformClick();
+                }
+                else if (!(form is BLAidFrame))
+                {
+                    answer(form);
+                }
+            });
             driver.Dispose();
             if (failure != null)
             {
@@ -135,6 +164,173 @@ namespace BLAid.Tests
             });
             Assert.IsType<BLAidClientSelectControl>(first);
             Assert.Contains("Please select a client", boxes);
+        }
+
+        /// <summary>Chooses the navigation entry of that name.</summary>
+        protected static void Open(ListBox navigation, string name)
+        {
+            navigation.SelectedItem = navigation.Items.Cast<object>().Single(i => i.ToString() == name);
+        }
+
+        protected static IEnumerable<Control> All(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        protected static Control Find(Control form, string name)
+        {
+            return form.Controls.Find(name, true).Single();
+        }
+
+        protected static void Click(Control form, string button)
+        {
+            ((IButtonControl)Find(form, button)).PerformClick();
+        }
+
+        protected static void WaitFor(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(20); !done(); System.Threading.Thread.Sleep(20))
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void SystemEntriesOpenTheTemplateSyncImportSettingsAndEmailOverTheViewShown()
+        {
+            string db = DatabaseConnectionInfo.DbPath, csv = Path.Combine(data, "people.csv"), sent = Path.Combine(data, "sent");
+            TestDb.Exec(db, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, Surname, FirstName) VALUES (@p0, @p1, 1, 'Able', 'Anne')", "AB123456XY", "010120/001");
+            File.WriteAllLines(csv, new[] { "Surname,Passport", "Adams,P123", "Baker,P456" });
+            Microsoft.Office.Interop.Outlook.Application.SentFolder = sent;
+            answer = form =>
+            {
+                switch (form)
+                {
+                    case BrabeVex.PersonInfoPopulate _:
+                        // A key and its value typed into the grid's add row.
+                        DataGridView cells = All(form).OfType<DataGridView>().Single();
+                        int added = cells.Rows.Count - 1;
+                        foreach (string[] typed in new[] { new[] { "Key", "Eyes" }, new[] { "Value", "?" } })
+                        {
+                            cells.CurrentCell = cells.Rows[added].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.HeaderText == typed[0]);
+                            cells.BeginEdit(true);
+                            cells.EditingControl.Text = typed[1];
+                            cells.EndEdit();
+                        }
+                        Click(form, "okButton");
+                        break;
+                    case BrabeVex.SyncClients _:
+                        Click(form, "startButton");
+                        WaitFor(() => Find(form, "cancelButton").Enabled);
+                        Assert.Equal("Synced 1 of 1", Find(form, "statusLabel").Text);
+                        Click(form, "cancelButton");
+                        break;
+                    case BrabeVex.ImportPeopleFromCSV _:
+                        Find(form, "fileEditor").Text = csv;
+                        Find(form, "databaseEditor").Text = db;
+                        Find(form, "excludeEditor").Text = "1";
+                        Find(form, "scriptEditor").Text = "SURNAME {0}\r\nPASSPORTNO {1}";
+                        Click(form, "startButton");
+                        Assert.Equal("Records Added: 2", Find(form, "addedLabel").Text);
+                        form.Close();
+                        break;
+                    case SettingsExtenderForm _:
+                        Find(form, "settingsEditor").Text = "SET-LOCAL Alpha one";
+                        Find(form, "settingsEditor").Controls.OfType<Button>().Single(b => b.Text == "Execute").PerformClick();
+                        Assert.Contains("LOCAL:  Alpha: 'one'", Find(form, "statusEdit").Text);
+                        form.Close();
+                        break;
+                    default:
+                        Find(form, "addressEditor").Text = "john@mail.example";
+                        Find(form, "subjectEditor").Text = "Hearing";
+                        ((CheckBox)Find(form, "outlookEditor")).Checked = true;
+                        Click(form, "sendButton");
+                        WaitFor(() => Directory.Exists(sent) && Directory.GetFiles(sent).Length == 1);
+                        break;
+                }
+            };
+            Action<BLAidFrame, ListBox>[] steps = new[] { "Info Template", "Sync People", "Import People", "Settings (Extended)", "E-mail" }.Select(name => (Action<BLAidFrame, ListBox>)((frame, navigation) =>
+            {
+                Globals.GetInstance().m_ReadOnlyLicence = DatabaseConnectionInfo.ReadOnlyLicense = false;
+                Open(navigation, name);
+                Assert.IsType<BLAidClientSelectControl>(frame.CurrentView);
+                Assert.Equal("Client Select", navigation.SelectedItem.ToString());
+            })).ToArray();
+            RunFrame("010120/001", steps);
+
+            Assert.Equal(new[] { "Eyes" }, new TorviRen.PersonInfoPopulateItem().items.Select(i => i.key));
+            DataTable people = new DataTable();
+            using (Mono.Data.Sqlite.SqliteDataAdapter adapter = new Mono.Data.Sqlite.SqliteDataAdapter("SELECT p.Surname, p.PassportNumber, p.NationalInsuranceNumber, c.ConnectionType FROM Person p "
+                + "LEFT JOIN ClientConnection c ON c.PersonId = p.PersonId ORDER BY p.Surname", "Data Source=" + db))
+            {
+                adapter.Fill(people);
+            }
+            Assert.Equal(new[] { "Able   Defendant", "Adams P123  ", "Baker P456  " }, people.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal("ONE", SettingsExtender.Instance.Get("Alpha", ""));
+            string[] mail = File.ReadAllLines(Directory.GetFiles(sent).Single());
+            Assert.Equal(new[] { "To: john@mail.example", "Subject: Hearing" }, mail.Where(l => l.StartsWith("To:") || l.StartsWith("Subject:")));
+        }
+
+        [Fact]
+        public void SecurityChangesThePasswordOfTheUserLoggedOnAndTheLogOnRefusesTheOldOne()
+        {
+            Security.Instance.AddUpdateUser("NO-LOG-ON", false, "NONE", "", "0000");
+            Security.Instance.AddUpdateUser("ann", true, "old", "S", "1234");
+            string[] tries = { "old" };
+            answer = form =>
+            {
+                if (form is UserName)
+                {
+                    foreach (string password in tries)
+                    {
+                        ((ComboBox)Find(form, "userCombo")).SelectedItem = "ANN";
+                        Find(form, "passwordEditor").Text = password;
+                        Click(form, "okButton");
+                    }
+                    return;
+                }
+                Find(form, "oldEditor").Text = "old";
+                Find(form, "newEditor").Text = Find(form, "newRepeatEditor").Text = "new";
+                Click(form, "okButton");
+            };
+            RunFrame("", (frame, navigation) => Open(navigation, "Security"));
+            Assert.Equal("ANN", Security.Instance.CurrentUser);
+
+            LogOff();
+            tries = new[] { "old", "new" };
+            RunFrame("");
+            Assert.Equal(1, boxes.Count(b => b == "The user name or password is not correct"));
+            Assert.Equal("ANN", Security.Instance.CurrentUser);
+        }
+
+        [Fact]
+        public void CalendarDoubleClickEndsOnTimeRecordsWithTheRecordSelected()
+        {
+            string db = DatabaseConnectionInfo.DbPath;
+            TestDb.Exec(db, "INSERT INTO FeeEarnerDetails (EarnerReference, EarnerType, Surname, FirstName) VALUES ('ABC', 1, 'Best', 'Bo')");
+            TestDb.Exec(db, "INSERT INTO ClientDetails (ContractNo, UFN, ClaimClass, Surname, FirstName) VALUES (@p0, @p1, 1, 'Able', 'Anne'), (@p0, @p2, 1, 'Cole', 'Carl')",
+                "AB123456XY", "010120/001", "010120/002");
+            TestDb.Exec(db, "INSERT INTO Claims (RecordID, WorkStationID, UFN, ContractNo, EarnerReference, CostID, [Date], TimeTakenHr, TimeTakenMin) "
+                + "VALUES (4, 7, @p0, @p1, 'ABC', 101010, @p2, 1, 0), (5, 7, @p0, @p1, 'ABC', 101010, @p3, 0, 30)", "010120/002", "AB123456XY", DateTime.Today.AddHours(9), DateTime.Today.AddHours(11));
+            Control records = null;
+            RunFrame("010120/001", (frame, navigation) => Open(navigation, "Time Records"), (frame, navigation) =>
+            {
+                records = frame.CurrentView;
+                Open(navigation, "Calendar");
+                Control calendar = frame.CurrentView;
+                All(calendar).OfType<Button>().First(b => b.Text == "Refresh").PerformClick();
+                Infragistics.Win.UltraWinSchedule.UltraCalendarInfo info = (Infragistics.Win.UltraWinSchedule.UltraCalendarInfo)calendar.GetType().GetField("calendarInfo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(calendar);
+                Infragistics.Win.UltraWinSchedule.Appointment appointment = info.Appointments.Cast<Infragistics.Win.UltraWinSchedule.Appointment>().Single(a => a.Subject.Contains("RID:7-5"));
+                calendar.GetType().GetMethod("dayView_BeforeAppointmentEdited", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(calendar, new object[] { null, new Infragistics.Win.UltraWinSchedule.CancelableAppointmentEventArgs(appointment) });
+                Assert.Same(records, frame.CurrentView);
+                Assert.Equal("Time Records", navigation.SelectedItem.ToString());
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(BLAidClientControl).GetField("mainGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(records);
+                Assert.Equal(new[] { "4", "5" }, grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["RecordID"].Value.ToString()).OrderBy(r => r));
+                Assert.Equal("5", grid.Selected.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single().Cells["RecordID"].Value.ToString());
+            });
+            Assert.Equal("010120/002", Globals.GetInstance().m_ClientUFN);
         }
     }
 }
