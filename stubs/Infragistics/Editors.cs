@@ -211,6 +211,8 @@ namespace Infragistics.Win.UltraWinEditors
                     Visible = current.Visible,
                     FlatStyle = FlatStyle.System
                 };
+                if (current.Width <= 0)
+                    button.Width = Math.Max(button.Width, TextRenderer.MeasureText(button.Text, m_Owner.Font).Width + 10);
                 button.Click += (s, e) => OnButton(current);
                 current.Button = button;
                 m_Buttons.Add(button);

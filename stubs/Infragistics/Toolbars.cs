@@ -667,6 +667,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 area.Controls[0].Dispose();
             if (!m_Ribbon.Visible)
                 return;
+            if (area.Height == 0)
+                area.Height = 120;
 
             TabControl tabs = new TabControl();
             tabs.Dock = DockStyle.Fill;
@@ -710,11 +712,13 @@ namespace Infragistics.Win.UltraWinToolbars
         }
     }
 
-    /// <summary>A docked strip of the container; the top one holds the ribbon.</summary>
+    /// <summary>A docked strip of the container; the top one holds the ribbon, an empty one takes no room.</summary>
     public class UltraToolbarsDockArea : Panel
     {
         protected UltraToolbarsManager m_Manager;
         protected DockedPosition m_DockedPosition;
+
+        protected override Size DefaultSize { get { return Size.Empty; } }
 
         public DockedPosition DockedPosition
         {

@@ -23,7 +23,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected Label m_Summary;
         protected List<UltraGridRow> m_DisplayRows = new List<UltraGridRow>();
         protected bool m_SelectPending;
-        protected bool m_Syncing, m_ColumnsDirty = true, m_SyncPosted, m_ActivateCancelled, m_DragArmed;
+        protected bool m_Syncing, m_ColumnsDirty = true, m_SyncPosted, m_ActivateCancelled, m_DragArmed, m_Pushing;
         protected UltraGridRow m_AddRow;
         protected UltraGridCell m_ActiveCell;
         protected HashSet<UltraGridRow> m_EditedRows = new HashSet<UltraGridRow>();
@@ -610,7 +610,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             EnsureAddRow(e.RowIndex);
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
-            if (cell == null)
+            // A handler that ends the edit (e.g. ActiveCell = null) must not commit the value again.
+            if (cell == null || m_Pushing)
                 return;
             bool list = m_View.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn;
             try
@@ -619,17 +620,27 @@ namespace Infragistics.Win.UltraWinGrid
             }
             catch (Exception ex)
             {
-                if (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException || ex is ReadOnlyException || ex is NoNullAllowedException)
-                    return;
-                throw;
+                if (!(ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException || ex is DataException))
+                    throw;
+                // A value the data refuses is reported, as the grid does, and the program goes on.
+                MessageBox.Show(FindForm(), "Unable to update the data value: " + ex.Message, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             m_EditedRows.Add(cell.Row);
-            if (list && AfterCellListCloseUp != null)
-                AfterCellListCloseUp(this, new CellEventArgs(cell));
-            if (CellChange != null)
-                CellChange(this, new CellEventArgs(cell));
-            if (AfterCellUpdate != null)
-                AfterCellUpdate(this, new CellEventArgs(cell));
+            m_Pushing = true;
+            try
+            {
+                if (list && AfterCellListCloseUp != null)
+                    AfterCellListCloseUp(this, new CellEventArgs(cell));
+                if (CellChange != null)
+                    CellChange(this, new CellEventArgs(cell));
+                if (AfterCellUpdate != null)
+                    AfterCellUpdate(this, new CellEventArgs(cell));
+            }
+            finally
+            {
+                m_Pushing = false;
+            }
         }
 
         /// <summary>Turns what the user entered into the column's value.</summary>
@@ -787,7 +798,9 @@ namespace Infragistics.Win.UltraWinGrid
             EditorControlBase editor = cell.Column.EditorComponent as EditorControlBase;
             if (editor != null && CanEdit(cell))
             {
+                // The double-clicked cell becomes active (also one left current while its rows were reloaded).
                 m_ActiveCell = cell;
+                m_ActiveRow = cell.Row;
                 editor.PressButtonFor(m_View, m_View.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false));
             }
         }
@@ -837,8 +850,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (m_Syncing)
                 return;
-            foreach (DataGridViewColumn column in m_View.Columns)
-                ((UltraGridColumn)column.Tag).Header.VisiblePosition = column.DisplayIndex;
+            // The shown columns take the view's order in the places they held among all the band's columns.
+            List<UltraGridColumn> shown = m_View.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => (UltraGridColumn)c.Tag).ToList();
+            List<UltraGridColumn> all = DisplayLayout.Bands[0].Columns.OrderBy(c => c.Header.VisiblePosition).ToList();
+            for (int i = 0, next = 0; i < all.Count; i++)
+                (shown.Contains(all[i]) ? shown[next++] : all[i]).Header.VisiblePosition = i;
         }
 
         /// <summary>The user starts the add row: a new item is added to the list.</summary>
@@ -903,11 +919,22 @@ namespace Infragistics.Win.UltraWinGrid
             m_AddRow = null;
             row.IsAddRow = false;
             IEditableObject editable = row.ListObject as IEditableObject;
-            if (editable != null)
-                editable.EndEdit();
             ICancelAddNew cancelAddNew = m_List as ICancelAddNew;
-            if (cancelAddNew != null)
-                cancelAddNew.EndNew(m_List.IndexOf(row.ListObject));
+            try
+            {
+                if (editable != null)
+                    editable.EndEdit();
+                if (cancelAddNew != null)
+                    cancelAddNew.EndNew(m_List.IndexOf(row.ListObject));
+            }
+            catch (DataException ex)
+            {
+                // A row the data refuses (e.g. a repeated unique value) is reported and stays the add row to be mended.
+                m_AddRow = row;
+                row.IsAddRow = true;
+                MessageBox.Show(FindForm(), "Unable to update the row: " + ex.Message, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             m_RowsDirty = true;
             if (AfterRowUpdate != null)
                 AfterRowUpdate(this, new RowEventArgs(row));

@@ -146,44 +146,18 @@ namespace BLAid.Tests
         /// </summary>
         void Modal(Action action, Action<Form> onForm = null)
         {
-            HashSet<Form> seen = new HashSet<Form>();
-            Exception error = null;
-            using (Timer timer = new Timer { Interval = 50 })
+            TestDb.Answer(action, form =>
             {
-                timer.Tick += delegate
+                if (form.GetType().Name == "MessageBoxForm")
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            messages.Add(DiagnosticsMediator.Instance.Messages.Last().message);
-                            form.Controls.OfType<Button>().First().PerformClick();
-                            continue;
-                        }
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                if (onForm == null)
-                                    form.DialogResult = DialogResult.Cancel;
-                                else
-                                    onForm(form);
-                            }
-                            catch (Exception e)
-                            {
-                                error = error ?? e;
-                                form.DialogResult = DialogResult.Abort;
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            if (error != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            }
+                    messages.Add(DiagnosticsMediator.Instance.Messages.Last().message);
+                    form.Controls.OfType<Button>().First().PerformClick();
+                }
+                else if (onForm == null)
+                    form.DialogResult = DialogResult.Cancel;
+                else
+                    onForm(form);
+            });
         }
 
         static IEnumerable<T> Find<T>(Control root) where T : Control
@@ -459,6 +433,31 @@ namespace BLAid.Tests
             Modal(() => Tool(standby, "Archive"));
             Assert.Equal(new object[] { 1L, 12.75 }, new object[] { Value("SELECT COUNT(*) FROM PoliceStationStandby WHERE PoliceStationStandbyArchive = 1"),
                 Value("SELECT Value FROM PoliceStationStandby") });
+        }
+
+        [Fact]
+        public void TimeRecordCellsAreEditedInPlaceAndTheCurrentCommentOpensAfterRollback()
+        {
+            TestDb.Exec(db, "INSERT INTO Claims (RecordID, WorkStationID, UFN, ContractNo, EarnerReference, CostID, [Date], TimeTakenHr, TimeTakenMin, ClaimsArchive, Comment) "
+                + "VALUES (1, 7, @p0, @p1, 'ABC', 102010, @p2, 1, 0, 0, 'prep')", Ufn, Contract, new DateTime(2020, 1, 2));
+            BLAidClientControl records = Open(new BLAidClientControl());
+            UltraGrid grid = Get<UltraGrid>(records, "mainGrid");
+            DataGridView cells = Get<DataGridView>(grid, "m_View");
+
+            // A drop-down cell takes the chosen item once; its list's close-up handler ends the edit.
+            cells.CurrentCell = cells["TimeTakenMin", 0];
+            cells.BeginEdit(true);
+            ((ComboBox)cells.EditingControl).SelectedItem = "30";
+            cells.EndEdit();
+            Assert.Equal(30, Convert.ToInt32(grid.Rows[0].Cells["TimeTakenMin"].Value));
+
+            // After Rollback the comment cell, still current, opens its editor on the reloaded record.
+            cells.CurrentCell = cells["Comment", 0];
+            Modal(() => Tool(records, "Rollback"));
+            Application.DoEvents();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(cells, new object[] { new DataGridViewCellEventArgs(cells.CurrentCell.ColumnIndex, 0) });
+            Assert.Equal("prep", Get<CommentControl>(records, "mainGridCommentPopupEditor").CommentText);
+            ((DropDownEditorButton)Get<UltraTextEditor>(records, "mainGridCommentEditor").ButtonsRight[0]).CloseUp();
         }
 
         class ClaimViewer : IClaimViewer

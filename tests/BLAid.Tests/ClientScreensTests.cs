@@ -63,7 +63,8 @@ namespace BLAid.Tests
             DatabaseConnectionInfo.ReadOnlyLicense = true;
             // The mediators would call the closed views (also the frame's) again in the next test.
             foreach (object list in new[] { Field(ClientDetailsMediator.Instance, "consumers"), Field(BLAidClientRecords.ClientRecordsMediator.Instance, "consumers"),
-                Field(AlbeZo.FeeEarnerProvider.Instance, "consumers"), Field(globals, "clientClaimsConsumer"), Field(ValbeRia.ClientSelectMediator.Instance, "consumers") })
+                Field(AlbeZo.FeeEarnerProvider.Instance, "consumers"), Field(globals, "clientClaimsConsumer"), Field(ValbeRia.ClientSelectMediator.Instance, "consumers"),
+                Field(BLAidSupplierDetailsInterface.SupplierDetailsProvider.Instance, "consumers") })
             {
                 foreach (Control closed in ((System.Collections.IList)list).OfType<Control>().Where(c => c.IsDisposed).ToList())
                     ((System.Collections.IList)list).Remove(closed);
@@ -164,43 +165,15 @@ namespace BLAid.Tests
         /// </summary>
         static void Modal(Action action, Action<Form> onForm = null)
         {
-            HashSet<Form> seen = new HashSet<Form>();
-            Exception error = null;
-            using (Timer timer = new Timer { Interval = 50 })
+            TestDb.Answer(action, form =>
             {
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            form.Controls.OfType<Button>().First().PerformClick();
-                            continue;
-                        }
-                        form.BeginInvoke(new Action(() =>
-                        {
-                            try
-                            {
-                                if (onForm == null)
-                                    form.DialogResult = DialogResult.Cancel;
-                                else
-                                    onForm(form);
-                            }
-                            catch (Exception e)
-                            {
-                                error = error ?? e;
-                                form.DialogResult = DialogResult.Abort;
-                            }
-                        }));
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            if (error != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-            }
+                if (form.GetType().Name == "MessageBoxForm")
+                    form.Controls.OfType<Button>().First().PerformClick();
+                else if (onForm == null)
+                    form.DialogResult = DialogResult.Cancel;
+                else
+                    onForm(form);
+            });
         }
 
         static List<string> Messages
@@ -342,6 +315,48 @@ namespace BLAid.Tests
             Select("010120/001", 1, "Smith", "John");
             Modal(() => Tool(select, "Copy"), f => Answer(f, form => { }));
             Assert.Equal(new object[] { "Leeds", "Smith" }, new[] { Value("SELECT Town FROM ClientDetails WHERE UFN = '010120/003'"), Value("SELECT Surname FROM ClientDetails WHERE UFN = '010120/001'") });
+        }
+
+        [Fact]
+        public void ClientFormAndFileReviewShowTheirFieldsBesideEmptyToolbarDockAreas()
+        {
+            // The client form's tabs hold its widest fields; File Review's add panel holds its Add button.
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            int[] widths = null;
+            Modal(() => Tool(select, "Edit"), f =>
+            {
+                if (f is CDS1Form)
+                    widths = new[] { Get<Control>(f, "tabControl").Width, Get<Control>(f, "currAddr1Editor").Right };
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Assert.True(widths[0] > widths[1], string.Join(" ", widths));
+            using (Form host = new Form())
+            {
+                VelvoVanFileReviewControl review = new VelvoVanFileReviewControl();
+                host.Controls.Add(review);
+                host.Show();
+                Assert.True(Get<Control>(review, "addPanel").Width > Get<Control>(review, "addRecordButton").Right);
+            }
+        }
+
+        [Fact]
+        public void ADraggedClientColumnKeepsItsPlaceWhenTheSavedLayoutIsLoaded()
+        {
+            const string saved = @"Software\Pi\BLAid\GRIDCOLUMN\CLIENT_DETAILS";
+            Func<BLAidClientSelectControl, List<string>> shown = view => Get<DataGridView>(Get<UltraGrid>(view, "clientDetailsGrid"), "m_View").Columns
+                .Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name).ToList();
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(saved, false);
+            BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
+            Get<DataGridView>(Get<UltraGrid>(select, "clientDetailsGrid"), "m_View").Columns["UFNDate"].DisplayIndex = 3;
+            List<string> order = shown(select);
+            select.CheckBeforeExit(true);
+            select.FindForm().Dispose();
+            Modal(() => select = Open(new BLAidClientSelectControl()));
+            List<string> loaded = shown(select);
+            select.FindForm().Dispose();
+            view = null;
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(saved, false);
+            Assert.Equal(order, loaded);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -34,6 +35,7 @@ namespace BLAid.Tests
                 UltraTextEditor input = (UltraTextEditor)form.Controls["settingsEditor"];
                 Control status = form.Controls["statusEdit"];
                 Button execute = input.Controls.OfType<Button>().Single(b => b.Text == "Execute");
+                Assert.True(execute.Width > TextRenderer.MeasureText(execute.Text, execute.Font).Width, "the button shows its whole text");
                 Func<string, string> run = command =>
                 {
                     input.Text = command;
@@ -80,24 +82,6 @@ namespace BLAid.Tests
             Assert.Single(settings.List(), l => l.StartsWith("LOCAL:  PBWD: 'hide'"));
         }
 
-        /// <summary>
-        /// Acts on the next dialog of type T once it shows (ShowDialog runs the message loop).
-        /// </summary>
-        static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Dispose();
-                    act(form);
-                }
-            };
-            timer.Start();
-        }
-
         static void Click(Form form, string button)
         {
             ((IButtonControl)form.Controls.Find(button, true)[0]).PerformClick();
@@ -122,25 +106,22 @@ namespace BLAid.Tests
             Assert.False(security.CheckPassword("BOB", "secret", ""));
 
             // NO-LOG-ON was stored disabled, as other users exist, so Login asks who logs on.
-            WhenShown<UserName>(f =>
+            TestDb.Answer(() => Assert.True(security.Login()), f =>
             {
                 ((ComboBox)f.Controls["userCombo"]).SelectedItem = "BOB";
                 f.Controls["passwordEditor"].Text = "new";
                 Click(f, "okButton");
             });
-            Assert.True(security.Login());
             Assert.Equal("BOB", security.CurrentUser);
             Assert.True(security.CheckPermissions("Actions"));
             Assert.True(security.CheckPermissions("NotAPrivilege"));
-            WhenShown<ElevatePrivileges>(f =>
+            TestDb.Answer(() => Assert.True(security.CheckPermissions("Security")), f =>
             {
                 f.Controls.Find("userEditor", true)[0].Text = "ADMIN";
                 f.Controls.Find("passwordEditor", true)[0].Text = "root";
                 Click(f, "okButton");
             });
-            Assert.True(security.CheckPermissions("Security"));
-            WhenShown<ElevatePrivileges>(f => Click(f, "cancelButton"));
-            Assert.False(security.CheckPermissions("Security"));
+            TestDb.Answer(() => Assert.False(security.CheckPermissions("Security")), f => Click(f, "cancelButton"));
 
             security.AddUpdateUser("bob", false, "", "AL", "1234");
             Assert.False(security.CheckPassword("BOB", "new", ""));
@@ -224,6 +205,44 @@ namespace BLAid.Tests
                 Assert.Equal(2, band.Columns["A"].Header.VisiblePosition);
                 Assert.Equal(0, band.Columns["C"].Header.VisiblePosition);
                 Assert.Equal(77, band.Columns["B"].Width);
+            }
+        }
+
+        [Fact]
+        public void VatRatesReportValuesAndRowsTheTableRefuses()
+        {
+            UseTempDatabases();
+            TestDb.Exec(DatabaseConnectionInfo.DbPath, "INSERT INTO Rate ([Start], [End], Rate) VALUES (@p0, @p1, 15)", new DateTime(2008, 12, 1), new DateTime(2010, 1, 1));
+            List<string> errors = new List<string>();
+            using (Form host = new Form())
+            {
+                BrivaDex.BLAidVatControl vat = new BrivaDex.BLAidVatControl();
+                host.Controls.Add(vat);
+                host.Show();
+                Application.DoEvents();
+                Func<object, string, object> field = (owner, name) => owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+                DataGridView cells = (DataGridView)field(field(vat, "mainGrid"), "m_View");
+                DataTable rates = ((BrivaDex.VatDataSet)field(vat, "vatDataSet")).Rate;
+                Action<int, string, string> type = (row, column, text) => TestDb.Answer(() =>
+                {
+                    cells.CurrentCell = cells[column, row];
+                    cells.BeginEdit(true);
+                    cells.EditingControl.Text = text;
+                    cells.EndEdit();
+                    cells.CurrentCell = cells["End", 0];
+                }, f =>
+                {
+                    errors.Add(f.Text);
+                    f.Controls.OfType<Button>().First().PerformClick();
+                });
+
+                // A rate in words; a new rate with a start already taken, kept to be mended.
+                type(0, "Rate", "fifteen");
+                Assert.Equal(new object[] { "Data Error", 15.0 }, new[] { errors.Single(), rates.Rows[0]["Rate"] });
+                type(1, "Start", "2008-12-01");
+                Assert.Equal(new object[] { true, 1 }, new object[] { errors.Count > 1 && errors.All(e => e == "Data Error"), rates.Rows.Count });
+                type(1, "Start", "2011-01-04");
+                Assert.Equal(new object[] { new DateTime(2008, 12, 1), new DateTime(2011, 1, 4) }, rates.Rows.Cast<DataRow>().Select(r => r["Start"]));
             }
         }
 
