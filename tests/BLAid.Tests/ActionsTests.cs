@@ -14,6 +14,7 @@ using TeldaLin;
 using ValbeRia;
 using ValreRo;
 using Xunit;
+using static BLAid.Tests.TestDb;
 
 namespace BLAid.Tests
 {
@@ -199,30 +200,6 @@ namespace BLAid.Tests
                 row.Selected = titles.Contains(row.Cells["Title"].Value.ToString());
             }
             Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Runs action while the forms it opens modally are answered: message boxes get their first
-        /// button (OK or Yes) clicked, other dialogs go to onForm (cancelled without one). A failed
-        /// answer closes the dialogs and fails the test.
-        /// </summary>
-        protected static void Modal(Action action, Action<Form> onForm = null)
-        {
-            TestDb.Answer(action, form =>
-            {
-                if (form.GetType().Name == "MessageBoxForm")
-                {
-                    form.Controls.OfType<Button>().First().PerformClick();
-                }
-                else if (onForm == null)
-                {
-                    form.DialogResult = DialogResult.Cancel;
-                }
-                else
-                {
-                    onForm(form);
-                }
-            });
         }
 
         protected static string LastMessage

@@ -14,6 +14,7 @@ using TeldaLin;
 using ValreRo;
 using Xunit;
 using Globals = BrivaDex.Globals;
+using static BLAid.Tests.TestDb;
 
 namespace BLAid.Tests
 {
@@ -157,23 +158,6 @@ namespace BLAid.Tests
             UltraToolbarsManager manager = Get<UltraToolbarsManager>(owner, "mainToolbarsManager");
             manager.GetType().GetMethod("OnToolClick", Any).Invoke(manager, new object[] { manager.Tools[key] });
             Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Runs action while its modal forms are answered: message boxes get their first button
-        /// (OK or Yes) clicked, other dialogs go to onForm (cancelled without one).
-        /// </summary>
-        static void Modal(Action action, Action<Form> onForm = null)
-        {
-            TestDb.Answer(action, form =>
-            {
-                if (form.GetType().Name == "MessageBoxForm")
-                    form.Controls.OfType<Button>().First().PerformClick();
-                else if (onForm == null)
-                    form.DialogResult = DialogResult.Cancel;
-                else
-                    onForm(form);
-            });
         }
 
         static List<string> Messages

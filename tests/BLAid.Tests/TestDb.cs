@@ -174,5 +174,28 @@ namespace BLAid.Tests
             // on this one, so the service answers on threads of its own.
             return HostTagService(null);
         }
+
+        /// <summary>
+        /// Runs action while the forms it opens modally are answered: message boxes get their first
+        /// button (OK or Yes) clicked, other dialogs go to onForm (cancelled without one).
+        /// </summary>
+        public static void Modal(Action action, Action<Form> onForm = null)
+        {
+            Answer(action, form =>
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    form.Controls.OfType<Button>().First().PerformClick();
+                }
+                else if (onForm == null)
+                {
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                {
+                    onForm(form);
+                }
+            });
+        }
     }
 }
