@@ -146,17 +146,15 @@ namespace BrivaDex
                 return true;
             }
             bool shown = false;
-            if (entry.Dialog != null)
+            bool allowed = entry.Privilege.Length == 0 || Security.Instance.CheckPermissions(entry.Privilege);
+            if (allowed && entry.Dialog != null)
             {
-                if (entry.Privilege.Length == 0 || Security.Instance.CheckPermissions(entry.Privilege))
+                using (Form dialog = entry.Dialog())
                 {
-                    using (Form dialog = entry.Dialog())
-                    {
-                        dialog?.ShowDialog(this);
-                    }
+                    dialog?.ShowDialog(this);
                 }
             }
-            else if ((entry.Privilege.Length == 0 || Security.Instance.CheckPermissions(entry.Privilege))
+            else if (allowed && entry.Dialog == null
                 && (current == null || !(current.View is IFrameControl) || ((IFrameControl)current.View).CheckBeforeExit(false)))
             {
                 try
