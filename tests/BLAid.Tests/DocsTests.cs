@@ -57,8 +57,7 @@ namespace BLAid.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    boxes.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                    boxes.Add(TestDb.BoxText(box));
                     box.DialogResult = answer;
                 }
             };

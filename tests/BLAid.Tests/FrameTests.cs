@@ -101,10 +101,10 @@ namespace BLAid.Tests
                 data, 2, DatabaseConnectionInfo.DbPath, false, 1, 0, null, null, null, false, false, false, "1.0", 0, null, true);
             TestDb.Answer(() => claims.ShowFrame(""), form =>
             {
-                if (form.GetType().Name.Contains("MessageBox"))
+                string text = TestDb.BoxText(form);
+                if (text != null)
                 {
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    boxes.Add(text);
                     form.Controls.OfType<Button>().First().PerformClick();
                 }
                 else if (!(form is BLAidFrame))

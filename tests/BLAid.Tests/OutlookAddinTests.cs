@@ -85,10 +85,10 @@ namespace BLAid.Tests
             int next = 0;
             TestDb.Answer(() => ribbons.OfType<T>().Single().PerformClick(button), form =>
             {
-                if (form.GetType().Name.Contains("MessageBox"))
+                string text = TestDb.BoxText(form);
+                if (text != null)
                 {
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    boxes.Add(text);
                     form.DialogResult = boxAnswer;
                 }
                 else

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.ServiceModel;
 using SynchronizationContext = System.Threading.SynchronizationContext;
@@ -196,6 +197,17 @@ namespace BLAid.Tests
                     onForm(form);
                 }
             });
+        }
+
+        /// <summary>The text of a message box (Mono's MessageBoxForm keeps it in a field); null for another form.</summary>
+        public static string BoxText(Form form)
+        {
+            if (!form.GetType().Name.Contains("MessageBox"))
+            {
+                return null;
+            }
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text != null ? (string)text.GetValue(form) : form.Text;
         }
     }
 }
