@@ -444,9 +444,19 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraDateTimeEditor() : base(new DateTimePicker { Format = DateTimePickerFormat.Short })
         {
             m_Picker = (DateTimePicker)m_Inner;
-            m_Picker.ValueChanged += (s, e) => OnValueChanged(e);
+            m_Picker.ValueChanged += (s, e) => { ShowDate(true); OnValueChanged(e); };
             m_Picker.DropDown += (s, e) => { if (AfterDropDown != null) AfterDropDown(this, e); };
-            m_Picker.CloseUp += (s, e) => { if (AfterCloseUp != null) AfterCloseUp(this, e); };
+            m_Picker.CloseUp += (s, e) => { ShowDate(true); if (AfterCloseUp != null) AfterCloseUp(this, e); };
+        }
+
+        /// <summary>Without a date (Value set to null) the editor shows nothing and Value reads null.</summary>
+        protected bool m_HasDate = true;
+
+        protected void ShowDate(bool hasDate)
+        {
+            m_HasDate = hasDate;
+            m_Picker.Format = hasDate && !m_TimeShown ? DateTimePickerFormat.Short : DateTimePickerFormat.Custom;
+            m_Picker.CustomFormat = hasDate ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " HH:mm" : " ";
         }
 
         public event EventHandler AfterDropDown;
@@ -455,22 +465,24 @@ namespace Infragistics.Win.UltraWinEditors
         public DateTime DateTime
         {
             get { return m_Picker.Value; }
-            set { m_Picker.Value = value < m_Picker.MinDate ? m_Picker.MinDate : value; }
+            set { m_Picker.Value = value < m_Picker.MinDate ? m_Picker.MinDate : value; ShowDate(true); }
         }
 
         public object Value
         {
-            get { return m_Picker.Value; }
+            get { return m_HasDate ? (object)m_Picker.Value : null; }
             set
             {
                 if (value != null && value != DBNull.Value)
                     DateTime = Convert.ToDateTime(value);
+                else
+                    ShowDate(false);
             }
         }
 
         public override string Text
         {
-            get { return m_Picker.Text; }
+            get { return m_HasDate ? m_Picker.Text : ""; }
             set
             {
                 DateTime date;
@@ -486,15 +498,13 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 m_MaskInput = value;
-                if (value != null && value.Contains(":"))
-                {
-                    m_Picker.Format = DateTimePickerFormat.Custom;
-                    m_Picker.CustomFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " HH:mm";
-                }
+                m_TimeShown = value != null && value.Contains(":");
+                ShowDate(m_HasDate);
             }
         }
 
         protected string m_MaskInput;
+        protected bool m_TimeShown;
     }
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize

@@ -264,7 +264,8 @@ namespace BLAid.Tests
         public void ClientDetailsAddsEditsAndCopiesClientsWithTheirClassOfWork()
         {
             BLAidClientSelectControl select = Open(new BLAidClientSelectControl());
-            // New: the next free number of the day; the class of work comes from the new class dialog; a person is made.
+            // New: the next free number of the day; the class of work comes from the new class dialog; a person is made;
+            // no date of birth is entered, none is stored.
             globals.m_InitialUFNPart2 = 1;
             Modal(() => Tool(select, "New"), f => Answer(f, form =>
             {
@@ -276,13 +277,13 @@ namespace BLAid.Tests
                 Get<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "clientIncomeEditor").Value = 120.5;
             }));
             DataRow green = Query("SELECT * FROM ClientDetails WHERE Surname = 'Green'").Rows[0];
-            Assert.Equal(new object[] { "010120/002", Contract, 2L, "1", 120.5, DiagnosticsMediator.MachineName }, new[] { green["UFN"], green["ContractNo"], green["ClaimClass"],
-                green["Gender"], green["ClientIncome"], green["ClientDetailsCreatedBy"] });
+            Assert.Equal(new object[] { "010120/002", Contract, 2L, "1", 120.5, DiagnosticsMediator.MachineName, DBNull.Value }, new[] { green["UFN"], green["ContractNo"], green["ClaimClass"],
+                green["Gender"], green["ClientIncome"], green["ClientDetailsCreatedBy"], green["DateOfBirth"] });
             DataRow claim = Query("SELECT * FROM ClientClaims WHERE UFN = '010120/002'").Rows[0];
             Assert.Equal(new object[] { 2L, "", "M9", true }, new[] { claim["ClaimClass"], claim["DSCC"], claim["MAAT"], claim["DutySolicitor"] });
             Assert.Equal(1L, Value("SELECT COUNT(*) FROM Person WHERE Surname = 'Green'"));
 
-            // Edit: the selected client, a restored class of work.
+            // Edit: the selected client, a restored class of work; its missing date of birth stays missing.
             TestDb.Exec(db, "UPDATE ClientClaims SET ClientClaimsDeleted = 1 WHERE UFN = '010120/001' AND ClaimClass = 1");
             Select("010120/001", 0, "Smith", "John");
             Modal(() => Tool(select, "Edit"), f => Answer(f, form =>
@@ -294,6 +295,7 @@ namespace BLAid.Tests
             Assert.Equal(new object[] { "Leeds", 1L, 1L }, new[] { Value("SELECT Town FROM ClientDetails WHERE UFN = '010120/001'"),
                 Value("SELECT ClaimClass FROM ClientDetails WHERE UFN = '010120/001'"), Value("SELECT COUNT(*) FROM ClientDetails WHERE UFN LIKE '010120/%' AND Surname = 'Smith'") });
             Assert.Equal(false, Value("SELECT ClientClaimsDeleted FROM ClientClaims WHERE UFN = '010120/001' AND ClaimClass = 1"));
+            Assert.Equal(DBNull.Value, Value("SELECT DateOfBirth FROM ClientDetails WHERE UFN = '010120/001'"));
 
             // Copy: the same client under the next free UFN; the original stays.
             Select("010120/001", 1, "Smith", "John");
@@ -420,6 +422,7 @@ namespace BLAid.Tests
             string record = grid.Selected.Rows[0].Cells["RecordID"].Text;
             Modal(() => Tool(records, "FileNote"), close);
             Assert.Equal(new[] { "Report: ClientReport", "Report: ClaimNote\n  Parameter WorkStationParam = " + globals.m_WorkStationID + "\n  Parameter RecordIDParam = " + record }, shown);
+            Get<MelveTra.EmailSender>(globals.Frame, "emailSender").Stop();
             globals.Frame.Dispose();
             globals.Frame = null;
         }
