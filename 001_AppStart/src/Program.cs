@@ -8,6 +8,15 @@ namespace AppStart
 {
     static class Program
     {
+        // Wraps an argument in quotes when it holds spaces, tabs or quotes, so it stays one argument.
+        private static string QuoteArg(string arg)
+        {
+            if (arg.IndexOfAny(new[] { ' ', '\t', '"' }) < 0)
+                return arg;
+            string escaped = System.Text.RegularExpressions.Regex.Replace(arg, @"(\\*)""", @"$1$1\""");
+            escaped = System.Text.RegularExpressions.Regex.Replace(escaped, @"(\\+)$", @"$1$1");
+            return "\"" + escaped + "\"";
+        }
 
         [STAThread]
         //First application entry point
@@ -28,7 +37,7 @@ namespace AppStart
             for (int argCount = 0; argCount < args.Length; argCount++)
             {
                 // Every argument, the switch included, is passed on, each followed by a space.
-                pars += args[argCount] + " ";
+                pars += QuoteArg(args[argCount]) + " ";
                 if ((args[argCount].IndexOf("-APPSTART") == 0) || (args[argCount].IndexOf("/APPSTART") == 0))
                 {
                     // "-APPSTART" is nine characters, so Substring(10) also skips the separator
