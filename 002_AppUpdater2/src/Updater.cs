@@ -317,16 +317,13 @@ namespace AppUpdater2
                                         }
                                     }
 
-                                    if (fileExists)
-                                    {
-                                        File.Delete(fileTo);
-                                    }
+                                    string fileTemp = fileTo + ".download";
 
                                     try
                                     {
                                         if (fileFrom.IndexOf("http") == 0)
                                         {
-                                            webClient.DownloadFile(fileFrom, fileTo);
+                                            webClient.DownloadFile(fileFrom, fileTemp);
                                             if (!killUpdate)
                                             {
                                                 DiagnosticsMediator.Instance.SetDiagnosticsMessage("Update... File downloaded");
@@ -334,12 +331,18 @@ namespace AppUpdater2
                                         }
                                         else
                                         {
-                                            File.Copy(fileFrom, fileTo);
+                                            File.Copy(fileFrom, fileTemp, true);
                                             if (!killUpdate)
                                             {
                                                 DiagnosticsMediator.Instance.SetDiagnosticsMessage("Update... File copied");
                                             }
                                         }
+
+                                        if (fileExists)
+                                        {
+                                            File.Delete(fileTo);
+                                        }
+                                        File.Move(fileTemp, fileTo);
                                     }
                                     catch (Exception e)
                                     {
