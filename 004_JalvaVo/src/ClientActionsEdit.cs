@@ -425,10 +425,14 @@ namespace JalvaVo
                                     this.locationCombo.Text,
                                     this.categoryCombo.Text
                                     );
+                                // The added row is now Rows[0], so a later save refills it
+                                // instead of adding another row with the same Id.
+                                this.newRecord = false;
                             }
                             else
                             {
-                                // Rows[0] is the row LoadRecord fetched. ClearBeforeFill with a
+                                // Rows[0] is the row LoadRecord fetched, or the row added above.
+                                // ClearBeforeFill with a
                                 // single-id query leaves that row as the only one in the table.
                                 FillRow(this.actionEditSet.SqlClientActions.Rows[0]);
                             }
@@ -457,6 +461,9 @@ namespace JalvaVo
                                     this.locationCombo.Text,
                                     this.categoryCombo.Text
                                     );
+                                // The added row is now Rows[0], so a later save refills it
+                                // instead of adding another row with the same Id.
+                                this.newRecord = false;
                             }
                             else
                             {
