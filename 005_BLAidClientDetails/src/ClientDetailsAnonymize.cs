@@ -42,9 +42,8 @@ namespace BLAidClientDetails
                                     dr["Surname"] = ContractNo;
                                     dr["FirstName"] = UFN;
                                     // Keeps only the birth year, so 14 Mar 1987 becomes 1 Jan
-                                    // 1987. A null date makes Convert.ToDateTime throw, and the
-                                    // catch below reports it before anything is saved.
-                                    dr["DateOfBirth"] = new DateTime(Convert.ToDateTime(dr["DateOfBirth"]).Year, 1, 1);
+                                    // 1987. A null date is left as it is.
+                                    if (!dr.IsNull("DateOfBirth")) dr["DateOfBirth"] = new DateTime(Convert.ToDateTime(dr["DateOfBirth"]).Year, 1, 1);
                                     dr["NationalInsuranceNumber"] = "";
                                     dr["CurrentAddress1"] = "";
                                     dr["CurrentAddress2"] = "";
@@ -72,9 +71,10 @@ namespace BLAidClientDetails
                     }
                     catch (Exception ex)
                     {
-                        // Errors are shown here and not rethrown. The method still returns true
+                        // Errors are shown here and not rethrown. The method returns false
                         // after a failure.
                         DiagnosticsMediator.Show("Unable to anonymize Client " + ContractNo + "-" + UFN + ":  " + ex.Message);
+                        rtn = false;
                     }
             }
             else {
@@ -90,7 +90,7 @@ namespace BLAidClientDetails
                         foreach (DataRow dr in ds.AccessClientDetails.Rows) {
                             dr["Surname"] = ContractNo;
                             dr["FirstName"] = UFN;
-                            dr["DateOfBirth"] = new DateTime(Convert.ToDateTime(dr["DateOfBirth"]).Year, 1, 1);
+                            if (!dr.IsNull("DateOfBirth")) dr["DateOfBirth"] = new DateTime(Convert.ToDateTime(dr["DateOfBirth"]).Year, 1, 1);
                             dr["NationalInsuranceNumber"] = "";
                             dr["CurrentAddress1"] = "";
                             dr["CurrentAddress2"] = "";
@@ -111,6 +111,7 @@ namespace BLAidClientDetails
                 }
                 catch (Exception ex) {
                     DiagnosticsMediator.Show("Unable to anonymize Client " + ContractNo + "-" + UFN + ":  " + ex.Message);
+                    rtn = false;
                 }
             }
             return rtn;
