@@ -73,7 +73,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("DSCC check failed: " + ex.Message + "[V0010-CV]"); }
                 }
                 else
                 {
@@ -104,7 +104,7 @@ namespace BLAidClientDetails
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("DSCC check failed: " + ex.Message + "[V0010-CV]"); }
                 }
             }
             // error is assigned on every path, including when the lookup is skipped for an empty
@@ -152,7 +152,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("MAAT check failed: " + ex.Message + "[V0020-CV]"); }
                 }
                 else
                 {
@@ -182,7 +182,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("MAAT check failed: " + ex.Message + "[V0020-CV]"); }
                 }
             }
             error = tmpStr.ToString();
@@ -228,7 +228,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("PA check failed: " + ex.Message + "[V0030-CV]"); }
                 }
                 else
                 {
@@ -258,7 +258,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("PA check failed: " + ex.Message + "[V0030-CV]"); }
                 }
             }
             error = tmpStr.ToString();
@@ -304,7 +304,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("Case Number check failed: " + ex.Message + "[V0040-CV]"); }
                 }
                 else
                 {
@@ -334,7 +334,7 @@ namespace BLAidClientDetails
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { ret = false; tmpStr = new StringBuilder("Case Number check failed: " + ex.Message + "[V0040-CV]"); }
                 }
             }
             error = tmpStr.ToString();
