@@ -222,6 +222,11 @@ namespace LorsaTia
       commandLine = commandLine.Replace(tagCode + "f", fileName);
       if (commandLine.IndexOf(tagCode + "p") >= 0)
       {
+        if (mainGrid.Selected.Rows.Count < 1)
+        {
+          DiagnosticsMediator.Show("Please select a document");
+          return;
+        }
         // The selected row's .blw path is mapped to .doc and opened. The path this returns is what
         // the tag becomes.
         lastViewedFile = DocumentHelper.ViewDocument(DatabaseConnectionInfo.LettersPathSaved + "\\" + mainGrid.Selected.Rows[0].Cells["Path"].Text.Replace(".blw", ".doc"), false);
@@ -249,7 +254,24 @@ namespace LorsaTia
       try
       {
         // Launch failures are shown to the user, not thrown.
-        Process.Start(commandLine);
+        string runFile = commandLine;
+        string runArgs = "";
+        if (!File.Exists(commandLine))
+        {
+          string trimmed = commandLine.Trim();
+          int splitAt;
+          if (trimmed.StartsWith("\"") && (splitAt = trimmed.IndexOf('"', 1)) > 0)
+          {
+            runFile = trimmed.Substring(1, splitAt - 1);
+            runArgs = trimmed.Substring(splitAt + 1).Trim();
+          }
+          else if ((splitAt = trimmed.IndexOf(' ')) > 0)
+          {
+            runFile = trimmed.Substring(0, splitAt);
+            runArgs = trimmed.Substring(splitAt + 1).Trim();
+          }
+        }
+        Process.Start(runFile, runArgs);
       }
       catch (Exception e)
       {
