@@ -225,12 +225,13 @@ namespace LorsaTia {
         /// Runs on the UI thread and is the only place that updates the progress bar and the grid.
         /// </summary>
         private void refeshTimer_Tick(object sender, EventArgs e) {
-            // Stop and worker completion share one event, so this branch runs either when the
-            // worker finishes or as soon as Stop is pressed. In the second case the worker may
-            // still be finishing its current client.
-            if (stopEvent.WaitOne(0)) {
-                while (messages.Count > 0) {
-                    messageSource.Rows.Add(new object[] {messageCounter++, messages.Dequeue()});
+            // Stop and worker completion share one event, so this branch waits until the event
+            // is set and the worker thread has also ended, even after Stop is pressed.
+            if (stopEvent.WaitOne(0) && !purgeThread.IsAlive) {
+                lock (lockObject) {
+                    while (messages.Count > 0) {
+                        messageSource.Rows.Add(new object[] {messageCounter++, messages.Dequeue()});
+                    }
                 }
                 refeshTimer.Stop();
                 stopButton.Enabled = false;
