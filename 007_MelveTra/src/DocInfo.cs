@@ -739,7 +739,7 @@ namespace MelveTra
 
             if (direction == MergeDirection.Path1ToPath2)
             {
-                stop = 2;
+                stop = 1;
             }
             else if (direction == MergeDirection.Path2ToPath1)
             {
