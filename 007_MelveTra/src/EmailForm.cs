@@ -386,9 +386,11 @@ namespace MelveTra
             catch (Exception ex)
             {
                 DiagnosticsMediator.Show("Unable to create message prior to sending - Please check your email settings (" + ex.Message + ") at " + pos.ToString());
+                if (pos < 7)
+                    return;
             }
-            // The form closes with OK whether or not the steps above completed; a failure is only
-            // reported by the message.
+            // The form closes with OK once the message has been sent; a failure before that keeps
+            // the form open, and a later failure is only reported by the message.
             DialogResult = DialogResult.OK;
         }
 
