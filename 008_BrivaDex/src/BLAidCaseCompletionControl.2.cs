@@ -343,6 +343,7 @@ namespace BrivaDex
             standardFeeCombo.Text = feeCode;
           }
         }
+        standardFeeEditor.Value = 0.0m;
         if (claimRow["TotalCoreCosts"].GetType() != typeof(System.DBNull))
         {
           standardFeeEditor.Value = Convert.ToDecimal(claimRow["TotalCoreCosts"]);
