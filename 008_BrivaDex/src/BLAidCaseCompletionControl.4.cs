@@ -101,16 +101,14 @@ namespace BrivaDex
             /* PROT LOCKS. */
             if (claimCombo.Text.CompareTo("PROT") == 0)
             {
-                // Unlike the PROP checks, each PROT band tests the date and the amount together. A
-                // claim under the newest band's limit therefore falls through to the older bands.
-                // For example, 65.00 on a 2016 date misses 68.44 but is then tested against 61.88
-                // and warned.
+                // Unlike the PROP checks, each PROT band tests the date and the amount together, so
+                // each older band also checks that the date is before the next band starts.
                 if (globals.UFNDate >= (new DateTime(2016, 4, 1)) && (profit + travel + waiting) > 68.44)
                 {
                     DiagnosticsMediator.Show("PROT limit exceeded - The LAA will limit this claim to a fixed fee of £68.44", "BLAid");
 
                 }
-                else if (globals.UFNDate >= (new DateTime(2015, 7, 1)) && (profit + travel + waiting) > 61.88)
+                else if (globals.UFNDate >= (new DateTime(2015, 7, 1)) && globals.UFNDate < (new DateTime(2016, 4, 1)) && (profit + travel + waiting) > 61.88)
                 {
                     DiagnosticsMediator.Show("PROT limit exceeded - The LAA will limit this claim to a fixed fee of £61.88", "BLAid");
 
@@ -129,14 +127,14 @@ namespace BrivaDex
             /* PROU LOCKS. */
             if (claimCombo.Text.CompareTo("PROU") == 0)
             {
-                // PROU uses the same combined date and amount chain as PROT, so an amount under a
-                // newer limit can still trigger an older, lower limit.
+                // PROU uses the same combined date and amount chain as PROT, with each older band
+                // bounded by the start date of the next band.
                 if (globals.UFNDate >= new DateTime(2016, 4, 1) && (profit + travel + waiting) > 22.81)
                 {
                     DiagnosticsMediator.Show("PROU limit exceeded - The LAA will limit this claim to a fixed fee of £22.81", "BLAid");
 
                 }
-                else if (globals.UFNDate >= new DateTime(2015, 7, 1) && (profit + travel + waiting) > 20.63)
+                else if (globals.UFNDate >= new DateTime(2015, 7, 1) && globals.UFNDate < new DateTime(2016, 4, 1) && (profit + travel + waiting) > 20.63)
                 {
                     DiagnosticsMediator.Show("PROU limit exceeded - The LAA will limit this claim to a fixed fee of £20.63", "BLAid");
                 }
