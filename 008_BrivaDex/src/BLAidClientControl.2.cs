@@ -368,6 +368,7 @@ namespace BrivaDex
             }
             if( cost != 0 && i != (int)type - 1 ) {
               totals[i] -= cost;
+              row.Cells[totalsCols[i]].Value = 0.0;
               totalsLabel[i].Text = totalsText[i] + totals[i].ToString("C");
             } else if( ( i == (int)type - 1 ) && ( cost != value ) ) {
               totals[i] += value - cost;
