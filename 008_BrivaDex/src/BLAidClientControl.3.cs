@@ -240,9 +240,11 @@ namespace BrivaDex
 
         private void dateEditor_ExtraClicked( object sender, ExtraClickedEventArgs e )
         {
-            // hourCombo and minCombo must hold whole numbers here. Convert.ToInt32 throws on empty
-            // or non-numeric text.
-            ValreRo.DateTimeSelect dialog = new ValreRo.DateTimeSelect(Convert.ToDateTime(dateEditor.Date), Convert.ToInt32(hourCombo.Text), Convert.ToInt32(minCombo.Text), true);
+            // Empty or non-numeric text in hourCombo and minCombo is taken as zero.
+            int hours, mins;
+            int.TryParse(hourCombo.Text, out hours);
+            int.TryParse(minCombo.Text, out mins);
+            ValreRo.DateTimeSelect dialog = new ValreRo.DateTimeSelect(Convert.ToDateTime(dateEditor.Date), hours, mins, true);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 dateEditor.Date = dialog.StartDate;
