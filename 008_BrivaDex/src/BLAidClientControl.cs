@@ -517,6 +517,7 @@ namespace BrivaDex
             catch
             {
                 DiagnosticsMediator.Show("Invalid Cost Code - please reselect the cost code", "BLAid");
+                return;
             }
             try
             {
@@ -647,6 +648,7 @@ namespace BrivaDex
             // Zero, negative or unreadable counts still add one claim.
             if (count < 1)
                 count = 1;
+            int printRecordID = claimsData.recordID;
             // Every copy shares the entered values, but only the first keeps the letter, and each
             // later copy takes a fresh record ID from globals. With a count of 3, the first row
             // carries the letter and the next two carry none.
@@ -656,13 +658,13 @@ namespace BrivaDex
                 claimsData.letterType = 0;
                 claimsData.letter = null;
                 // The ID is fetched after the add, so when the loop ends claimsData.recordID
-                // already holds an ID no row uses yet. The print action below is built from that
-                // value.
+                // already holds an ID no row uses yet. The print action below uses the first
+                // row's ID, saved before the loop.
                 claimsData.recordID = globals.GetRecordID();
             }
 
             // This resets the form and takes the next record ID before the print step below, which
-            // reads only claimsData and costCode.
+            // reads only claimsData, printRecordID and costCode.
             InitClaimAddRecord();
 
             // The print request is queued once per add, not once per copy.
@@ -671,9 +673,9 @@ namespace BrivaDex
                 StringBuilder docData = new StringBuilder();
                 docData.AppendLine("PATH:" + markToPrintPath);
                 docData.AppendLine("TYPE:CLIENT LETTER");
-                docData.AppendLine("RECORDID:" + claimsData.recordID.ToString());
+                docData.AppendLine("RECORDID:" + printRecordID.ToString());
                 docData.AppendLine("WORKSTATIONID:" + claimsData.workStationID.ToString());
-                ClientActionInterface.AddImmediateAction("[PRINTER]", costCode.Description, new DocPrintInfo { PartialPath = markToPrintPath, Type = "CLIENT LETTER", RecordID = claimsData.recordID, WorkstationID = claimsData.workStationID }.ToXMLString());
+                ClientActionInterface.AddImmediateAction("[PRINTER]", costCode != null ? costCode.Description : "", new DocPrintInfo { PartialPath = markToPrintPath, Type = "CLIENT LETTER", RecordID = printRecordID, WorkstationID = claimsData.workStationID }.ToXMLString());
                 markToPrint = false;
             }
 
