@@ -225,6 +225,8 @@ namespace BrivaDex
             }
             foreach (UltraGridRow row in mainGrid.Rows)
             {
+                if (row.Cells == null)
+                    continue;
                 if (row.Cells["EarnerReference"].Value.ToString() == AlbeZo.FeeEarnerProvider.Instance.DefaultAgent)
                 {
                     row.Appearance.BackColor = defaultAgentColour;
@@ -654,6 +656,10 @@ namespace BrivaDex
                     0,
                     DataInterface.Instance);
             detailsForm.ShowDialog();
+            if (detailsForm.m_LetterChanged)
+            {
+                addNotes = (byte[])detailsForm.m_TxData;
+            }
         }
 
         private void mainGrid_AfterSelectChange(object sender, Infragistics.Win.UltraWinGrid.AfterSelectChangeEventArgs e)
