@@ -539,9 +539,10 @@ namespace BrivaDex
 
               catch (Exception ex)
               {
-                // A failed insert is shown to the user and the loop carries on with the next
-                // record.
+                // A failed insert is shown to the user and the save stops with the rows still
+                // pending.
                 TeldaLin.DiagnosticsMediator.Show(ex.Message, "BLAid");
+                return false;
               }
             }
 
@@ -591,6 +592,7 @@ namespace BrivaDex
               catch (Exception ex)
               {
                 TeldaLin.DiagnosticsMediator.Show(ex.Message, "BLAid");
+                return false;
               }
             }           
             // After each insert the letter is cleared and a new record ID is issued. Only the
@@ -599,6 +601,7 @@ namespace BrivaDex
             row.Cells["Letter"].Value = new byte[] { };
             row.Cells["RecordID"].Value = globals.GetRecordID();
           }
+          row.Cells["Save"].Value = false;
         }
       }
       // After the loop the control is marked as saved, and the client records view is refreshed.
