@@ -480,6 +480,11 @@ namespace BrivaDex
 
 				case "SaveAs":
 					SaveTemplate(true, true);
+					string templateRoot = globals.m_TimeWizardPath + "\\";
+					if(templateFileName.StartsWith(templateRoot, StringComparison.OrdinalIgnoreCase) && templateFileName.ToUpper().EndsWith(".BTT"))
+						selectedNodePath = templateFileName.Substring(templateRoot.Length, templateFileName.Length - templateRoot.Length - 4);
+					else
+						selectedNodePath = null;
 					LoadFilesFull();
 					break;
 
