@@ -489,7 +489,10 @@ namespace BatchDB
 
     private void mainGrid_AfterRowInsert(object sender, Infragistics.Win.UltraWinGrid.RowEventArgs e)
     {
-      // User-added rows get increasing orders from 100, so among themselves they keep entry order.
+      // User-added rows get increasing orders from 100, skipping orders already in use, so among
+      // themselves they keep entry order.
+      while (mainGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Any(r => r != e.Row && Convert.ToInt32(r.Cells["Order"].Value) == newParamOrder))
+        newParamOrder++;
       e.Row.Cells["Order"].Value = newParamOrder++;
     }
 
