@@ -158,8 +158,11 @@ namespace BrivaDex
                     this.CheckClaimClass();
                 }
             }
-            // Linking to a person runs whether or not the database save succeeded, since rv is not
-            // checked here.
+            if (!rv)
+            {
+                return false;
+            }
+            // Linking to a person only runs once the client row has been accepted and saved.
             if (this.createdFromPerson)
             {
                 if (DiagnosticsMediator.Show("You have filled some of the client details from the current selected person. Do you want to link this client to that person?", 
