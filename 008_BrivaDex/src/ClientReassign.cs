@@ -151,8 +151,9 @@ namespace BrivaDex
                 try
                 {
                     ucCon.Open();
-                    // Each UPDATE commits on its own. When one fails the method returns at once,
-                    // and tables already updated keep the new contract and UFN.
+                    SqlTransaction tx = ucCon.BeginTransaction();
+                    // The UPDATEs and the placeholder run in one transaction. When one fails it is
+                    // rolled back and the method returns at once, so no table keeps the new keys.
                     foreach (String tableName in clientTableNames)
                     {
                         String uCommand = "";
@@ -165,7 +166,7 @@ namespace BrivaDex
                             uCommand = "UPDATE [" + tableName + "] SET [ContractNo] = @ContractNo"
                                 + " , [UFN] = @UFN"
                                 + " WHERE [ContractNo] = @OldContractNo AND [UFN] = @OldUFN";
-                        SqlCommand uc = new SqlCommand(uCommand, ucCon);
+                        SqlCommand uc = new SqlCommand(uCommand, ucCon, tx);
                         uc.CommandType = System.Data.CommandType.Text;
                         uc.Parameters.AddWithValue("@ContractNo", GetContractNo());
                         uc.Parameters.AddWithValue("@UFN", GetUFN());
@@ -180,6 +181,7 @@ namespace BrivaDex
                         }
                         catch (Exception e)
                         {
+                            tx.Rollback();
                             DiagnosticsMediator.Show("Unable to update table " + tableName + " [" + e.Message + "]", "VelvoVan");
                             success = false;
                             return success;
@@ -194,7 +196,7 @@ namespace BrivaDex
                     // The placeholder is inserted only after every UPDATE has run. Inserted
                     // earlier, the ClientDetails UPDATE, which matches on the old contract and
                     // UFN, would move it to the new number as well.
-                    SqlCommand cc = new SqlCommand(ccCommand, ucCon);
+                    SqlCommand cc = new SqlCommand(ccCommand, ucCon, tx);
                     cc.CommandType = System.Data.CommandType.Text;
                     cc.Parameters.AddWithValue("@ContractNo", oldContractNo ?? "");
                     cc.Parameters.AddWithValue("@UFN", oldUFN ?? "");
@@ -212,10 +214,12 @@ namespace BrivaDex
                     }
                     catch (Exception e)
                     {
+                        tx.Rollback();
                         DiagnosticsMediator.Show("Unable to create dummy client to replace reassigned client  [" + e.Message + "]", "VelvoVan");
                         success = false;
                         return success;
                     }
+                    tx.Commit();
                     ucCon.Close();
                 }
                 catch (Exception e)
