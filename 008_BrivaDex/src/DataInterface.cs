@@ -651,7 +651,7 @@ namespace BrivaDex
                     {
                         rec = new Dictionary<string, object>();
                         FillDictionary(columns, row, rec);
-                        rec["RATE"] = Convert.ToDouble(rec["RATE"]).ToString("N2");
+                        rec["RATE"] = rec["RATE"].ToString().Length > 0 ? Convert.ToDouble(rec["RATE"]).ToString("N2") : "";
                         timeRecords.Add(rec);
                     }
                 }
