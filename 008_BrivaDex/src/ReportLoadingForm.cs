@@ -125,6 +125,7 @@ namespace BrivaDex
 			this.waitLabel.TabIndex = 0;
 			this.waitLabel.Text = "PLEASE WAIT";
 			this.waitLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.waitLabel.Click += new System.EventHandler(this.ReportLoadingForm_Click);
 			// 
 			// ReportLoadingForm
 			// 
