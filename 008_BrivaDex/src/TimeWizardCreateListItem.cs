@@ -44,7 +44,7 @@ namespace BrivaDex {
         public TimeWizardCreateListItem(string tag, BLAidAccessDataSet accessSet, BLAidSQLDataSet sqlSet) {
             try {
                 this.costID = System.Convert.ToInt32(GetParam(tag, "CostID", "0"));
-                this.costDescription = GetParam(tag, "Description", "Unknown");
+                this.costDescription = UnescapeAttr(GetParam(tag, "Description", "Unknown"));
 
                 // "Unknown" is both the default and the signal to look the description up from the
                 // cost code.
@@ -69,7 +69,7 @@ namespace BrivaDex {
 
                 this.count = System.Convert.ToDouble(GetParam(tag, "Count", "1"));
 
-                this.comment = GetParam(tag, "Comment", "");
+                this.comment = UnescapeAttr(GetParam(tag, "Comment", ""));
 
                 this.hearingType = GetParam(tag, "HearingType", "");
 
@@ -132,7 +132,7 @@ namespace BrivaDex {
                 addDescription = false;
 
             if (addDescription)
-                str = str + " Description=\"" + costDescription + "\"";
+                str = str + " Description=\"" + EscapeAttr(costDescription) + "\"";
 
             if (save)
                 str = str + " Save=\"" + save + "\"";
@@ -162,7 +162,7 @@ namespace BrivaDex {
                 str = str + " Count=\"" + count + "\"";
 
             if (comment != "")
-                str = str + " Comment=\"" + comment + "\"";
+                str = str + " Comment=\"" + EscapeAttr(comment) + "\"";
 
             if (hearingType != "")
                 str = str + " HearingType=\"" + hearingType + "\"";
@@ -179,6 +179,14 @@ namespace BrivaDex {
             str = str + ">";
             
             return str;
+        }
+
+        private static string EscapeAttr(string value) {
+            return value.Replace("\"", "&quot;");
+        }
+
+        private static string UnescapeAttr(string value) {
+            return value.Replace("&quot;", "\"");
         }
 
         /// <summary>
