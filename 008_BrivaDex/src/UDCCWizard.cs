@@ -722,7 +722,7 @@ namespace BrivaDex
 		public static double Do(double val)
 		{
 			// A value whose hundredfold is outside the Int32 range throws OverflowException.
-			int intval = Convert.ToInt32((val*100.0) + 0.5);
+			int intval = Convert.ToInt32(Math.Floor((val*100.0) + 0.5));
 			double retvalue = Convert.ToDouble(intval)/100.0;
 			return retvalue;
 		}
@@ -734,7 +734,7 @@ namespace BrivaDex
 		/// <returns>The decimal rounded to 2 decimal places.</returns>
 		public static decimal Do(decimal val)
 		{
-			int intval = Convert.ToInt32((val*100) + 0.5M);
+			int intval = Convert.ToInt32(Math.Floor((val*100) + 0.5M));
 			decimal retvalue = Convert.ToDecimal(intval)/100;
 			return retvalue;
 		}
