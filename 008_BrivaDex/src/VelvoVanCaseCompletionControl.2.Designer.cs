@@ -672,7 +672,7 @@ namespace BrivaDex
               "Fee (ex VAT)",
               1593.91m,
               "LondonRate",
-              true,
+              false,
               "ClassOfWork",
               3,
               "Order",
