@@ -21,6 +21,7 @@ namespace BrivaDex
     {
         public Globals globals;                                                                                     // Global variables
         private List<GridHelper.GridColumnInfo> defaultInfo;
+        private bool restoringTab = false;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ImageList mainImageList;
@@ -331,7 +332,10 @@ namespace BrivaDex
             }
 
             // Update the records (which applies the Archive flag to the selected rows, once next re-displayed)
-            UpdateRecords();
+            if (!UpdateRecords())
+            {
+                return;
+            }
 
             // Re-initialise the data, once the current data has been archived
             InitGrid();
@@ -381,7 +385,17 @@ namespace BrivaDex
         private void mainTabControl_SelectedTabChanged(object sender, Infragistics.Win.UltraWinTabControl.SelectedTabChangedEventArgs e)
         {
             // Save changes and additions to the database before changing display views
-            UpdateRecords();
+            if (restoringTab)
+            {
+                return;
+            }
+            if (!UpdateRecords())
+            {
+                restoringTab = true;
+                mainTabControl.SelectedTab = e.PreviousSelectedTab;
+                restoringTab = false;
+                return;
+            }
 
             // We are swapping between the 'Archived' and non-archived grids
             InitGrid();

@@ -16,12 +16,15 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab tab)
+        public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previousTab)
         {
             Tab = tab;
+            PreviousSelectedTab = previousTab;
         }
 
         public UltraTab Tab { get; protected set; }
+
+        public UltraTab PreviousSelectedTab { get; protected set; }
     }
 
     public class UltraTab
@@ -184,10 +187,11 @@ namespace Infragistics.Win.UltraWinTabControl
             {
                 if (value == m_SelectedTab)
                     return;
+                UltraTab previous = m_SelectedTab;
                 m_SelectedTab = value;
                 ShowSelected();
                 if (SelectedTabChanged != null && value != null)
-                    SelectedTabChanged(this, new SelectedTabChangedEventArgs(value));
+                    SelectedTabChanged(this, new SelectedTabChangedEventArgs(value, previous));
             }
         }
 
