@@ -71,6 +71,7 @@ namespace BrivaDex
         private UltraGrid schemePoliceGrid;
         private UltraTextEditor gridPoliceCourtIDEditor;
         private UltraTextEditor policeCourtIDEditor;
+        private bool restoringTab = false;
 
         public BLAidPoliceStationStandbyControl()
         {
@@ -311,8 +312,10 @@ namespace BrivaDex
             }
             // Save then reload: the reload is filtered by the open tab, so rows just archived or
             // restored drop out of the current list.
-            this.UpdateRecords();
-            this.InitGrid();
+            if (this.UpdateRecords())
+            {
+                this.InitGrid();
+            }
         }
 
         private void addButton_Click(object sender, EventArgs e)
@@ -372,7 +375,17 @@ namespace BrivaDex
         {
             // Pending edits are saved first because the reload below clears the table before
             // filling, which would otherwise discard them.
-            this.UpdateRecords();
+            if (this.restoringTab)
+            {
+                return;
+            }
+            if (!this.UpdateRecords())
+            {
+                this.restoringTab = true;
+                this.mainTabControl.SelectedTab = e.PreviousSelectedTab;
+                this.restoringTab = false;
+                return;
+            }
             this.InitGrid();
             // Restore is offered only outside the Current tab and Archive only on it.
             this.mainToolbarsManager.Tools["Restore"].SharedProps.Enabled = e.Tab.Key != "Current";
