@@ -147,10 +147,12 @@ namespace DrataVo
                     // refreshes on exit.
                     changes = true;
 
-                    UpdateRecords();
-                    // Reloading clears defaultEarnerRow and defaultAgentRow through
-                    // SetDefaultEarnerAgentColor(true), since the old grid rows are gone.
-                    InitGrid();
+                    if (UpdateRecords())
+                    {
+                        // Reloading clears defaultEarnerRow and defaultAgentRow through
+                        // SetDefaultEarnerAgentColor(true), since the old grid rows are gone.
+                        InitGrid();
+                    }
                 }
             }
         }
