@@ -85,11 +85,25 @@ namespace PelmeRa
                     // The notice comes before the launch so the user has the manual path whether
                     // or not setup completes.
                     DiagnosticsMediator.Show("If this operation does not complete successfully please install 'C:\\VelvoVan Data\\Word Addin\\setup.exe' manually. You may need administrative privileges to do this");
-                    Process.Start("C:\\VelvoVan Data\\Word Addin\\setup.exe");
+                    try
+                    {
+                        Process.Start("C:\\VelvoVan Data\\Word Addin\\setup.exe");
+                    }
+                    catch (Exception except)
+                    {
+                        Trace.WriteLine(except.Message);
+                    }
                 break;
                 case "Install Outlook Add-in":
                     DiagnosticsMediator.Show("If this operation does not complete successfully please install 'C:\\VelvoVan Data\\Outlook Addin\\setup.exe' manually. You may need administrative privileges to do this");
-                    Process.Start("C:\\VelvoVan Data\\Outlook Addin\\setup.exe");
+                    try
+                    {
+                        Process.Start("C:\\VelvoVan Data\\Outlook Addin\\setup.exe");
+                    }
+                    catch (Exception except)
+                    {
+                        Trace.WriteLine(except.Message);
+                    }
                     break;
                 default: return;
             }
