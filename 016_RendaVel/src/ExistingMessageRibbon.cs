@@ -38,15 +38,17 @@ namespace RendaVel
                 return;
             }
 
-            // Any failure in the lookup or the export is swallowed with no message, unlike the
-            // compose ribbon, which shows the error.
+            // Any failure in the lookup or the export is shown to the user, as the compose ribbon
+            // does.
             try
             {
                 activeMailItem = app.ActiveInspector().CurrentItem;
                 ExportHelper.ExportMail(client, TagDataPath, TagLettersPath, activeMailItem);
             }
-            catch
+            catch (Exception ex)
             {
+                Trace.WriteLine("Unable to export mail: " + ex.Message);
+                System.Windows.Forms.MessageBox.Show("Unable to export mail: " + ex.Message);
             }
         }
         #region IDiagnostics Members
