@@ -91,10 +91,10 @@ namespace RendaVel
                     }
 
                     ehem = 5;
-                    // A recipient whose address is null would throw here and report stage 5.
+                    // A recipient whose address is null is skipped.
                     foreach (Recipient r in mail.Recipients)
                     {
-                        if (r.Address.Length > 0)
+                        if (r.Address != null && r.Address.Length > 0)
                         {
                             sb.AppendLine(@"TO: " + r.Address);
                         }
