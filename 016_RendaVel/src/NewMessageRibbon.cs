@@ -140,6 +140,7 @@ namespace RendaVel
 								strTag = strTag.Replace(tagTail, ">");
 							}
 
+							string partBefore = messagePart;
 							string retVal = parser.Parse( strTag );
 							// ABORT stops this part only; the loop over parts still goes on to the
 							// next part.
@@ -161,7 +162,7 @@ namespace RendaVel
                             }
 							else
 							{
-								skipChars = 0;
+								skipChars = (messagePart == partBefore) ? 1 : 0;
 							}
 							startPos = startPos + skipChars;
 						}
@@ -395,9 +396,9 @@ namespace RendaVel
             if (newTAG.IndexOf("<X") == 0 && xTagTEXT != null)
             {
                 int iPos;
-                // The search uses Tag as it was passed in, not newTAG, against the upper-cased
-                // text, so it finds a match only when Tag is already in upper case.
-                if ((iPos = xTagTEXT.IndexOf(Tag)) != -1)
+                // The search uses newTAG against the upper-cased text, so the match ignores
+                // case.
+                if ((iPos = xTagTEXT.IndexOf(newTAG)) != -1)
                 {
                     int iEnd;
                     if ((iEnd = xTagText.IndexOf(">", iPos + Tag.Length)) != -1)
