@@ -29,7 +29,8 @@ namespace BLAidOutlookSender
 
                 tMessage.Subject = emailItem.Subject;
                 tMessage.Body = emailItem.Message;
-                tMessage.HTMLBody = emailItem.MessageHtml;
+                if (!string.IsNullOrEmpty(emailItem.MessageHtml))
+                    tMessage.HTMLBody = emailItem.MessageHtml;
 
                 // ccList, bccList and attachmentList must not be null; an empty list adds nothing.
                 foreach (string t in emailItem.ccList)
