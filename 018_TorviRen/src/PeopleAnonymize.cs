@@ -155,6 +155,7 @@ namespace TorviRen
                     // anonymized and the e-mail, telephone and info rows untouched. The error is
                     // only shown, never rethrown.
                     DiagnosticsMediator.Show("Unable to anonymize Person " + id.ToString() + ":  " + ex.Message);
+                    result = false;
                 }
             }
             else
