@@ -43,6 +43,8 @@ namespace TorviRen
         public List<KvpItem> items { get; set; }
         public List<KvpHistory> history { get; set; }
 
+        private bool templateLoadFailed;
+
         public PersonInfoPopulateItem()
         {
             items = new List<KvpItem>();
@@ -84,6 +86,7 @@ namespace TorviRen
             }
             catch (Exception ex)
             {
+                templateLoadFailed = true;
                 DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to access person info template [PIPI001]: " + ex.Message);
             }
         }
@@ -115,6 +118,11 @@ namespace TorviRen
         /// </summary>
         public void Save()
         {
+            if (templateLoadFailed)
+            {
+                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to save person info template [PIPI003]: the stored template was not loaded");
+                return;
+            }
             try
             {
                 TempPersonInfoPopulateItem toStore = new TempPersonInfoPopulateItem();
