@@ -477,6 +477,10 @@ namespace BrabeVex
                         case "Connection":
                             // Here the person id is taken from the selected connection row,
                             // together with the UFN and ContractNo that identify the connection.
+                            if (connectionGrid.Selected.Rows.Count == 0) {
+                                DiagnosticsMediator.Show("Please select a connection to edit");
+                                break;
+                            }
                             using (ClientConnectionEdit dlg = new ClientConnectionEdit(new Guid(connectionGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()),
                                 false, connectionGrid.Selected.Rows[0].Cells["UFN"].Value.ToString(), 
                                 connectionGrid.Selected.Rows[0].Cells["ContractNo"].Value.ToString())) {
@@ -489,6 +493,10 @@ namespace BrabeVex
 
                         case "Info":
                             // PersonInfoKey selects which info entry of the person is edited.
+                            if (infoGrid.Selected.Rows.Count == 0) {
+                                DiagnosticsMediator.Show("Please select an info entry to edit");
+                                break;
+                            }
                             using (PersonInfoEdit migDlg = new PersonInfoEdit(new Guid(infoGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()),
                                 false, infoGrid.Selected.Rows[0].Cells["PersonInfoKey"].Value.ToString())) {
                                 if (migDlg.ShowDialog() == DialogResult.OK) {
