@@ -57,7 +57,9 @@ namespace BrabeVex
                             viewQuery.ClientIds = new List<Guid>();
                             if (ds.AccessClientConnection.Rows.Count > 0)
                                 foreach (DataRow sqlClient in ds.AccessClientConnection.Rows)
-                                    viewQuery.ClientIds.Add((Guid)sqlClient["PersonId"]);
+                                    if (Convert.ToBoolean(sqlClient["PersonArchived"]) == personArchived
+                                        && Convert.ToBoolean(sqlClient["ClientConnectionArchived"]) == addressArchived)
+                                        viewQuery.ClientIds.Add((Guid)sqlClient["PersonId"]);
                         }
                     }
                 }
