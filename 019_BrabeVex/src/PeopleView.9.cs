@@ -51,10 +51,10 @@ namespace BrabeVex
                     );
                 }
 
-                // The list is walked newest first, so after the loop personId holds the id of the
-                // last row visited, which is the selected person with the earliest LastUpdate.
+                // The list is walked oldest first, so after the loop personId holds the id of the
+                // last row visited, which is the selected person with the latest LastUpdate.
                 // That person's main record is loaded below and used for the merged item.
-                foreach (PersonSort record in from pers in personSorts orderby pers.LastUpdate descending select pers)
+                foreach (PersonSort record in from pers in personSorts orderby pers.LastUpdate ascending select pers)
                 {
                     personId = record.PersonId;
 

@@ -286,10 +286,10 @@ namespace BLAid.Tests
 
             Select("mainGrid", "Surname", "Smith", "Jones");
             Modal(() => Tool("Merge"));
-            // The merged person is made from the earliest updated one, with the others' current rows.
-            Assert.Equal(new[] { "Jones" }, Column("mainGrid", "Surname"));
+            // The merged person is made from the latest updated one, with the others' current rows.
+            Assert.Equal(new[] { "Smith" }, Column("mainGrid", "Surname"));
             Guid merged = new Guid(Column("mainGrid", "PersonId")[0]);
-            Assert.NotEqual(jones.PersonId, merged);
+            Assert.NotEqual(smith.PersonId, merged);
             Assert.Equal(2, Query("SELECT * FROM Address WHERE PersonId = @p0", merged).Rows.Count);
             Assert.Equal(2, Query("SELECT * FROM Email WHERE PersonId = @p0", merged).Rows.Count);
 
