@@ -231,6 +231,10 @@ namespace BrabeVex
             catch (Exception e)
             {
                 DiagnosticsMediator.Show("Failed to load all data: " + e.Message);
+
+                // The person's stored values were not read, so saving would replace them.
+                if (!this.createTemplate)
+                    this.okButton.Enabled = false;
             }
 
             // Added even when loading failed.
