@@ -294,6 +294,7 @@ namespace BrabeVex {
                                                     // the loop moves on. The run stops early only on
                                                     // abort or on an exception from outside this try,
                                                     // which RunSync reports.
+                                                    editSet.RejectChanges();
                                                     Trace.WriteLine("People Sync failed: " +
                                                      ex.Message);
                                                     lock (lockObj) {
@@ -470,6 +471,7 @@ namespace BrabeVex {
                                                     }
                                                 }
                                                 catch (Exception ex) {
+                                                    editSet.RejectChanges();
                                                     Trace.WriteLine("People Sync failed: " +
                                                      ex.Message);
                                                     lock (lockObj) {
