@@ -119,7 +119,7 @@ namespace MelbeNor
 			string s = "";
 			if (FileSaver.Show("Save Layout", "AWB.lay", "Lay Files (*.AWB.lay)|*.AWB.lay|All files (*.*)|*.*||", ref s, ""))
 			{
-				System.IO.FileStream fileStream = new System.IO.FileStream(s, System.IO.FileMode.OpenOrCreate);
+				System.IO.FileStream fileStream = new System.IO.FileStream(s, System.IO.FileMode.Create);
 				fileStream.Seek(0, System.IO.SeekOrigin.Begin);
 				mainGrid.DisplayLayout.Save(fileStream);
 				fileStream.Close();
