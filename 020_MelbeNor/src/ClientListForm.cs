@@ -156,8 +156,8 @@ namespace MelbeNor
             if (ValreRo.FileSaver.Show("Save Layout", "CL.lay", "Lay Files (*.CL.lay)|*.CL.lay|All files (*.*)|*.*||", ref fileName,""))
             {
 
-                FileStream fileStream = new FileStream(fileName, FileMode.OpenOrCreate);
-                // Writes from the start of the file, because OpenOrCreate keeps an existing file.
+                FileStream fileStream = new FileStream(fileName, FileMode.Create);
+                // Writes from the start of the file; Create empties an existing file first.
                 fileStream.Seek(0, SeekOrigin.Begin);
                 this.mainGrid.DisplayLayout.Save(fileStream, PropertyCategories.All);
                 fileStream.Close();
