@@ -127,7 +127,7 @@ namespace MelbeNor
       string filename = "";
       if (FileSaver.Show("Save Layout", "DLW.lay", "Lay Files (*.DLW.lay)|*.DLW.lay|All files (*.*)|*.*||", ref filename, ""))
       {
-        Stream layoutStream = new FileStream(filename, FileMode.OpenOrCreate);
+        Stream layoutStream = new FileStream(filename, FileMode.Create);
         layoutStream.Seek(0, SeekOrigin.Begin);
         mainGrid.DisplayLayout.Save(layoutStream, PropertyCategories.All);
         layoutStream.Close();
@@ -461,11 +461,18 @@ namespace MelbeNor
                   timeRecorded = false;
                   // The claim number range comes from the claim class. For example, claim class 2
                   // searches from 300000 to 400000.
-                  sqlClaimsTableAdapter.Fill(dateOfLastWorkSet.SqlClaims, ufn, contractNo, (claimClass + 1) * 100000, (claimClass + 2) * 100000);
-                  if (dateOfLastWorkSet.SqlClaims.Rows.Count > 0)
+                  try
                   {
-                    timeRecorded = true;
-                    dateOfLastRecord = Convert.ToDateTime(dateOfLastWorkSet.SqlClaims.Rows[0]["Date"]);
+                    sqlClaimsTableAdapter.Fill(dateOfLastWorkSet.SqlClaims, ufn, contractNo, (claimClass + 1) * 100000, (claimClass + 2) * 100000);
+                    if (dateOfLastWorkSet.SqlClaims.Rows.Count > 0)
+                    {
+                      timeRecorded = true;
+                      dateOfLastRecord = Convert.ToDateTime(dateOfLastWorkSet.SqlClaims.Rows[0]["Date"]);
+                    }
+                  }
+                  catch (System.Exception ex)
+                  {
+                    System.Diagnostics.Trace.WriteLine("Exception in claims query: " + ex.Message);
                   }
 
                 }
