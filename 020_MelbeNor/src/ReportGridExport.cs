@@ -71,7 +71,7 @@ namespace MelbeNor
                     {
                         if (!cell.Column.Hidden || cell.Column.IsGroupByColumn)
                         {
-                            sb.Append((cell.Value != null ? cell.Value.ToString() : "") + ",");
+                            sb.Append(EscapeValue(cell.Value != null ? cell.Value.ToString() : "") + ",");
                         }
                     }
                     sb.Remove(sb.Length - 1, 1);
@@ -88,6 +88,16 @@ namespace MelbeNor
                 }
             }
 
+        }
+
+        /// <summary>Quote a value that holds a comma or line break so it stays one field</summary>
+        private static string EscapeValue(string value)
+        {
+            if (value.IndexOfAny(new[] { ',', '\r', '\n' }) < 0)
+            {
+                return value;
+            }
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
     }
 }
