@@ -191,9 +191,10 @@ namespace ValreRo
                 this.Hours = 0;
             }
 
-            if (minutesCombo.Text.Length > 0)
+            int parsedMinutes;
+            if (int.TryParse(minutesCombo.Text, out parsedMinutes))
             {
-                this.Minutes = Convert.ToInt32(minutesCombo.Text);
+                this.Minutes = parsedMinutes;
             }
             else
             {
