@@ -143,6 +143,8 @@ namespace ValreRo
                 catch (Exception e)
                 {
                     DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to link to favourites folder for '" + type + "': " + e.Message);
+                    favorites.Remove(type);
+                    return new List<string>();
                 }
             }
 
