@@ -58,7 +58,7 @@ namespace ValreRo
                     // The helper writes the chosen name as the first line of its output, or
                     // "<CANCEL" when the user cancels.
                     fileName = p.StandardOutput.ReadLine();
-                    if (fileName != "<CANCEL"){
+                    if (fileName != null && fileName != "<CANCEL"){
                         retVal = true;
                     }
                     useAlternativeFileSave = true;
