@@ -62,8 +62,8 @@ namespace ValreRo
 				
                 // Two columns whose captions differ only in case make Add throw; the row then
                 // fails in RowsToKvpSet.
-                if (row[captionName] != DBNull.Value)
-				    results.Add(captionName, row[captionName]);
+                if (row[c] != DBNull.Value)
+				    results.Add(captionName, row[c]);
 			}
 			
 			return results;
