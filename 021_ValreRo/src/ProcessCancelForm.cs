@@ -45,7 +45,8 @@ namespace ValreRo
             // The timer is disabled before the step so no further tick fires while DoStep runs; it
             // is re-enabled only when another step remains.
             stepTimer.Enabled = false;
-            stepper.DoStep(pos);
+            if (pos < count)
+                stepper.DoStep(pos);
             // Steps run with indices 0 to count-1; with count 3, DoStep gets 0, 1 and 2.
             if (pos < count-1)
             {
@@ -54,7 +55,7 @@ namespace ValreRo
                 stepTimer.Enabled = true;
             }
             else
-                DialogResult = DialogResult.Cancel;  
+                DialogResult = DialogResult.OK;  
         }
     }
 }
