@@ -37,6 +37,10 @@ namespace ValreRo
             {
                 return "";
             }
+            if (currentUsers.Count == 0)
+            {
+                UpdateUserList();
+            }
             return currentUsers[CurrentUser].UID;
         }
 
