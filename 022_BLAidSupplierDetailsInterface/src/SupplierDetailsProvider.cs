@@ -55,7 +55,7 @@ namespace BLAidSupplierDetailsInterface
 				key = key.ToUpper();
 
 				// if we have some info on this supplier
-				if (supplierDetailsMap.ContainsKey(key))
+				if (supplierDetailsMap != null && supplierDetailsMap.ContainsKey(key))
 				{
 					// find the specified item
 					switch (item.ToUpper())
@@ -124,7 +124,7 @@ namespace BLAidSupplierDetailsInterface
 
 				// Sorting a copy leaves the dictionary untouched. The keys are already upper case,
 				// so the order does not depend on how callers typed them.
-				List<string> keyList = supplierDetailsMap.Keys.ToList();
+				List<string> keyList = supplierDetailsMap != null ? supplierDetailsMap.Keys.ToList() : new List<string>();
 
 				keyList.Sort();
 
@@ -168,7 +168,7 @@ namespace BLAidSupplierDetailsInterface
 			}
 
             // see if we have some info on this supplier
-			return supplierDetailsMap.ContainsKey(key.ToUpper());
+			return supplierDetailsMap != null && supplierDetailsMap.ContainsKey(key.ToUpper());
 		}
 
 		// load supplier details into the supplied ultracacombo
