@@ -278,6 +278,13 @@ namespace ZalraTro
             return;
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            StopThread();
+
+            base.OnFormClosed(e);
+        }
+
         //Edit controls
 
         private void fillTimer_Tick(object sender, EventArgs e)
