@@ -101,8 +101,8 @@ namespace ZalraTro
         /// Returns the text between NAME=" and the next quote, or defaultText when NAME is absent.
         /// Matching ignores case, but the value keeps its own case because it is cut from paramText
         /// at the same offsets. If the value names a saved variable, that variable's value is
-        /// returned and lastParam is set to its object. SAVEAS and VARIABLE are excluded because
-        /// their value is a name to write to, not a value to read.
+        /// returned and lastParam is set to its object. SAVEAS, VARIABLE, TOTAL and TOTALNSV are
+        /// excluded because their value is a name to write to, not a value to read.
         /// </summary>
         private string GetParam(string paramText, string type, string defaultText)
         {
@@ -124,7 +124,8 @@ namespace ZalraTro
             }
             lastParam = null;
 
-            if (calcObjects.ContainsKey(res) && type.ToUpper() != "SAVEAS" && type.ToUpper() != "VARIABLE")
+            if (calcObjects.ContainsKey(res) && type.ToUpper() != "SAVEAS" && type.ToUpper() != "VARIABLE" &&
+                type.ToUpper() != "TOTAL" && type.ToUpper() != "TOTALNSV")
             {
                 lastParam = calcObjects[res];
                 res = calcObjects[res].ToString();
@@ -584,9 +585,9 @@ namespace ZalraTro
 					case "SAVED":
 						{
 							string variableAs = GetParam(tagAfter, "AS", "");
-							if (calcObjects.ContainsKey(variableAs))
+							if (lastParam != null)
 							{
-								resText = calcObjects[variableAs].ToString();
+								resText = lastParam.ToString();
 							}
 							else
 							{
@@ -762,9 +763,9 @@ namespace ZalraTro
 									// DEFAULT.
 									if (sourceString.Contains(separator))
 									{
-										if (sourceString.Length > sourceString.IndexOf(separator) + 1)
+										if (sourceString.Length > sourceString.IndexOf(separator) + separator.Length)
 										{
-											sourceString = sourceString.Substring(sourceString.IndexOf(separator) + 1);
+											sourceString = sourceString.Substring(sourceString.IndexOf(separator) + separator.Length);
 										}
 										else
 										{
