@@ -125,7 +125,10 @@ namespace ZalraTro
 
                 xmlDoc.Save(DatabaseConnectionInfo.DataPath + @"\Unique.xml");
             }
-            catch { }
+            catch (Exception ex)
+            {
+                return "<FAILED_TO_SAVE_UNIQUE KEY=\"" + key + "\" ERROR=\"" + ex.Message + "\">";
+            }
 
             return value.ToString();
         }
