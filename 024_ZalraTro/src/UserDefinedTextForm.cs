@@ -169,6 +169,8 @@ namespace ZalraTro
             {
                 // The sidecar file is named "<name>.txt.xtg". Both the original and an upper-cased
                 // copy are kept for TagCheckX.
+                xtgText = "";
+                xtgTEXT = "";
                 if (File.Exists(filename + ".xtg"))
                 {
                     string[] lines = File.ReadAllLines(filename + ".xtg");
