@@ -907,6 +907,7 @@ namespace TalleTo
 
                 default:
                     AddError("Unknown command");
+                    invalid = true;
                     break;
             }
 
@@ -1316,7 +1317,7 @@ namespace TalleTo
                 dt = Convert.ToDateTime(GetParamValue(2));
             }
 
-            if (dt < new DateTime(2011, 4, 1))
+            if (dt < new DateTime(2011, 1, 4))
             {
                 dr = 0.175;
             }
@@ -1324,7 +1325,7 @@ namespace TalleTo
             {
                 dr = 0.15;
             }
-            if (dt < new DateTime(2008, 1, 12))
+            if (dt < new DateTime(2008, 12, 1))
             {
                 dr = 0.175;
             }
