@@ -199,8 +199,9 @@ namespace OnlineCDS7
 						// -1=N/A, 0=No, 1=Yes, 2=not stated c.f. http://msdn.microsoft.com/en-us/library/vstudio/system.convert.toint32(v=vs.100).aspx
 						switch (Convert.ToInt32(dataSet.ClientDetailsAccess.Rows[0]["DisabilityStatus"]))
 						{
-							// DisabilityStatus maps 2 to U and 0 to N; every other value,
-							// including -1, falls to the default and is written as Y.
+							// DisabilityStatus maps 2 and -1 to U and 0 to N; every other value
+							// falls to the default and is written as Y.
+							case -1:
 							case 2:
 								fields.Add(new XElement("Sc_eo_3","U"));break;
 							case 0:
