@@ -24,13 +24,14 @@ namespace BLAid.Tests
             string dir = NewFolder();
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(AppStartTests).Assembly.Location), "AppStart.exe"), Path.Combine(dir, "AppStart.exe"));
             string script = Path.Combine(dir, "prog.sh");
-            File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"" + dir + "/args.txt\"\n");
+            File.WriteAllText(script, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"" + dir + "/args.txt\"\n");
             Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(dir, "AppStart.test.xml"), "<Config><Path>" + script + "</Path><Version>3.9.1</Version></Config>");
 
-            Process p = Process.Start(new ProcessStartInfo("mono", "AppStart.exe -APPSTART=test /X") { WorkingDirectory = dir, UseShellExecute = false });
+            // An argument with a space reaches the program as one argument.
+            Process p = Process.Start(new ProcessStartInfo("mono", "AppStart.exe -APPSTART=test /X \"My Letters\"") { WorkingDirectory = dir, UseShellExecute = false });
             Assert.True(p.WaitForExit(60000));
-            Assert.Equal("-APPSTART=test /X -VERSION=3.9.1", File.ReadAllText(Path.Combine(dir, "args.txt")).Trim());
+            Assert.Equal(new[] { "-APPSTART=test", "/X", "My Letters", "-VERSION=3.9.1" }, File.ReadAllLines(Path.Combine(dir, "args.txt")));
         }
 
         static List<string> RunUpdate(string url, string currentVersion)
@@ -72,12 +73,16 @@ namespace BLAid.Tests
             string dir = NewFolder();
             Assert.Equal(new[] { "error" }, RunUpdate(new Uri(Path.Combine(dir, "missing.xml")).ToString(), "1.0"));
 
-            File.WriteAllText(Path.Combine(dir, "files.xml"), "<FileConfig><File><From>" + Path.Combine(dir, "gone.txt") + "</From><To>" + dir + "\\app\\gone.txt</To></File></FileConfig>");
+            // The installed file stays when its replacement cannot be had.
+            Directory.CreateDirectory(Path.Combine(dir, "app"));
+            File.WriteAllText(Path.Combine(dir, "app", "gone.txt"), "old version");
+            File.WriteAllText(Path.Combine(dir, "files.xml"), "<FileConfig><File><From>" + Path.Combine(dir, "gone.txt") + "</From><To>" + dir + "\\app\\gone.txt</To><Overwrite>true</Overwrite></File></FileConfig>");
             File.WriteAllText(Path.Combine(dir, "version.xml"),
                 "<VersionConfig><AvailableVersion>2.0</AvailableVersion><ApplicationUrl>" + new Uri(Path.Combine(dir, "files.xml")) + "</ApplicationUrl></VersionConfig>");
             List<string> seen = RunUpdate(new Uri(Path.Combine(dir, "version.xml")).ToString(), "1.0");
             Assert.Equal(new[] { "started", "error" }, seen.GetRange(0, 2));
             Assert.DoesNotContain("complete", seen);
+            Assert.Equal("old version", File.ReadAllText(Path.Combine(dir, "app", "gone.txt")));
         }
 
         [Fact]
