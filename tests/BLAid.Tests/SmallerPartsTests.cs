@@ -132,8 +132,9 @@ namespace BLAid.Tests
                 string[] messages = ClosingBoxes(() => ((Button)Find(view, "Pre V3.9.48.0")).PerformClick());
                 Assert.Equal(new[] { "Unable to find release notes" }, messages);
 
-                // The notice comes first; a setup that is not there then fails to start.
-                messages = ClosingBoxes(() => Assert.Throws<Win32Exception>(() => ((Button)Find(view, "Install Outlook Add-in")).PerformClick()));
+                // The notice comes first; a setup that is not there then fails to start, and the click
+                // leaves the user on the manual path.
+                messages = ClosingBoxes(() => ((Button)Find(view, "Install Outlook Add-in")).PerformClick());
                 Assert.Equal(new[] { "If this operation does not complete successfully please install 'C:\\VelvoVan Data\\Outlook Addin\\setup.exe' manually. You may need administrative privileges to do this" }, messages);
 
                 Assert.True(view.CheckBeforeExit(false));
