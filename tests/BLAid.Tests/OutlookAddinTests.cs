@@ -152,7 +152,10 @@ namespace BLAid.Tests
         [Fact]
         public void ExplorerExport_FilesTheSelectedMailsAndAttachmentsWithTheChosenClient()
         {
-            outlook.ActiveExplorer().Selection.Items.Add(Mail("Hearing", "The hearing is on Monday.", "statement.txt"));
+            Outlook.MailItem hearing = Mail("Hearing", "The hearing is on Monday.", "statement.txt");
+            // A recipient Outlook has not resolved has no address.
+            hearing.Recipients.Add("Anne Jones").Address = null;
+            outlook.ActiveExplorer().Selection.Items.Add(hearing);
             outlook.ActiveExplorer().Selection.Items.Add(Mail("Bail", "Bail was granted."));
             boxAnswer = DialogResult.Yes;
 
@@ -191,13 +194,13 @@ namespace BLAid.Tests
             File.WriteAllText(data + "/Letters/Outlook Addin/Outlook.xtg", "<XNAME> <FIRSTNAME>");
             Outlook.MailItem draft = Mail("Your case <UFN>", null);
             draft.BodyFormat = Outlook.OlBodyFormat.olFormatHTML;
-            draft.HTMLBody = "<p>Dear ~|XNAME|~ ~|SURNAME|~,</p><p>your hearing is on Monday.</p>";
+            draft.HTMLBody = "<p>Dear ~|XNAME|~ ~|SURNAME|~,</p><p>your hearing is on Monday, ~|xName|~.</p>";
             outlook.ActiveInspector().CurrentItem = draft;
 
             Click<NewMessageRibbon>("tagButton", Choose("Jones"));
 
             Assert.Equal("Your case " + OtherUfn, draft.Subject);
-            Assert.Equal("<p>Dear Anne Jones,</p><p>your hearing is on Monday.</p>", draft.HTMLBody);
+            Assert.Equal("<p>Dear Anne Jones,</p><p>your hearing is on Monday, Anne.</p>", draft.HTMLBody);
             Assert.Empty(boxes);
         }
 
@@ -224,6 +227,11 @@ namespace BLAid.Tests
             Assert.Empty(Docs());
             Assert.False(Directory.Exists(data + "/Users/" + DatabaseConnectionInfo.WindowsUserName + "/DocView"));
             Assert.Equal("", SettingsExtender.Instance.Get("OutlookExportFormat", ""));
+
+            // An open item that is not a mail is reported, not taken as exported.
+            outlook.ActiveInspector().CurrentItem = "a meeting request";
+            Click<ExistingMessageRibbon>("exportButton");
+            Assert.StartsWith("Unable to export mail: ", boxes[3]);
         }
 
         [Fact]
