@@ -846,7 +846,7 @@ namespace MelveTra
                             }
                         }
 
-                        if (newer.TimeStamp < older.TimeStamp)
+                        if (newer.TimeStamp < older.TimeStamp && direction != MergeDirection.Path1ToPath2 && direction != MergeDirection.Path2ToPath1)
                         {
                             AddMergeMessage(
                                 "Updating from '" + older.RootPath + (older.PartialPath.Length > 0 ? @"\" + older.PartialPath : "") + @"\" + older.Name +
