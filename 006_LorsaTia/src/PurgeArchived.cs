@@ -202,7 +202,9 @@ namespace LorsaTia {
                         }
                     }
                 } else {
-                    messages.Enqueue("No clients to purge");
+                    lock (lockObject) {
+                        messages.Enqueue("No clients to purge");
+                    }
                 }
             }  catch (Exception ex) {
                 lock (lockObject) {
