@@ -248,6 +248,14 @@ namespace BLAid.Tests
             Assert.Equal("two", File.ReadAllText(a + "\\two.txt"));
             Assert.Equal("new", File.ReadAllText(a + "\\same.txt"));
             Assert.Contains(messages, m => m.StartsWith("Updating from"));
+            // One way: nothing comes back from b into a.
+            Write(a + "\\four.txt", "four");
+            Write(b + "\\three.txt", "three");
+            File.SetLastWriteTime(Write(b + "\\same.txt", "newest"), DateTime.Now.AddHours(1));
+            DocInfo.MergeFolders(a, b, MergeDirection.Path1ToPath2, null, new object(), messages);
+            Assert.Equal("four", File.ReadAllText(b + "\\four.txt"));
+            Assert.False(File.Exists(a + "\\three.txt"));
+            Assert.Equal("new", File.ReadAllText(a + "\\same.txt"));
 
             Assert.True(DocInfo.CopyBCX(a + "\\x\\one.txt", a + "\\x\\one.BCX", ""));
             Assert.NotEqual("one", File.ReadAllText(a + "\\x\\one.BCX"));
