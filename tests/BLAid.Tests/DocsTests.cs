@@ -818,6 +818,7 @@ namespace BLAid.Tests
             SettingsExtender.Instance.Set("DocExtCommand1", "%f", false);
             SettingsExtender.Instance.Set("DocExtCaption2", "", false);
             SettingsExtender.Instance.Set("DocExtCommand2", root + "/tools/stamp %Y.sh", false);
+            SettingsExtender.Instance.Set("DocExtCommand3", "sh \"" + root + "/tools/stamp %Y.sh\" %p", false);
             OpenView();
             UltraToolbarsManager manager = (UltraToolbarsManager)Field(view, "mainToolbarsManager");
             Assert.Equal(new object[] { true, "Stamp", false }, new object[] { manager.Tools["Doc1"].SharedProps.Visible, manager.Tools["Doc1"].SharedProps.Caption, manager.Tools["Doc2"].SharedProps.Visible });
@@ -855,6 +856,14 @@ namespace BLAid.Tests
             WaitFor(() => File.Exists(root + "/stamped.txt"));
             File.Delete(root + "/stamped.txt");
             Tool("Doc2");
+            WaitFor(() => File.Exists(root + "/stamped.txt"));
+            File.Delete(root + "/stamped.txt");
+            // A command with arguments runs its program; the document tag needs a selected row.
+            Select();
+            Tool("Doc3");
+            Assert.Equal("Please select a document", boxes.Last());
+            Select("Scan");
+            Tool("Doc3");
             WaitFor(() => File.Exists(root + "/stamped.txt"));
         }
 
