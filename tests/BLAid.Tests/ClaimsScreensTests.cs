@@ -211,6 +211,17 @@ namespace BLAid.Tests
             Call(completion, "lockButton_Click", null, EventArgs.Empty);
             Assert.StartsWith("Locked", Get<Control>(completion, "lockButton").Text);
             Assert.False(Get<UltraTextEditor>(completion, "maatEditor").Enabled);
+
+            // A claim without a core costs total, loaded after one with a total, shows none.
+            TestDb.Exec(db, "UPDATE ClientClaims SET TotalCoreCosts = 300");
+            TestDb.Exec(db, "INSERT INTO ClientClaims (UFN, ContractNo, ClaimClass, ClaimCode, OffenceCode, ClientClaimsDeleted, TotalCoreCosts) VALUES (@p0, @p1, 2, '', 0, 0, NULL)", Ufn, Contract);
+            completion.InitClientClaims();
+            Modal(() => completion.NowVisible());
+            Assert.Equal(300m, Convert.ToDecimal(Get<UltraCurrencyEditor>(completion, "standardFeeEditor").Value));
+            globals.m_ClaimClass = 2;
+            completion.InitClientClaims();
+            Modal(() => completion.NowVisible());
+            Assert.Equal(0m, Convert.ToDecimal(Get<UltraCurrencyEditor>(completion, "standardFeeEditor").Value));
         }
 
         [Fact]
@@ -271,7 +282,13 @@ namespace BLAid.Tests
             File.WriteAllText(Path.Combine(globals.m_TimeWizardPath, "Crime", "Police.btt"), Template);
             BLAidTimeWizardControl wizard = Open(new BLAidTimeWizardControl());
             SelectTemplate(wizard);
-            Assert.Equal(3, Get<UltraGrid>(wizard, "claimsGrid").Rows.Count);
+            UltraGrid rows = Get<UltraGrid>(wizard, "claimsGrid");
+            Assert.Equal(3, rows.Rows.Count);
+            // A later row without a fee earner stops the save; saved again, the earlier row is not repeated.
+            rows.Rows[1].Cells["EarnerReference"].Value = "";
+            Modal(() => Tool(wizard, "Update"));
+            Assert.Contains(messages, m => m.Contains("Please select a fee earner"));
+            rows.Rows[1].Cells["EarnerReference"].Value = "ABC";
             Modal(() => Tool(wizard, "Update"));
             // The rows marked Save become records: one attendance and two letters, for the default fee earner.
             Assert.Equal(new object[] { 3L, 1L, 2L, "ABC" }, new[] { Value("SELECT COUNT(*) FROM Claims WHERE UFN = @p0 AND ContractNo = @p1", Ufn, Contract),
@@ -315,6 +332,17 @@ namespace BLAid.Tests
             Tool(editor, "Reload");
             Assert.Equal("3,4,1,1", order());
             Assert.Equal("Travel to court", ((TimeWizardCreateListItem)items.Items[1]).comment);
+            // A quote in a comment survives saving and reloading.
+            items.SelectedIndex = 2;
+            Modal(() => Tool(editor, "Properties"), dialog =>
+            {
+                Get<UltraTextEditor>(dialog, "commentTextEditor").Text = "Say \"no comment\"";
+                Get<Control>(dialog, "okButton").GetType().GetMethod("PerformClick").Invoke(Get<Control>(dialog, "okButton"), null);
+            });
+            Tool(editor, "Save");
+            items.Items.Clear();
+            Tool(editor, "Reload");
+            Assert.Equal("Say \"no comment\"", ((TimeWizardCreateListItem)items.Items[2]).comment);
         }
 
         [Fact]
@@ -365,6 +393,14 @@ namespace BLAid.Tests
             grid.Rows[0].Cells["Comment"].Value = "changed";
             Modal(() => Tool(standby, "Rollback"));
             Assert.Equal("", grid.Rows[0].Cells["Comment"].Text);
+            // An archive whose save fails (a row in error) keeps the row's unsaved edit.
+            DataRow stored = Get<BLAidAccessDataSet>(standby, "blaidAccessDataSet").PoliceStationStandby.Rows[0];
+            grid.Rows[0].Cells["Comment"].Value = "late";
+            stored.RowError = "Check the station";
+            grid.Rows[0].Selected = true;
+            Modal(() => Tool(standby, "Archive"));
+            Assert.Equal("late", grid.Rows[0].Cells["Comment"].Text);
+            stored.ClearErrors();
             grid.Selected.Rows.Clear();
             grid.Rows[0].Selected = true;
             Modal(() => Tool(standby, "Archive"));
@@ -396,6 +432,13 @@ namespace BLAid.Tests
             Modal(() => Call(review, "addRecordButton_Click", null, EventArgs.Empty));
             UltraGrid grid = Get<UltraGrid>(review, "mainGrid");
             Assert.Equal(31.18, Convert.ToDouble(grid.Rows[0].Cells["Value"].Value), 2);
+            // A tab switch whose save fails (a row in error) keeps the unsaved review and the tab.
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(review, "mainTabControl");
+            DataRow added = Get<BLAidAccessDataSet>(review, "velvovanAccessDataSet").FileReview.Rows[0];
+            added.RowError = "Check the date";
+            Modal(() => tabs.SelectedTab = tabs.Tabs["Archived"]);
+            Assert.Equal(new object[] { 1, "Current" }, new object[] { grid.Rows.Count, tabs.SelectedTab.Key });
+            added.ClearErrors();
             Modal(() => Tool(review, "Update"));
             // Saved reviews are archived and restored.
             Modal(() => Tool(review, "Rollback"));
@@ -403,7 +446,6 @@ namespace BLAid.Tests
             grid.Rows[0].Selected = true;
             Modal(() => Tool(review, "Archive"));
             Assert.Equal(new object[] { 1L, 0 }, new object[] { Value("SELECT COUNT(*) FROM FileReview WHERE FileReviewArchive = 1"), grid.Rows.Count });
-            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(review, "mainTabControl");
             Modal(() => tabs.SelectedTab = tabs.Tabs["Archived"]);
             grid.Rows[0].Selected = true;
             Modal(() => Tool(review, "Restore"));
