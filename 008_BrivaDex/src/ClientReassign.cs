@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
 using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
+using OleDbTransaction = Mono.Data.Sqlite.SqliteTransaction;
 using OleDbType = System.Data.DbType;
 using System.Diagnostics;
 using System.Drawing;
@@ -235,6 +236,7 @@ namespace BrivaDex
                 try
                 {
                     ucCon.Open();
+                    OleDbTransaction tx = ucCon.BeginTransaction();
                     DateTime oldDate = DateTime.Now;
                     foreach (String tableName in clientTableNames)
                     {
@@ -258,7 +260,7 @@ namespace BrivaDex
                             uCommand = "UPDATE [" + tableName + "] SET [ContractNo] = ?"
                                 + " , [UFN] = ?"
                                 + " WHERE [ContractNo] = ? AND [UFN] = ?";
-                        OleDbCommand uc = new OleDbCommand(uCommand, ucCon);
+                        OleDbCommand uc = new OleDbCommand(uCommand, ucCon, tx);
                         uc.CommandType = System.Data.CommandType.Text;
                         // OleDb binds '?' by position, so parameters must be added in placeholder
                         // order: new contract, new UFN, the date only when the command has a
@@ -275,6 +277,7 @@ namespace BrivaDex
                         }
                         catch (Exception e)
                         {
+                            tx.Rollback();
                             DiagnosticsMediator.Show("Unable to update table " + tableName + " [" + e.Message + "]", "VelvoVan");
                             success = false;
                             return success;
@@ -287,11 +290,12 @@ namespace BrivaDex
                     {
                         // The OleDb placeholder takes its UFNDate from the old UFN text rather
                         // than from oldUfnDate. An old UFN that is null or not in ddMMyy form
-                        // therefore stops the save here, after the tables have already been moved.
+                        // therefore stops the save here, and the table updates above are rolled back.
                         oldDate = new DateTime(Convert.ToInt32(oldUFN.Substring(4, 2)) + 2000, Convert.ToInt32(oldUFN.Substring(2, 2)), Convert.ToInt32(oldUFN.Substring(0, 2)));
                     }
                     catch (Exception e)
                     {
+                        tx.Rollback();
                         DiagnosticsMediator.Show("Unable to create dummy client to replace reassigned client  [" + e.Message + "]", "VelvoVan");
                         success = false;
                         return success;
@@ -300,7 +304,7 @@ namespace BrivaDex
                         + "?,?,?,0,?,'REASSIGNED',?,?"
                         + ",FALSE,TRUE,?"
                         + ",0.0,0.0,0.0)";
-                    OleDbCommand cc = new OleDbCommand(ccCommand, ucCon);
+                    OleDbCommand cc = new OleDbCommand(ccCommand, ucCon, tx);
                     cc.CommandType = System.Data.CommandType.Text;
                     cc.Parameters.AddWithValue("", oldContractNo ?? "");
                     cc.Parameters.AddWithValue("", oldUFN ?? "");
@@ -315,10 +319,12 @@ namespace BrivaDex
                     }
                     catch (Exception e)
                     {
+                        tx.Rollback();
                         DiagnosticsMediator.Show("Unable to create dummy client to replace reassigned client [" + e.Message + "]", "VelvoVan");
                         success = false;
                         return success;
                     }
+                    tx.Commit();
                     ucCon.Close();
                 }
                 catch (Exception e)
