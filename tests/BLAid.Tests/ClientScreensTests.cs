@@ -388,6 +388,13 @@ namespace BLAid.Tests
             SelectRow(grid, "Comment", "prep");
             Modal(() => { Tool(records, "Copy"); Tool(records, "Paste"); Tool(records, "Update"); });
             Assert.Equal(2L, Value("SELECT COUNT(*) FROM Claims WHERE Comment = 'prep'"));
+            // A record moved to another type leaves the profit total once, whatever is edited next.
+            int call = grid.Rows.Cast<UltraGridRow>().First(r => r.Cells["Comment"].Text == "call").Index;
+            DataGridView cells = Get<DataGridView>(grid, "m_View");
+            cells["CostID", call].Value = 104010;
+            string profit = Get<Label>(records, "profitLabel").Text;
+            cells["TimeTakenHr", call].Value = 3;
+            Assert.Equal(profit, Get<Label>(records, "profitLabel").Text);
             grid.Rows[0].Cells["Comment"].Value = "changed";
             Modal(() => Tool(records, "Rollback"));
             Assert.DoesNotContain("changed", Cells(grid, "Comment"));
@@ -644,6 +651,13 @@ namespace BLAid.Tests
             DataRow action = Query("SELECT Agent, Title, Objective FROM ClientActions").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "[PRINTER]", "Preparation" }, new[] { action[0], action[1] });
             Assert.Contains("<PartialPath>" + LorsaTia.LetterSave.GetLetterPath(1, 7, false).Substring(DatabaseConnectionInfo.LettersPathSaved.Length) + "</PartialPath>", (string)action[2]);
+            // A letter from the add panel marked to print is queued with the ID of the record it is kept with.
+            Get<UltraCombo>(records, "feeEarnerCombo").Value = "ABC";
+            Get<UltraCombo>(records, "costCodeCombo").Value = 101010;
+            int recordId = Get<int>(records, "currentRecordID");
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(records, "letterButton").PerformClick(), f => { Get<CheckBox>(f, "markToPrintCheck").Checked = true; Write(f, "Dear sir"); });
+            Modal(() => Get<Infragistics.Win.Misc.UltraButton>(records, "addButton").PerformClick());
+            Assert.Contains("<RecordID>" + recordId + "</RecordID>", (string)Value("SELECT Objective FROM ClientActions WHERE Title = 'Attendance'"));
 
             // Without the write licence the letter stays as it was.
             DatabaseConnectionInfo.ReadOnlyLicense = true;
