@@ -194,6 +194,7 @@ namespace TorviRen
                 catch (Exception ex)
                 {
                     DiagnosticsMediator.Show("Unable to anonymize Person " + id.ToString() + ":  " + ex.Message);
+                    result = false;
                 }
             }
             return result;
