@@ -246,7 +246,9 @@ namespace BLAid.Tests
             });
             Assert.Equal("Janet", Query("SELECT FirstName FROM Person WHERE Surname = 'Smithers'").Rows[0][0]);
 
-            // The people connected to the current client.
+            // The people connected to the current client, without those whose connection is archived.
+            ClientConnectionItem witness = Connect(AddPerson("Brown", "Bob"), "Witness");
+            TestDb.Exec(db, "UPDATE ClientConnection SET ClientConnectionArchived = 1 WHERE PersonId = @p0", witness.PersonId);
             Click(query, "clientButton");
             Assert.Equal(new[] { "Jones" }, Column("mainGrid", "Surname"));
         }
