@@ -533,7 +533,7 @@ namespace BLAidAddin
 			{
 				// The index found in the upper-case copy is used on the original text, so both
 				// must have the same length.
-				int i = xTagTEXT.IndexOf(Tag);
+				int i = xTagTEXT.IndexOf(tUC);
 
 				if (i != -1)
 				{
