@@ -96,10 +96,10 @@ namespace ZalraTro {
             string testTag = Tag.ToUpper();
             if (testTag.IndexOf("<X") == 0) {
                 int start;
-                // Tag is searched for in xtgTEXT but the result is cut from xtgText, so xtgTEXT
-                // must be an upper-cased copy of xtgText with matching positions. Only the first
-                // occurrence is used.
-                if ((start = xtgTEXT.IndexOf(Tag)) != -1) {
+                // The upper-cased tag is searched for in xtgTEXT but the result is cut from
+                // xtgText, so xtgTEXT must be an upper-cased copy of xtgText with matching
+                // positions. Only the first occurrence is used.
+                if ((start = xtgTEXT.IndexOf(testTag)) != -1) {
                     int pos = start + Tag.Length;
                     int end;
                     if ((end = xtgText.IndexOf(@">", pos)) != -1) {
