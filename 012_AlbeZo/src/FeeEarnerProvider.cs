@@ -102,7 +102,7 @@ namespace AlbeZo {
                 // keys. A null key throws before any lookup.
                 key = key.ToUpper();
 
-                if (feeEarnerMap.ContainsKey(key)) {
+                if (feeEarnerMap != null && feeEarnerMap.ContainsKey(key)) {
                     // Item names are matched case-insensitively. An unknown item and an unknown
                     // key both give null, so callers cannot tell them apart.
                     switch (item.ToUpper()) {
@@ -157,7 +157,7 @@ namespace AlbeZo {
 
                 // The keys are copied into a new list, so sorting leaves the map untouched.
                 // Callers get a fresh sorted snapshot that includes deleted earners.
-                List<string> lstKeys = feeEarnerMap.Keys.ToList<string>();
+                List<string> lstKeys = feeEarnerMap != null ? feeEarnerMap.Keys.ToList<string>() : new List<string>();
                 lstKeys.Sort();
                 return lstKeys;
             }
@@ -197,7 +197,7 @@ namespace AlbeZo {
             }
             // This is case-insensitive like the indexer, and it also returns true for deleted
             // earners.
-            return feeEarnerMap.ContainsKey(key.ToUpper());
+            return feeEarnerMap != null && feeEarnerMap.ContainsKey(key.ToUpper());
         }
 
         /// <summary>
