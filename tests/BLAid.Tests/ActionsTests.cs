@@ -326,7 +326,13 @@ namespace BLAid.Tests
                 Control title = (Control)Field(form, "titleCombo");
                 title.Text = "Court date";
                 Press(title, "+");
+                // a save that fails is saved by the next OK
+                DatabaseConnectionInfo.DbPath = Path.Combine(dir, "missing", "none.mdb");
                 ((Button)Field(form, "okButton")).PerformClick();
+                Assert.StartsWith("Unable to update Client Actions: ", LastMessage);
+                DatabaseConnectionInfo.DbPath = db;
+                ((Button)Field(form, "okButton")).PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
             });
             Assert.Equal(new[] { "ClientActionsEdit", "UserDefinedTextForm" }, forms);
             Assert.True(Directory.Exists(DatabaseConnectionInfo.LettersPath + "/Favorites/Objectives"));
