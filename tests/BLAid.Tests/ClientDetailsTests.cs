@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using BLAidClientDetails;
 using BLAidSupplierDetailsInterface;
@@ -57,6 +58,12 @@ namespace BLAid.Tests
             TestDb.Exec(path, insert, "CRM/AB/123456/C", "Able Law", null, null, 0, null);
 
             SupplierDetailsProvider provider = SupplierDetailsProvider.Instance;
+            // a first load that fails leaves no data, and lookups find none
+            DatabaseConnectionInfo.DbPath = Path.Combine(path + "-missing", "none.mdb");
+            Assert.Null(provider["CRM/ZZ/654321/A", "Name"]);
+            Assert.Empty(provider.Keys);
+            Assert.False(provider.ContainsKey("CRM/ZZ/654321/A"));
+            DatabaseConnectionInfo.DbPath = path;
             Consumer consumer = new Consumer();
             provider.AddConsumer(consumer);
             provider.AddConsumer(consumer);
@@ -95,6 +102,11 @@ namespace BLAid.Tests
             Assert.Equal(new object[] { "CRM/AB/123456/C", "010120/001", new DateTime(1987, 1, 1), "", "", "", "", "OC1", "note", DiagnosticsMediator.MachineName },
                 Row(path, select, "010120/001"));
             Assert.Equal("Smith", Row(path, select, "010120/002")[0]);
+
+            // a client with no birth date is anonymised too
+            TestDb.Exec(path, "INSERT INTO ClientDetails (ContractNo, UFN, Surname) VALUES ('AB123456C', '010120/003', 'Brown')");
+            TestDb.Modal(() => Assert.True(ClientDetailsAnonymize.Anonymize("CRM/AB/123456/C", "010120/003")));
+            Assert.Equal(new object[] { "CRM/AB/123456/C", DBNull.Value }, Row(path, "SELECT Surname, DateOfBirth FROM ClientDetails WHERE UFN = @p0", "010120/003"));
         }
 
         [Fact]
@@ -134,6 +146,11 @@ namespace BLAid.Tests
             Assert.Equal("Case Number Conflict with: U2 U3 [V0040-CV]", error);
             Assert.True(CompletionValidation.CheckDSCC("ZZ000000Z", "U9", " ", out error));
             Assert.Equal("DSCC OK[V0010-CV]", error);
+
+            // a lookup that fails does not pass
+            DatabaseConnectionInfo.DbPath = Path.Combine(path + "-missing", "none.mdb");
+            Assert.False(CompletionValidation.CheckMAAT("AB123456C", "U1", "M9", out error));
+            Assert.StartsWith("MAAT check failed: ", error);
         }
     }
 }
