@@ -136,7 +136,7 @@ namespace MelbeNor
                 "Lay Files (*.CPC.lay)|*.CPC.lay|All files (*.*)|*.*||",
                 ref fileName, ""))
             {
-                FileStream fileStream = new FileStream(fileName, FileMode.OpenOrCreate);
+                FileStream fileStream = new FileStream(fileName, FileMode.Create);
                 fileStream.Seek(0, SeekOrigin.Begin);
                 mainGrid.DisplayLayout.Save(fileStream, Infragistics.Win.UltraWinGrid.PropertyCategories.All);
                 fileStream.Close();
