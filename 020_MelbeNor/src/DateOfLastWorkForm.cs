@@ -558,11 +558,18 @@ namespace MelbeNor
                 {
                   resolvedRecord ++;
                   timeRecorded = false;
-                  accessClaimsTableAdapter.Fill(dateOfLastWorkSet.AccessClaims, ufn, contractNo, (claimClass + 1) * 100000, (claimClass + 2) * 100000);
-                  if (dateOfLastWorkSet.AccessClaims.Rows.Count > 0)
+                  try
                   {
-                    timeRecorded = true;
-                    dateOfLastRecord = Convert.ToDateTime(dateOfLastWorkSet.AccessClaims.Rows[0]["Date"]);
+                    accessClaimsTableAdapter.Fill(dateOfLastWorkSet.AccessClaims, ufn, contractNo, (claimClass + 1) * 100000, (claimClass + 2) * 100000);
+                    if (dateOfLastWorkSet.AccessClaims.Rows.Count > 0)
+                    {
+                      timeRecorded = true;
+                      dateOfLastRecord = Convert.ToDateTime(dateOfLastWorkSet.AccessClaims.Rows[0]["Date"]);
+                    }
+                  }
+                  catch (System.Exception ex)
+                  {
+                    System.Diagnostics.Trace.WriteLine("Exception in claims query: " + ex.Message);
                   }
 
                 }
