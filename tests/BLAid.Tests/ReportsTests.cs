@@ -210,6 +210,7 @@ namespace BLAid.Tests
         public void AllWorkBetweenTwoDatesPricesRecordsAndServesTheReportButtons()
         {
             UseDb();
+            TestDb.Exec(DatabaseConnectionInfo.DbPath, "UPDATE CostCodes SET CostDescription = 'Attendance, at court' WHERE CostID = 100010");
             Report("All Work Between 2 Dates", Crystal(Jan1), Crystal(Mar1), "6", "0", (form, dialogs) =>
             {
                 UltraGrid grid = Find<UltraGrid>(form, "mainGrid");
@@ -273,7 +274,8 @@ namespace BLAid.Tests
                 string[] lines = File.ReadAllLines(text);
                 Assert.Equal(5, lines.Length);
                 Assert.StartsWith("Contract No,", lines[0]);
-                Assert.Contains(lines, l => l.StartsWith("0A123B,010124/001,Smith,Ann,Attendance,AB,"));
+                // A value holding a comma stays one field.
+                Assert.Contains(lines, l => l.StartsWith("0A123B,010124/001,Smith,Ann,\"Attendance, at court\",AB,"));
             });
         }
 
