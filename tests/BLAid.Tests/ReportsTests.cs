@@ -362,6 +362,11 @@ namespace BLAid.Tests
             rows = Report("Opened Cases", "2024-01-01", "2024-01-31", null, "0");
             Assert.Equal(new[] { "Smith" }, rows.Select(r => r.Cells["Surname"].Value));
             Assert.Null(rows[0].Cells["TimeRecorded"].Value);
+
+            // A time record without a date leaves the date blank instead of stopping the load.
+            TestDb.Exec(DatabaseConnectionInfo.DbPath, "UPDATE Claims SET [Date] = NULL WHERE RecordID = 4");
+            rows = Report("Date of Last Work", "2024-01-01", "2024-03-01", null, "0");
+            Assert.Equal(new object[] { "Brown", null }, new[] { rows[0].Cells["Surname"].Value, rows[0].Cells["DateOfLastRecord"].Value });
         }
 
         [Fact]
