@@ -177,6 +177,18 @@ namespace BLAid.Tests
         }
 
         [Fact]
+        public void DateTimeSelectTakesMinutesInWordsAsZero()
+        {
+            using (DateTimeSelect form = new DateTimeSelect(new DateTime(2024, 3, 4, 9, 0, 0), 1, 30, true))
+            {
+                form.Show();
+                form.Controls.Find("minutesCombo", true)[0].Text = "ten";
+                Click(form, "OK");
+                Assert.Equal(new[] { 1, 0 }, new[] { form.Hours, form.Minutes });
+            }
+        }
+
+        [Fact]
         public void GridLayoutIsSavedAndLoaded()
         {
             DataTable table = new DataTable();
