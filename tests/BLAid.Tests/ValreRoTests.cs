@@ -168,6 +168,9 @@ namespace BLAid.Tests
             Assert.Equal("#FF0000", UserSettings.GetObject(key + "o", new List<KVPair<string, string>>())[0].Value);
 
             Favorites favorites = Favorites.Instance;
+            // A letters path where no folder can be made gives no favourites.
+            favorites.LettersPath = DatabaseConnectionInfo.DbPath;
+            Assert.Empty(favorites["Unreachable"]);
             favorites.LettersPath = dataPath;
             Assert.Equal(new[] { "Seeded" }, favorites["Notes", false, new List<string> { "Seeded" }]);
             favorites.AddFavorite("Notes", "Call: the client");
