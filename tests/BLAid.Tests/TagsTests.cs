@@ -199,6 +199,13 @@ namespace BLAid.Tests
                 Assert.Equal("020220/002", selector.UFN);
                 Assert.Equal(ContractNo, selector.ContractNo);
             }
+
+            // Closed from its title bar, it stops its search thread too.
+            using (ClientSelector selector = new ClientSelector("", "", false, DatabaseConnectionInfo.ConnectionString, "Select client"))
+            {
+                Assert.Equal(DialogResult.Cancel, Show(selector, form => form.Close()));
+                Assert.True(Wait(() => !((Thread)Field(selector, "runThread")).IsAlive));
+            }
         }
 
         /// <summary>Fee earners, the supplier, VAT periods and the client's data and time records.</summary>
@@ -271,6 +278,15 @@ namespace BLAid.Tests
             Assert.Equal(expected, text);
             Assert.Equal(new[] { "CI 65" }, data.Asked);
             Assert.Equal(expected, File.ReadAllText(saved).Replace("\r", "").TrimEnd());
+
+            // A template without a sidecar gets no X tags from the one picked before it.
+            Write(dir + "/StandardNotes/Clients/Note.txt.xtg", "<XNAME> <FIRSTNAME>");
+            Write(dir + "/StandardNotes/Clients/Plain.txt", "Dear <XNAME>");
+            Assert.Equal("Dear !!<XNAME>!!", Note("<XNAME>", form => form.Close(), notes =>
+            {
+                TreeView tree = (TreeView)Field(notes, "commentView");
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Clients").Nodes.Cast<TreeNode>().Single(n => n.Text == "Plain");
+            }));
         }
 
         protected static void AddWitness(string surname, string postcode)
@@ -358,8 +374,8 @@ namespace BLAid.Tests
                 + "<STRINGADD 1=\"ab\" 2=\"cd\" SAVEAS=\"S\" HIDDEN=\"yes\"><STRINGSUB SOURCE=\"S\" STARTINDEX=\"1\" LENGTH=\"2\"> <STRINGITEM SOURCE=\"a,b,c\" INDEX=\"2\">"
                 + " <STRINGREPLACE SOURCE=\"S\" OLD=\"cd\" NEW=\"xy\"> <STRINGLOOKUP SOURCE=\"Crown\" VALUE=\"crown\" RESULT=\"CC\" DEFAULT=\"MC\" CompleteString=\"yes\">"
                 + " [<STRINGLENGTH SOURCE=\"S\" FIXLENGTH=\"3\">]\n<UNIQUE KEY=\"Inv\" START=\"100\" INCREMENT=\"5\"> <UNIQUE KEY=\"Inv\" START=\"100\" INCREMENT=\"5\" RESET=\"Year\">\n"
-                + "<CALCULATE Algorithm=\"1+\" Variable=\"X\"> <BOGUS> <SURNAME EXCLUDE=\"yes\">.";
-            Assert.Equal("20 100.0\nbc b abxy CC [4  ]\n100 105\n!!<CALCULATE Algorithm=\"1+\" Variable=\"X\">!! !!<BOGUS>!! .", Note(tags, form => form.Close()));
+                + "<CALCULATE Algorithm=\"1+\" Variable=\"X\"> <BOGUS> <SURNAME EXCLUDE=\"yes\">.\n<SAVED AS=\"S\" DEFAULT=\"none\"> <STRINGITEM SOURCE=\"a--b--c\" INDEX=\"3\" SEPARATOR=\"--\">";
+            Assert.Equal("20 100.0\nbc b abxy CC [4  ]\n100 105\n!!<CALCULATE Algorithm=\"1+\" Variable=\"X\">!! !!<BOGUS>!! .\nabcd c", Note(tags, form => form.Close()));
             Assert.Contains("<value>105</value>", File.ReadAllText(Path.Combine(dir, "Unique.xml")));
         }
 
@@ -515,7 +531,8 @@ namespace BLAid.Tests
             File.WriteAllText(forms + "Means.bxlsx", string.Join("\n", "INPUT SELECTITEM Plea PLEA \"Guilty|Not guilty\"", "INPUT EARNERSELECT \"Fee earner\" EARNER \"%r %f\"",
                 "VAR SET ROW 2", "TIMERECORD GET CI PT", "TIMERECORD NEXT TR", "WHILE TR == TRUE", "VAR SET CELL A", "VAR ADD CELL ROW",
                 "FIELD SET TEXT CELL TR[COSTDESCRIPTION]", "VAR SET CELL B", "VAR ADD CELL ROW", "FIELD SET DOUBLE CELL TR[VALUE]", "CALCULATE ROW = {ROW}+1",
-                "TIMERECORD NEXT TR", "ENDWHILE", "FIELD SET TEXT D1 PLEA", "FIELD SET TEXT D2 EARNER", "FIELD WORKSHEET 2", "FIELD SET BOOL A1 yes"));
+                "TIMERECORD NEXT TR", "ENDWHILE", "FIELD SET TEXT D1 PLEA", "FIELD SET TEXT D2 EARNER", "VAT VR 2008-06-01", "FIELD SET DOUBLE E1 VR",
+                "VAT VR 2011-02-01", "FIELD SET DOUBLE E2 VR", "FIELD WORKSHEET 2", "FIELD SET BOOL A1 yes"));
             List<string> items = new List<string>();
             string output = RunForm("Means [XLSX]", (state, prompt, form) =>
             {
@@ -532,8 +549,8 @@ namespace BLAid.Tests
             using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(output)))
             {
                 OfficeOpenXml.ExcelWorksheet claim = package.Workbook.Worksheets["Claim"];
-                Assert.Equal(new object[] { "Description", "Preparation", 75.0, "Disbursements not including VAT", 10.0, "Not guilty", "BCD" },
-                    new[] { "A1", "A2", "B2", "A3", "B3", "D1", "D2" }.Select(c => claim.Cells[c].Value));
+                Assert.Equal(new object[] { "Description", "Preparation", 75.0, "Disbursements not including VAT", 10.0, "Not guilty", "BCD", 0.175, 0.2 },
+                    new[] { "A1", "A2", "B2", "A3", "B3", "D1", "D2", "E1", "E2" }.Select(c => claim.Cells[c].Value));
                 Assert.Equal(true, package.Workbook.Worksheets["Notes"].Cells["A1"].Value);
             }
         }
@@ -548,6 +565,12 @@ namespace BLAid.Tests
             Assert.Equal(new[] { "Error: ERROR [LN003]: Unable to find pdf form field 'Missing'" }, formErrors);
             Assert.Empty(Directory.GetFiles(DatabaseConnectionInfo.LettersPathSaved, "*", SearchOption.AllDirectories));
             Assert.Empty(Directory.GetFiles(dir + "/Forms Output/Temp"));
+
+            // An input of no known kind is an error too, not a wait for an answer that never comes.
+            Pdf(dir + "/PDF FORMS/Ask.pdf");
+            File.WriteAllText(dir + "/PDF FORMS/Ask.bpf", "INPUT NUMBER \"How many\" N");
+            Assert.Null(RunForm("Ask [PDF]", (state, prompt, form) => { }));
+            Assert.Equal(new[] { "Error: ERROR [LN001]: Unknown command" }, formErrors);
         }
     }
 }
