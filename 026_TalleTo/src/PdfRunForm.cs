@@ -482,5 +482,15 @@ namespace TalleTo
             }
             DialogResult = DialogResult.Cancel;
         }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (runThread != null)
+            {
+                runThread.Abort();
+            }
+
+            base.OnFormClosed(e);
+        }
     }
 }
