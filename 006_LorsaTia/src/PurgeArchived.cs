@@ -146,19 +146,19 @@ namespace LorsaTia {
                 if (dataRows != null) {
                     foreach (DataRow dataRow in dataRows) {
                         // The paths are joined by plain concatenation. No separator is added here.
-                        string clentLettersPath = rootPath + DocInfo.GlobalDocsPartialPath(dataRow["UFN"].ToString(),
+                        string clientLettersPath = rootPath + DocInfo.GlobalDocsPartialPath(dataRow["UFN"].ToString(),
                            dataRow["ContractNo"].ToString(), Convert.ToDateTime(dataRow["UFNDate"]));
                         if (restore == false) {
                             // A failure for one client is logged and the loop moves on to the next
                             // client.
                             try {
-                                if (Directory.Exists(clentLettersPath)) {
+                                if (Directory.Exists(clientLettersPath)) {
                                     lock (lockObject) {
                                         messages.Enqueue("Purging UFN:" + dataRow["UFN"].ToString());
                                     }
                                     // The recursive delete removes the whole client folder,
                                     // subfolders included.
-                                    Directory.Delete(clentLettersPath, true);
+                                    Directory.Delete(clientLettersPath, true);
                                 }
                             } catch (Exception ex) {
                                 lock (lockObject) {
@@ -167,7 +167,7 @@ namespace LorsaTia {
                                 }
                             }
                         } else {
-                            string centralClentLettersPath = centralRootPath +
+                            string centralClientLettersPath = centralRootPath +
                                 DocInfo.GlobalDocsPartialPath(
                                     dataRow["UFN"].ToString(), dataRow["ContractNo"].ToString(),
                                     Convert.ToDateTime(dataRow["UFNDate"]));
@@ -175,13 +175,13 @@ namespace LorsaTia {
                                 // A restore copies only when the local client folder is absent, so
                                 // an existing local folder is never merged into. Clients skipped
                                 // this way log nothing.
-                                if (Directory.Exists(clentLettersPath) == false &&
-                                    Directory.Exists(centralClentLettersPath)) {
+                                if (Directory.Exists(clientLettersPath) == false &&
+                                    Directory.Exists(centralClientLettersPath)) {
                                     lock (lockObject) {
                                         messages.Enqueue("Restoring UFN:" + dataRow["UFN"].ToString());
 
                                     }
-                                    DocInfo.MergeFolders(centralClentLettersPath, clentLettersPath,
+                                    DocInfo.MergeFolders(centralClientLettersPath, clientLettersPath,
                                         MergeDirection.CentralToLocal);
                                 }
                             } catch (Exception ex) {

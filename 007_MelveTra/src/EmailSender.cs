@@ -21,7 +21,7 @@ namespace MelveTra
         protected ManualResetEvent stopEvent = new ManualResetEvent(false);
         protected bool stopped;
         protected bool sendingMessage;
-        protected static string attachementCachePurgePath = "";
+        protected static string attachmentCachePurgePath = "";
         public event EventHandler SendingEmail;
         public event EventHandler EmailSent;
         public event EventHandler<EmailSendErrorEventArgs> EmailSendError;
@@ -83,16 +83,16 @@ namespace MelveTra
                     Directory.CreateDirectory(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache");
                     // Recording the path here means a freshly created folder is never purged later
                     // in this process.
-                    attachementCachePurgePath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
+                    attachmentCachePurgePath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
                     return false;
                 }
                 // The purge runs only the first time in a process that an existing folder is
                 // checked, or after UserDataPath changes. Later calls during sends see a matching
                 // path and leave files alone, so attachments copied for a message still in
                 // progress are not deleted.
-                if (attachementCachePurgePath != ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache")
+                if (attachmentCachePurgePath != ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache")
                 {
-                    attachementCachePurgePath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
+                    attachmentCachePurgePath = ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache";
                     foreach (string path in Directory.GetFiles(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailAttachmentCache"))
                                          File.Delete(path);
                 }               
@@ -401,7 +401,7 @@ namespace MelveTra
     {
         public string ErrorMessage { get; set; }
     }
-    public class PurgDocsItem
+    public class PurgeDocsItem
     {
         public string UFN { get; set; }
         public string ContractNo { get; set; }

@@ -17,7 +17,7 @@ namespace MelveTra
 	{
 		protected static bool purgeRequired = false;
 		protected static string rootPath = "";
-		protected static Queue<PurgDocsItem> items = new Queue<PurgDocsItem>();
+		protected static Queue<PurgeDocsItem> items = new Queue<PurgeDocsItem>();
 
 		public static void Clean()
 		{
@@ -42,14 +42,14 @@ namespace MelveTra
 			}
 
 			// Clean always empties the queue, even when queuing stays disabled.
-			items = new Queue<PurgDocsItem>();
+			items = new Queue<PurgeDocsItem>();
 		}
 
 		public static void Add(string contractNo, string ufn, DateTime ufnDate, bool remove)
 		{
 			if (purgeRequired)
 			{
-				items.Enqueue(new PurgDocsItem { ContractNo = contractNo, UFN = ufn, UFNDate = ufnDate, Remove = remove });
+				items.Enqueue(new PurgeDocsItem { ContractNo = contractNo, UFN = ufn, UFNDate = ufnDate, Remove = remove });
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace MelveTra
 				return false;
 			}
 
-			PurgDocsItem item = null;
+			PurgeDocsItem item = null;
 
 			try
 			{

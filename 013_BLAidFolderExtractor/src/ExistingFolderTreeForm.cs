@@ -130,7 +130,7 @@ namespace BLAidFolderExtractor
                 BackupNode(mainView.Nodes, rootPath, backFolderName, true);
 
                 //extract the new files
-                ExtactZip(zipFile, rootPath, false);
+                ExtractZip(zipFile, rootPath, false);
 
                 // This is reached only if both the backup and the extraction succeed. On any
                 // exception the message is recorded and the dialog stays open.
@@ -142,7 +142,7 @@ namespace BLAidFolderExtractor
             }
         }
 
-        public static void ExtactZip(string zipFile, string rootPath, bool overwrite)
+        public static void ExtractZip(string zipFile, string rootPath, bool overwrite)
         {
             // With the default empty zipFile, nothing is extracted and no error is raised.
             if (zipFile != null && zipFile.Length > 0 && rootPath != null && rootPath.Length > 0)
