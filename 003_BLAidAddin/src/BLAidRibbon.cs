@@ -528,12 +528,12 @@ namespace BLAidAddin
 				}
 			}
 
-			string tUC = Tag.ToUpper();
-			if (tUC.IndexOf("<X") == 0)
+			string upperTag = Tag.ToUpper();
+			if (upperTag.IndexOf("<X") == 0)
 			{
 				// The index found in the upper-case copy is used on the original text, so both
 				// must have the same length.
-				int i = xTagTEXT.IndexOf(tUC);
+				int i = xTagTEXT.IndexOf(upperTag);
 
 				if (i != -1)
 				{

@@ -405,7 +405,7 @@ namespace LorsaTia
 					string sourceFile = "";
 					string fName = "";
 					string targetFile = "";
-					int jj = 0;
+					int version = 0;
 					string ext = "";
 					int iPoint;
 
@@ -425,17 +425,17 @@ namespace LorsaTia
                             ext = "txt";
                         }
 						fName = Extra.CheckFileName(fName);
-						jj = 0;
+						version = 0;
 						// Picks the first free name: "Letter.doc", then "Letter_V1.doc",
 						// "Letter_V2.doc".
 						while (true)
 						{
-							targetFile = path + @"\" + fName + (jj == 0 ? "" : ("_V" + jj.ToString())) + "." + ext;
+							targetFile = path + @"\" + fName + (version == 0 ? "" : ("_V" + version.ToString())) + "." + ext;
 							if (!File.Exists(targetFile))
 							{
 								break;
 							}
-							jj++;
+							version++;
 						}
 
 						// The target is known not to exist, so no overwrite is needed. An

@@ -76,7 +76,7 @@ namespace BLAidFolderExtractor
     {
       // A missing file, or any read or parse error, leaves the default of version 1 in place.
       string fileRoot = root + "\\version.xml";
-      ExtractVersion mDelObj = new ExtractVersion();
+      ExtractVersion version = new ExtractVersion();
       try
       {
         if (File.Exists(fileRoot))
@@ -86,7 +86,7 @@ namespace BLAidFolderExtractor
 
           using (TextReader reader = new StreamReader(fileRoot))
           {
-            mDelObj = (ExtractVersion)ser.Deserialize(reader);
+            version = (ExtractVersion)ser.Deserialize(reader);
           }
         }
       }
@@ -94,7 +94,7 @@ namespace BLAidFolderExtractor
       {
         DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to load version file '" + fileRoot + "': " + ex.Message);
       }
-      return mDelObj;
+      return version;
     }
     #endregion
   }
