@@ -111,7 +111,7 @@ namespace AppUpdater2
                 try
                 {
                     checkThread = new Thread(new ParameterizedThreadStart(RunUpdate));
-                    checkThread.Start((object)updateURL);
+                    checkThread.Start(updateURL);
                 }
                 catch (Exception exc)
                 {

@@ -35,7 +35,7 @@ namespace LorsaTia
             {
                 fileList.Items.AddRange(new DirectoryInfo(folder).GetFiles()
                     .Where(f => extensions == null || extensions.Contains(f.Extension.ToUpper()))
-                    .OrderByDescending(f => f.LastWriteTime).Select(f => (object)f.Name).ToArray());
+                    .OrderByDescending(f => f.LastWriteTime).Select(f => f.Name).ToArray());
             }
             fileList.SelectedIndexChanged += (s, e) => okButton.Enabled = fileList.SelectedIndex >= 0;
             fileList.DoubleClick += (s, e) => { if (fileList.SelectedIndex >= 0) DialogResult = DialogResult.OK; };
