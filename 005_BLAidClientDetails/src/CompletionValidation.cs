@@ -57,9 +57,9 @@ namespace BLAidClientDetails
                                     // The key is ContractNo and UFN joined with no separator. Rows
                                     // (C1, U1) and (C1, U1) collapse to the one entry "C1U1",
                                     // while (C2, U1) is kept as "C2U1".
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         // Only the UFN is written, so the rows in the example
                                         // above give "DSCC Conflict with: U1 U1 [V0010-CV]", with
                                         // a space before the tag.
@@ -94,9 +94,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.AccessDSCC.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
@@ -141,9 +141,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.SqlMAAT.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
@@ -171,9 +171,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.AccessMAAT.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
@@ -217,9 +217,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.SqlPA.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
@@ -247,9 +247,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.AccessPA.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
@@ -293,9 +293,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.SqlCaseNumber.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
@@ -323,9 +323,9 @@ namespace BLAidClientDetails
                                 List<string> contracts = new List<string>();
                                 foreach (System.Data.DataRow r in cset.AccessCaseNumber.Rows)
                                 {
-                                    if (!contracts.Contains(r["ContractNo".ToString()] + r["UFN"].ToString()))
+                                    if (!contracts.Contains(r["ContractNo"] + r["UFN"].ToString()))
                                     {
-                                        contracts.Add(r["ContractNo".ToString()] + r["UFN"].ToString());
+                                        contracts.Add(r["ContractNo"] + r["UFN"].ToString());
                                         tmpStr.Append(r["UFN"].ToString() + " ");
                                     }
                                 }
