@@ -316,12 +316,12 @@ namespace BrivaDex
 				return;
 			}
 
-			int secndsIn6MinuteInt = Convert.ToInt32(TimeWizardCreateListItem.GetParam(document, "TimeWizardStyle", Convert.ToInt32(TimeWizardStyle.DefaultStyle).ToString()));
+			int style = Convert.ToInt32(TimeWizardCreateListItem.GetParam(document, "TimeWizardStyle", Convert.ToInt32(TimeWizardStyle.DefaultStyle).ToString()));
 
 			// The style is held in a static field shared by all list items. A missing attribute
 			// falls back to the default style, which is why SaveTemplate writes it only when it
 			// differs.
-			TimeWizardCreateListItem.timeWizardStyle = (TimeWizardStyle)secndsIn6MinuteInt;
+			TimeWizardCreateListItem.timeWizardStyle = (TimeWizardStyle)style;
 
 			itemList.Items.Clear();
 
