@@ -145,10 +145,10 @@ namespace BrivaDex
 				
 				bool? completeCasesOnly = null;
 				MelbeNor.DateOfLastWorkQueryType queryType = MelbeNor.DateOfLastWorkQueryType.DATE_OF_LAST_WORK;
-				string[] motTables = null;
-				string[] motFields = null;
+				string[] hiddenFields = null;
+				string[] groupBy = null;
                 // Reports with no case here keep the defaults: the DATE_OF_LAST_WORK query,
-                // complete-only left null, and no extra tables or fields.
+                // complete-only left null, and no hidden or grouped fields.
                 switch (ReportName)
                 {
                     case "Date of Last Work":
@@ -158,25 +158,25 @@ namespace BrivaDex
                         break;
                     case "Awaiting Payment":
                         queryType = MelbeNor.DateOfLastWorkQueryType.AWAITING_PAYMENT;
-                        motTables = new string[] { "TimeRecorded", "DateOfLastRecord" };
+                        hiddenFields = new string[] { "TimeRecorded", "DateOfLastRecord" };
                         break;
                     case "Cases for Submission":
                         queryType = MelbeNor.DateOfLastWorkQueryType.CASES_FOR_SUBMISSION;
-                        motTables = new string[] { "TimeRecorded", "DateOfLastRecord" };
+                        hiddenFields = new string[] { "TimeRecorded", "DateOfLastRecord" };
                         break;
                     case "Opened Cases":
-                        motTables = new string[] { "TimeRecorded", "DateOfLastRecord" };
+                        hiddenFields = new string[] { "TimeRecorded", "DateOfLastRecord" };
                         break;
                     case "Closed Cases":
                         queryType = MelbeNor.DateOfLastWorkQueryType.CLOSED_CASES;
                         break;
                     case "Closed Cases by Police Station":
                         queryType = MelbeNor.DateOfLastWorkQueryType.CLOSED_CASES;
-                        motFields = new string[] { "PoliceCourtID" };
+                        groupBy = new string[] { "PoliceCourtID" };
                         break;
                 }
 
-				using (MelbeNor.DateOfLastWorkForm form = new MelbeNor.DateOfLastWorkForm(ReportName, globals.m_ClientContractNo, globals.m_ClientUFN, workstationID, fromDate, toDate, completeCasesOnly, queryType, motTables, motFields, null))
+				using (MelbeNor.DateOfLastWorkForm form = new MelbeNor.DateOfLastWorkForm(ReportName, globals.m_ClientContractNo, globals.m_ClientUFN, workstationID, fromDate, toDate, completeCasesOnly, queryType, hiddenFields, groupBy, null))
 				{
 					form.ShowDialog();
 				}
@@ -206,31 +206,31 @@ namespace BrivaDex
 
 				if ((ReportName == "Client and Fee Earner Summary") || (ReportName == "All Work Between 2 Dates") || (ReportName == "Fee Earner Summary") || (ReportName == "Fee Earner and Client Summary"))
 				{
-					IEnumerable<string> motFields = null;
-					IEnumerable<string> motTables = null;
+					IEnumerable<string> groupBy = null;
+					IEnumerable<string> summationFields = null;
 
-					// "All Work Between 2 Dates" has no case here, so it is shown with null field
-					// and table lists.
+					// "All Work Between 2 Dates" has no case here, so it is shown with null groupBy
+					// and summationFields.
 					switch (ReportName)
 					{
                         case "Client and Fee Earner Summary":
-						    motFields = new string[] { "ContractNo", "UFN", "EarnerReference", "CostType" };
-							motTables = new string[] { "WorkValue", "DecimalHours" };
+						    groupBy = new string[] { "ContractNo", "UFN", "EarnerReference", "CostType" };
+							summationFields = new string[] { "WorkValue", "DecimalHours" };
 							break;
                         case "Fee Earner Summary":
-							motFields = new string[] { "EarnerReference", "CostType" };
-							motTables = new string[] { "WorkValue", "DecimalHours" };
+							groupBy = new string[] { "EarnerReference", "CostType" };
+							summationFields = new string[] { "WorkValue", "DecimalHours" };
 							break;
                         case "Fee Earner and Client Summary":
-							motFields = new string[] { "ContractNo", "EarnerReference", "UFN", "CostType" };
-							motTables = new string[] { "WorkValue", "DecimalHours" };
+							groupBy = new string[] { "ContractNo", "EarnerReference", "UFN", "CostType" };
+							summationFields = new string[] { "WorkValue", "DecimalHours" };
 							break;
                         default:
 							break;
 					}
 
 					using (MelbeNor.Awb2dForm form = new MelbeNor.Awb2dForm(ReportName, globals.m_ClientContractNo, globals.m_ClientUFN, workstationIDNo, fromDate, toDate, Params[2],
-						null, motFields, motTables))
+						null, groupBy, summationFields))
 					{
 						form.ShowDialog();
 					}
@@ -272,24 +272,24 @@ namespace BrivaDex
                 // the column sets.
                 if ((ReportName == "Work in Progress") || (ReportName == "Open Cases"))
 				{
-					string[] mfessc = null;
-					string[] mtessc = null;
-					IEnumerable<string> motFields = null;
+					string[] groupBy = null;
+					string[] summationFields = null;
+					IEnumerable<string> hiddenFields = null;
 					switch (ReportName)
 					{
                         case "Work in Progress":
-							mfessc = new string[] {"Contract No", "UFN", "Cost Type"};
-							mtessc = new string[] {"Value", "Hr (Dec)"};
+							groupBy = new string[] {"Contract No", "UFN", "Cost Type"};
+							summationFields = new string[] {"Value", "Hr (Dec)"};
 							break;
                         case "Open Cases":
-                            mfessc = new string[] { "Contract No" };
-                            motFields = new string[] { "Date", "Description", "Hr", "Min", "Hr (Dec)", "Cost Type", "Value", "Fixed Fee", "Rate", "Mileage", "Cost", "Enhanced", "Enhanced %", "RecordID", "WorkstationID" };
+                            groupBy = new string[] { "Contract No" };
+                            hiddenFields = new string[] { "Date", "Description", "Hr", "Min", "Hr (Dec)", "Cost Type", "Value", "Fixed Fee", "Rate", "Mileage", "Cost", "Enhanced", "Enhanced %", "RecordID", "WorkstationID" };
 							break;
                         default:
 							break;
 					}
 					using (MelbeNor.WipForm form = new MelbeNor.WipForm(ReportName, globals.m_ClientContractNo, globals.m_ClientUFN, workstationID, fromDate, Params[2],
-						motFields, mfessc, mtessc))
+						hiddenFields, groupBy, summationFields))
 					{
 						form.ShowDialog();
 					}
