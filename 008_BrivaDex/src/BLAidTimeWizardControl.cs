@@ -254,7 +254,7 @@ namespace BrivaDex
                 "Add...",
                 "Add...",
                 item.comment,
-                (int)0,
+                0,
                 new byte[] { },
                 false,
                 item.hearingType,
