@@ -13,7 +13,7 @@ using BrivaDex.BLAidAccessDataSetTableAdapters;
 using ValreRo;
 using Infragistics.Win.UltraWinGrid;
 using TableInit = BrivaDex.TableInit;
-using WinForms = Infragistics.Win.UltraWinGrid.ExcelExport;
+using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace BrivaDex
 {
@@ -484,7 +484,7 @@ namespace BrivaDex
                         if (FileSaver.Show("Export", "xls", "xls files (*.xls)|*.xls|All files (*.*)|*.*||", ref fileName, ""))
                         {
                             // The export component for this grid
-                            var gridExporter = new WinForms.UltraGridExcelExporter();
+                            var gridExporter = new UltraGridExcelExporter();
 
                             // Export the datagrid to excel
                             gridExporter.Export(mainGrid, fileName);
