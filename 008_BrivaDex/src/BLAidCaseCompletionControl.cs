@@ -207,7 +207,7 @@ namespace BrivaDex
               ReportView crm11view =
                 new ReportView(globals, filenames[globals.m_CDS11Type], new string[] { globals.m_ClaimClass.ToString(), "", "", "", "", "" },
                                new ReportLoadingForm(), true);
-              crm11view.Owner = (Form)globals.Frame;
+              crm11view.Owner = globals.Frame;
               crm11view.ShowDialog();
             }
             break;
@@ -226,7 +226,7 @@ namespace BrivaDex
                   new ReportView(globals, "CRM18", new string[] { globals.m_ClaimClass.ToString(), "\"0.00\"", "", "", "", "" }, 
                     new ReportLoadingForm(), true);
 
-              crm18view.Owner = (Form)globals.Frame;
+              crm18view.Owner = globals.Frame;
               crm18view.ShowDialog();
             }
             break;
@@ -249,7 +249,7 @@ namespace BrivaDex
               {
                 ReportView privateView = new ReportView(globals, "PrivateClaim", new string[] { "", "", "", "", "", "" }, 
                   new ReportLoadingForm(), true);
-                privateView.Owner = (Form)globals.Frame;
+                privateView.Owner = globals.Frame;
                 privateView.ShowDialog();
               }
             }
@@ -265,7 +265,7 @@ namespace BrivaDex
 
               // Display the form
               ReportView proceedsOfCrimeView = new ReportView(globals, "Proceeds_Of_Crime", new string[] { policeStationName, "", "", "", "", "" }, new ReportLoadingForm(), true);
-              proceedsOfCrimeView.Owner = (Form)globals.Frame;
+              proceedsOfCrimeView.Owner = globals.Frame;
               proceedsOfCrimeView.ShowDialog();
             }
             break;

@@ -514,7 +514,7 @@ namespace BrivaDex
 
               ReportView clientReportView = new ReportView(globals, "ClientReport", new string[] { globals.m_ClaimClass.ToString(), "", "", "", "", "" },
                 new ReportLoadingForm(), true);
-              clientReportView.Owner = (Form)globals.Frame;
+              clientReportView.Owner = globals.Frame;
               clientReportView.ShowDialog();
               break;
 
@@ -526,7 +526,7 @@ namespace BrivaDex
               ReportView shortClientReportView = new ReportView(globals, "ShortClientReport", new string[] { globals.m_ClaimClass.ToString(), "", "",
                 "", "", "" },
                 new ReportLoadingForm(), true);
-              shortClientReportView.Owner = (Form)globals.Frame;
+              shortClientReportView.Owner = globals.Frame;
               shortClientReportView.ShowDialog();
               break;
 
@@ -538,7 +538,7 @@ namespace BrivaDex
                 if( UpdateRecords() ) {
                   ReportView fileNoteView = new ReportView(globals, "ClaimNote", new string[] { wid, rid, "", "", "", "" }, new ReportLoadingForm(),
                     true);
-                  fileNoteView.Owner = (Form)globals.Frame;
+                  fileNoteView.Owner = globals.Frame;
                   fileNoteView.ShowDialog();
                 } else
                   DiagnosticsMediator.Show("All records need to be updated before displaying the File Note. This failed", "BLAid");
