@@ -329,7 +329,7 @@ namespace BrivaDex
                         // we need to update all selected rows in the grid
                         foreach (UltraGridRow row in clientDetailsGrid.Selected.Rows)
                         {
-                            string updateCommand = "UPDATE [ClientDetails] SET [ClientDetailsArchive] = " + ((int)type == (int)ArchiveType.Archive ? "1" : "0")
+                            string updateCommand = "UPDATE [ClientDetails] SET [ClientDetailsArchive] = " + (type == ArchiveType.Archive ? "1" : "0")
                                 + ",[Deleted] = " + (type == ArchiveType.Delete ? "1" : "0")
                                 + ",[ClientDetailsLastUpdate] = '" + DateTime.Now.ToString("yyyy-MM-dd") + "T" + DateTime.Now.ToString("HH:mm:ss") + ".000"
                                 + "' WHERE [ContractNo] = @ContractNo AND [UFN] = @UFN";
@@ -387,7 +387,7 @@ namespace BrivaDex
                         // we need to update all selected rows in the grid
                         foreach (UltraGridRow row in clientDetailsGrid.Selected.Rows)
                         {
-                            string updateCommand = "UPDATE [ClientDetails] SET [ClientDetailsArchive] = " + ((int)type == (int)ArchiveType.Archive ? "TRUE" : "FALSE")
+                            string updateCommand = "UPDATE [ClientDetails] SET [ClientDetailsArchive] = " + (type == ArchiveType.Archive ? "TRUE" : "FALSE")
                                 + ",[Deleted] = " + (type == ArchiveType.Delete ? "TRUE" : "FALSE")
                                 + ",[ClientDetailsLastUpdate] = '" + DateTime.Now.ToString("yyyy-MM-dd") + " " + DateTime.Now.ToString("HH:mm:ss")
                                 + "' WHERE [ContractNo] = ? AND [UFN] = ?";

@@ -658,7 +658,7 @@ namespace BrivaDex
             detailsForm.ShowDialog();
             if (detailsForm.m_LetterChanged)
             {
-                addNotes = (byte[])detailsForm.m_TxData;
+                addNotes = detailsForm.m_TxData;
             }
         }
 
