@@ -589,14 +589,14 @@ namespace BrivaDex
             }
             try
             {
-                claimsData.hearingType = (string)hearingTypeCombo.Text;
+                claimsData.hearingType = hearingTypeCombo.Text;
             }
             catch
             {
             }
             try
             {
-                claimsData.individualCode = (string)individualCodeCombo.Text;
+                claimsData.individualCode = individualCodeCombo.Text;
             }
             catch
             {
