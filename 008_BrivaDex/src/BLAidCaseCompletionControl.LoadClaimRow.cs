@@ -73,7 +73,7 @@ namespace BrivaDex
           }
         }
 
-        if (globals.m_ClaimClass != 1)
+        if (globals.m_ClaimClass != (int)ValreRo.Globals.ClaimClass.CrimLAA)
         {
           mainToolbarsManager.Tools["CRM7"].SharedProps.Enabled = false;
         }
@@ -86,7 +86,7 @@ namespace BrivaDex
         {
           mainToolbarsManager.Tools["CRM11"].SharedProps.Enabled = false;
 
-          if (globals.m_ClaimClass == 5)
+          if (globals.m_ClaimClass == (int)ClaimType.CrownCourtAdvocacy)
           {
             mainToolbarsManager.Tools["OtherForms"].SharedProps.Visible = true;
             mainToolbarsManager.Tools["OtherForms"].SharedProps.Enabled = true;
@@ -127,16 +127,16 @@ namespace BrivaDex
         waitingEditor.Enabled = bEnabled;
         standardFeeCombo.Enabled = bEnabled;
         standardFeeEditor.Enabled = bEnabled;
-        repOrderEditor.Enabled = globals.m_ClaimClass != 1 ? false : bEnabled;
+        repOrderEditor.Enabled = globals.m_ClaimClass != (int)ValreRo.Globals.ClaimClass.CrimLAA ? false : bEnabled;
 
         dateConcludedEditor.Enabled = !lockClaim;
         concludedCheckBox.Enabled = !lockClaim;
         awaitingPaymentCheckBox.Enabled = !lockClaim;
         submittedEditor.Enabled = bEnabled;
-        crm7ClaimCheckBox.Enabled = !lockClaim && globals.m_ClaimClass == 1;
+        crm7ClaimCheckBox.Enabled = !lockClaim && globals.m_ClaimClass == (int)ValreRo.Globals.ClaimClass.CrimLAA;
         dsccEditor.Enabled = bEnabled;
         maatEditor.Enabled = bEnabled;
-        if (globals.m_ClaimClass == 5 && !lockClaim)
+        if (globals.m_ClaimClass == (int)ClaimType.CrownCourtAdvocacy && !lockClaim)
         {
           maatEditor.Enabled = true;
         }
@@ -151,7 +151,7 @@ namespace BrivaDex
           matterCombo.Enabled = false;
         }
 
-        caseNumberEditor.Enabled = !lockClaim && globals.m_ClaimClass == 5;
+        caseNumberEditor.Enabled = !lockClaim && globals.m_ClaimClass == (int)ClaimType.CrownCourtAdvocacy;
       }
       catch (Exception exception)
       {

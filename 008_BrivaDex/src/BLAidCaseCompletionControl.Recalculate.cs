@@ -272,7 +272,7 @@ namespace BrivaDex
             {
                 awaitingPaymentCheckBox.Checked = concludedCheckBox.Checked;
             }
-            if (concludedCheckBox.Checked && globals.m_ClaimClass == 5 && !loadingClaim)
+            if (concludedCheckBox.Checked && globals.m_ClaimClass == (int)ClaimType.CrownCourtAdvocacy && !loadingClaim)
             {
                 TeldaLin.DiagnosticsMediator.Show("Have you printed a POCA form?\n\n\nFor the form to print correctly an Assigned Fee Earner\nshould be selected in Client Edit");
             }

@@ -735,7 +735,7 @@ namespace BrivaDex
                         }
 
                         // 1.6.45 #286 if a preorder is selected, then warn the user
-                        if (globals.m_ClaimClass == 1)
+                        if (globals.m_ClaimClass == (int)ValreRo.Globals.ClaimClass.CrimLAA)
                         {
                             // For class 1, only these five claim codes take a standard fee without
                             // a warning.
