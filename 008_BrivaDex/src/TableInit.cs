@@ -174,19 +174,19 @@ namespace BrivaDex
                         // The 0xFC mask clears flags 1 and 2 and keeps bits 4 to 128, so only the
                         // storage flag set below survives. For example, 6 & 0xFC = 4, and saving
                         // into the cell then gives 5.
-                        int saveRest2 = Convert.ToInt32(e.Cell.Row.Cells["LetterType"].Value) & 0xFC;
+                        int otherFlags = Convert.ToInt32(e.Cell.Row.Cells["LetterType"].Value) & 0xFC;
 
                         // inDBLetter decides where the letter goes: the Letter cell, or LetterSave
                         // with the Word data as well.
                         if (inDBLetter == true)
                         {
                             e.Cell.Row.Cells["Letter"].Value = wizard.m_TxData;
-                            e.Cell.Row.Cells["LetterType"].Value = 1 | saveRest2;
+                            e.Cell.Row.Cells["LetterType"].Value = 1 | otherFlags;
                         }
                         else
                         {
                             LetterSave.SaveLetter(Convert.ToInt32(e.Cell.Row.Cells["RecordID"].Value), Convert.ToInt32(e.Cell.Row.Cells["WorkStationID"].Value), wizard.m_TxData, wizard.m_WordData);
-                            e.Cell.Row.Cells["LetterType"].Value = 2 | saveRest2;
+                            e.Cell.Row.Cells["LetterType"].Value = 2 | otherFlags;
                         }
                         
                         if (wizard.MarkedToPrint == true)
