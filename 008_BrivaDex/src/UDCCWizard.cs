@@ -723,8 +723,7 @@ namespace BrivaDex
 		{
 			// A value whose hundredfold is outside the Int32 range throws OverflowException.
 			int intval = Convert.ToInt32(Math.Floor((val*100.0) + 0.5));
-			double retvalue = Convert.ToDouble(intval)/100.0;
-			return retvalue;
+			return Convert.ToDouble(intval)/100.0;
 		}
 
 		/// <summary>
@@ -735,8 +734,7 @@ namespace BrivaDex
 		public static decimal Do(decimal val)
 		{
 			int intval = Convert.ToInt32(Math.Floor((val*100) + 0.5M));
-			decimal retvalue = Convert.ToDecimal(intval)/100;
-			return retvalue;
+			return Convert.ToDecimal(intval)/100;
 		}
 	}
 }
