@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using BrivaDex.BLAidAccessDataSetTableAdapters;
 using ValreRo;
 using Infragistics.Win.UltraWinGrid;
-using TableInit = BrivaDex.TableInit;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace BrivaDex
