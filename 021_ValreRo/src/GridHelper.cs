@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinExplorerBar;
 namespace ValreRo
 {
     /// <summary>
-    /// Provides helper methods on .NGui controls.
+    /// Provides helper methods on Infragistics controls.
     /// </summary>
     public class GridHelper
     {
