@@ -234,7 +234,7 @@ namespace MelbeNor
 					// 1403. Week 1 is the week holding 1 January, with weeks starting on Monday.
 					week = month = date.Year % 100 * 100;
 					week += dateCalculator.GetWeekOfYear(date, System.Globalization.CalendarWeekRule.FirstDay, DayOfWeek.Monday);
-					month += (int)date.Month;
+					month += date.Month;
 
 					row.Cells["Week"].Value = week;
 					row.Cells["month"].Value = month;
