@@ -167,8 +167,7 @@ namespace TalleTo
                             }
                             else if (value.GetType() == typeof(DateTime))
                             {
-                                DateTime xx = (DateTime)value;
-                                value = xx.ToString("dd/MM/yy"); 
+                                value = ((DateTime)value).ToString("dd/MM/yy"); 
                             }
                             switch (type)
                             {
