@@ -77,20 +77,20 @@ namespace BrabeVex
                         }
                         else if (selectedTab == "Email")//Email tab
                         {
-                            using (SQLEmailTableAdapter kinshipTA = new SQLEmailTableAdapter())
+                            using (SQLEmailTableAdapter emailTA = new SQLEmailTableAdapter())
                             {
-                                kinshipTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                                kinshipTA.ClearBeforeFill = true;
-                                kinshipTA.Fill(personViewSet.SQLEmail, personId, archived);
+                                emailTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                                emailTA.ClearBeforeFill = true;
+                                emailTA.Fill(personViewSet.SQLEmail, personId, archived);
                             }
                         }
                         else if (selectedTab == "Phone")//Phone tab
                         {
-                            using (SQLTelephoneNoTableAdapter incomeTA = new SQLTelephoneNoTableAdapter())
+                            using (SQLTelephoneNoTableAdapter telephoneNoTA = new SQLTelephoneNoTableAdapter())
                             {
-                                incomeTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                                incomeTA.ClearBeforeFill = true;
-                                incomeTA.Fill(personViewSet.SQLTelephoneNo, personId, archived);
+                                telephoneNoTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                                telephoneNoTA.ClearBeforeFill = true;
+                                telephoneNoTA.Fill(personViewSet.SQLTelephoneNo, personId, archived);
                             }
                         }
                         else if (selectedTab == "Info")//Info tab
@@ -131,29 +131,29 @@ namespace BrabeVex
                         }
                         else if (selectedTab == "Email")//Email tab
                         {
-                            using (AccessEmailTableAdapter kinshipTA = new AccessEmailTableAdapter())
+                            using (AccessEmailTableAdapter emailTA = new AccessEmailTableAdapter())
                             {
-                                kinshipTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                                kinshipTA.ClearBeforeFill = true;
-                                kinshipTA.Fill(personViewSet.AccessEmail, personId, archived);
+                                emailTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                                emailTA.ClearBeforeFill = true;
+                                emailTA.Fill(personViewSet.AccessEmail, personId, archived);
                             }
                         }
                         else if (selectedTab == "Phone")//Phone tab
                         {
-                            using (AccessTelephoneNoTableAdapter incomeTA = new AccessTelephoneNoTableAdapter())
+                            using (AccessTelephoneNoTableAdapter telephoneNoTA = new AccessTelephoneNoTableAdapter())
                             {
-                                incomeTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                                incomeTA.ClearBeforeFill = true;
-                                incomeTA.Fill(personViewSet.AccessTelephoneNo, personId, archived);
+                                telephoneNoTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                                telephoneNoTA.ClearBeforeFill = true;
+                                telephoneNoTA.Fill(personViewSet.AccessTelephoneNo, personId, archived);
                             }
                         }
                         else if (selectedTab == "Info")//Info tab
                         {
-                            using (AccessPersonInfoTableAdapter clientInfoTA = new AccessPersonInfoTableAdapter())
+                            using (AccessPersonInfoTableAdapter personInfoTA = new AccessPersonInfoTableAdapter())
                             {
-                                clientInfoTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                                clientInfoTA.ClearBeforeFill = true;
-                                clientInfoTA.Fill(personViewSet.AccessPersonInfo, personId, archived);
+                                personInfoTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                                personInfoTA.ClearBeforeFill = true;
+                                personInfoTA.Fill(personViewSet.AccessPersonInfo, personId, archived);
                             }
                         }
                     }

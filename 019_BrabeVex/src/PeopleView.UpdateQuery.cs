@@ -27,39 +27,39 @@ namespace BrabeVex
             if (viewQuery.byClient)
             {
                 bool personArchived = ((string)mainTabControl.SelectedTab.Key) == "Archived";
-                bool addressArchived = ((string)subTabControl.SelectedTab.Key) == "Archived";
+                bool connectionArchived = ((string)subTabControl.SelectedTab.Key) == "Archived";
                 SyncSet ds = new SyncSet();
                 ClientDetailsMediator cdm = ClientDetailsMediator.Instance;
                 try
                 {
                     if (DatabaseConnectionInfo.SqlDb)
                     {
-                        using (SyncSetTableAdapters.SQLClientConnectionTableAdapter cdTA = new SyncSetTableAdapters.SQLClientConnectionTableAdapter())
+                        using (SyncSetTableAdapters.SQLClientConnectionTableAdapter connectionTA = new SyncSetTableAdapters.SQLClientConnectionTableAdapter())
                         {
-                            cdTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                            cdTA.ClearBeforeFill = true;
-                            cdTA.FillBy(ds.SQLClientConnection, cdm.UFN, cdm.ContractNo);
+                            connectionTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                            connectionTA.ClearBeforeFill = true;
+                            connectionTA.FillBy(ds.SQLClientConnection, cdm.UFN, cdm.ContractNo);
                             viewQuery.ClientIds = new List<Guid>();
                             if (ds.SQLClientConnection.Rows.Count > 0)
-                                foreach (DataRow sqlClient in ds.SQLClientConnection.Rows)
-                                    if (Convert.ToBoolean(sqlClient["PersonArchived"]) == personArchived
-                                        && Convert.ToBoolean(sqlClient["ClientConnectionArchived"]) == addressArchived)
-                                        viewQuery.ClientIds.Add((Guid)sqlClient["PersonId"]);
+                                foreach (DataRow connectionRow in ds.SQLClientConnection.Rows)
+                                    if (Convert.ToBoolean(connectionRow["PersonArchived"]) == personArchived
+                                        && Convert.ToBoolean(connectionRow["ClientConnectionArchived"]) == connectionArchived)
+                                        viewQuery.ClientIds.Add((Guid)connectionRow["PersonId"]);
                         }
                     }
                     else
                     {
-                        using (SyncSetTableAdapters.AccessClientConnectionTableAdapter cdTA = new SyncSetTableAdapters.AccessClientConnectionTableAdapter())
+                        using (SyncSetTableAdapters.AccessClientConnectionTableAdapter connectionTA = new SyncSetTableAdapters.AccessClientConnectionTableAdapter())
                         {
-                            cdTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                            cdTA.ClearBeforeFill = true;
-                            cdTA.FillBy(ds.AccessClientConnection, cdm.UFN, cdm.ContractNo);
+                            connectionTA.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                            connectionTA.ClearBeforeFill = true;
+                            connectionTA.FillBy(ds.AccessClientConnection, cdm.UFN, cdm.ContractNo);
                             viewQuery.ClientIds = new List<Guid>();
                             if (ds.AccessClientConnection.Rows.Count > 0)
-                                foreach (DataRow sqlClient in ds.AccessClientConnection.Rows)
-                                    if (Convert.ToBoolean(sqlClient["PersonArchived"]) == personArchived
-                                        && Convert.ToBoolean(sqlClient["ClientConnectionArchived"]) == addressArchived)
-                                        viewQuery.ClientIds.Add((Guid)sqlClient["PersonId"]);
+                                foreach (DataRow connectionRow in ds.AccessClientConnection.Rows)
+                                    if (Convert.ToBoolean(connectionRow["PersonArchived"]) == personArchived
+                                        && Convert.ToBoolean(connectionRow["ClientConnectionArchived"]) == connectionArchived)
+                                        viewQuery.ClientIds.Add((Guid)connectionRow["PersonId"]);
                         }
                     }
                 }
