@@ -432,11 +432,8 @@ namespace TorviRen
             }
         }
 
-        /// <summary>
-        /// Throws InvalidCastException if di does not also implement ISimpleDataInterface.
-        /// </summary>
         public static IEnumerable<PersonConnection> GetConnectedPeople(IDataInterface di, bool sqlDB, string connectionString) {
-            return GetConnectedPeople(((ISimpleDataInterface)di).UFN, ((ISimpleDataInterface)di).ContractNo, sqlDB, connectionString);
+            return GetConnectedPeople(di.UFN, di.ContractNo, sqlDB, connectionString);
         }
 
         /// <summary>

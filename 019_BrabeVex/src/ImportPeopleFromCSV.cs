@@ -458,7 +458,7 @@ namespace BrabeVex
             else
             {
                 // insert the newly created person and their ancillary data
-                newPerson.AddUpdate((TorviRen.PeopleEditSet)null, -1, true);
+                newPerson.AddUpdate(null, -1, true);
             }
 
             // count how many records have been added

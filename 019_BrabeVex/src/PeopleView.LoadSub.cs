@@ -29,14 +29,14 @@ namespace BrabeVex
             // With no selection, or more than one row selected, personId stays the all-zero Guid
             // and that is what the fill queries use.
             Guid personId = new Guid();
-            bool archived = ((string)subTabControl.SelectedTab.Key) == "Archived";
+            bool archived = subTabControl.SelectedTab.Key == "Archived";
             if (mainGrid.Selected.Rows.Count == 1)
                 personId = new Guid(mainGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString());
             // Set on every call, even when the tab is already cached, so PersonProvider follows
             // the grid selection.
             PersonProvider.CurrentPerson = personId;
 
-            string selectedTab = (string)contactTabControl.SelectedTab.Key;
+            string selectedTab = contactTabControl.SelectedTab.Key;
             // The tab is marked loaded before the fill. If the fill throws, it stays marked and is
             // not tried again until the next full reload or RefreshClientConnections.
             if (!subTabsLoaded.Contains(selectedTab))

@@ -26,8 +26,8 @@ namespace BrabeVex
         {
             if (viewQuery.byClient)
             {
-                bool personArchived = ((string)mainTabControl.SelectedTab.Key) == "Archived";
-                bool connectionArchived = ((string)subTabControl.SelectedTab.Key) == "Archived";
+                bool personArchived = mainTabControl.SelectedTab.Key == "Archived";
+                bool connectionArchived = subTabControl.SelectedTab.Key == "Archived";
                 SyncSet ds = new SyncSet();
                 ClientDetailsMediator cdm = ClientDetailsMediator.Instance;
                 try

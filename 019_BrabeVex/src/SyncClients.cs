@@ -108,7 +108,7 @@ namespace BrabeVex {
                                      DatabaseConnectionInfo.ConnectionString;
                                     addressTa.ClearBeforeFill = true;
                                     clientDetailsTa.Fill(set.SQLClientDetails);
-                                    foreach (DataRow row in ((DataTable)set.SQLClientDetails).Rows) {
+                                    foreach (DataRow row in set.SQLClientDetails.Rows) {
                                         isDeleted = (row["Deleted"] != DBNull.Value) &&
                                          Convert.ToBoolean(row["Deleted"]);
 
@@ -144,7 +144,7 @@ namespace BrabeVex {
                                             haveAll = true;
 
                                             foreach (DataRow connRow in
-                                             ((DataTable)set.SQLClientConnection).Rows) {
+                                             set.SQLClientConnection.Rows) {
                                                 // A new person is made only when no existing
                                                 // Defendant row blocks it. A row blocks when neither
                                                 // the person nor the link is archived, when the
@@ -344,7 +344,7 @@ namespace BrabeVex {
                                     addressTa.ClearBeforeFill = true;
                                     clientDetailsTa.Fill(set.AccessClientDetails);
                                     foreach (DataRow row in
-                                     ((DataTable)set.AccessClientDetails).Rows) {
+                                     set.AccessClientDetails.Rows) {
                                         isDeleted = (row["Deleted"] != DBNull.Value) &&
                                          Convert.ToBoolean(row["Deleted"]);
 
@@ -360,7 +360,7 @@ namespace BrabeVex {
                                             haveAll = true;
 
                                             foreach (DataRow connRow in
-                                             ((DataTable)set.AccessClientConnection).Rows) {
+                                             set.AccessClientConnection.Rows) {
                                                 if ((!Convert.ToBoolean(
                                                  connRow["PersonArchived"]) &&
                                                  (!Convert.ToBoolean(
