@@ -98,11 +98,11 @@ namespace TorviRen
                 using (StringReader sr = new StringReader(codes))
                 {
                     XmlSerializer xml = new XmlSerializer(typeof(TempPersonInfoPopulateItem));
-                    TempPersonInfoPopulateItem newBe = (TempPersonInfoPopulateItem)xml.Deserialize(sr);
+                    TempPersonInfoPopulateItem template = (TempPersonInfoPopulateItem)xml.Deserialize(sr);
                     // A document without items or history elements leaves these null, replacing
                     // the empty lists.
-                    this.items = newBe.items;
-                    this.history = newBe.history;
+                    this.items = template.items;
+                    this.history = template.history;
                 }
             }
             catch (Exception ex)

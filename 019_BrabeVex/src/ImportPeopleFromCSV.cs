@@ -366,15 +366,15 @@ namespace BrabeVex
                         address.AddressType = param;
                         break;
                     case "DEFAULTADDRESS":
-                        bool flag = true;
+                        bool defaultAddress = true;
                         // The match is a case-insensitive "contains", so any text with FALSE, NO
                         // or 0 in it gives false. For example, "No" and "10" give false, and "Yes"
                         // gives true.
                         if (param.ToUpper().Contains("FALSE") || param.ToUpper().Contains("NO") || param.ToUpper().Contains("0"))
                         {
-                            flag = false;
+                            defaultAddress = false;
                         }
-                        address.DefaultAddress = flag;
+                        address.DefaultAddress = defaultAddress;
                         break;
                     case "ADDRESS1":
                         address.Address1 = param;
@@ -398,12 +398,12 @@ namespace BrabeVex
                         email.EmailType = param;
                         break;
                     case "DEFAULTEMAIL":
-                        bool flag1 = true;
+                        bool defaultEmail = true;
                         if (param.ToUpper().Contains("FALSE") || param.ToUpper().Contains("NO") || param.ToUpper().Contains("0"))
                         {
-                            flag1 = false;
+                            defaultEmail = false;
                         }
-                        email.DefaultEmail = flag1;
+                        email.DefaultEmail = defaultEmail;
                         break;
                     case "EMAILADDRESS":
                         email.EmailAddress = param;
@@ -415,12 +415,12 @@ namespace BrabeVex
                         telephone.TelephoneNoType = param;
                         break;
                     case "DEFAULTTELEPHONENO":
-                        bool flag2 = true;
+                        bool defaultTelephoneNo = true;
                         if (param.ToUpper().Contains("FALSE") || param.ToUpper().Contains("NO") || param.ToUpper().Contains("0"))
                         {
-                            flag2 = false;
+                            defaultTelephoneNo = false;
                         }
-                        telephone.DefaultTelephoneNo = flag2;
+                        telephone.DefaultTelephoneNo = defaultTelephoneNo;
                         break;
                     case "TELEPHONENO":
                         telephone.TelephoneNo = param;

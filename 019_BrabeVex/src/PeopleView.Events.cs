@@ -70,17 +70,17 @@ namespace BrabeVex
                     // export to excel
                     try {
                         // prompt for filename
-                        using (SaveFileDialog ofd = new SaveFileDialog()) {
-                            ofd.Title = "Export";
-                            ofd.DefaultExt = "xls";
-                            ofd.Filter = "xls files (*.xls)|*.xls|All files (*.*)|*.*||";
-                            ofd.FileName = "";
-                            ofd.InitialDirectory = "";
+                        using (SaveFileDialog dlg = new SaveFileDialog()) {
+                            dlg.Title = "Export";
+                            dlg.DefaultExt = "xls";
+                            dlg.Filter = "xls files (*.xls)|*.xls|All files (*.*)|*.*||";
+                            dlg.FileName = "";
+                            dlg.InitialDirectory = "";
                             // Any result other than Cancel goes on to export, using the file name
                             // chosen in the dialog.
-                            if (ofd.ShowDialog() != DialogResult.Cancel) {
-                                UltraGridExcelExporter migExcelExporter1 = new UltraGridExcelExporter();
-                                migExcelExporter1.Export(mainGrid, ofd.FileName);
+                            if (dlg.ShowDialog() != DialogResult.Cancel) {
+                                UltraGridExcelExporter exporter = new UltraGridExcelExporter();
+                                exporter.Export(mainGrid, dlg.FileName);
                             }
                         }
                     } catch (Exception ex) {
@@ -180,8 +180,8 @@ namespace BrabeVex
                         if (DiagnosticsMediator.Show("This option will create a person record for all clients where there is no person with " +
                                 "a connection to that client of type 'Defendant'. Are you sure you want to proceed?", "People",
                             MessageBoxButtons.YesNo) == DialogResult.Yes) {
-                            SyncClients migDlg = new SyncClients();
-                            migDlg.ShowDialog();
+                            SyncClients dlg = new SyncClients();
+                            dlg.ShowDialog();
                         }
                     }
                     break;
@@ -196,12 +196,12 @@ namespace BrabeVex
                         MessageBoxButtons.OKCancel) == DialogResult.OK) {
 
                         // create a process form to run the clients updates
-                        ProcessCancelForm migDlg = new ProcessCancelForm("Anonymizing  " + mainGrid.Selected.Rows.Count.ToString() + " people", 
+                        ProcessCancelForm dlg = new ProcessCancelForm("Anonymizing  " + mainGrid.Selected.Rows.Count.ToString() + " people", 
                             mainGrid.Selected.Rows.Count, this);
                         // ShowDialog is modal, so the user cannot change mainGrid's selection
                         // while DoStep is being called. Anonymized rows stay in the grid until
                         // DoUpdateQuery runs after the dialog closes.
-                        migDlg.ShowDialog();   
+                        dlg.ShowDialog();   
                         DoUpdateQuery(true);
                     }
                     break;
@@ -388,9 +388,9 @@ namespace BrabeVex
                             break;
 
                         case "Info":
-                            using (PersonInfoEdit migDlg = new PersonInfoEdit(new Guid(mainGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()),
+                            using (PersonInfoEdit dlg = new PersonInfoEdit(new Guid(mainGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()),
                                 true, "")) {
-                                if (migDlg.ShowDialog() == DialogResult.OK) {
+                                if (dlg.ShowDialog() == DialogResult.OK) {
                                     updated = true;
                                     needDefault = false;
                                 }
@@ -497,9 +497,9 @@ namespace BrabeVex
                                 DiagnosticsMediator.Show("Please select an info entry to edit");
                                 break;
                             }
-                            using (PersonInfoEdit migDlg = new PersonInfoEdit(new Guid(infoGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()),
+                            using (PersonInfoEdit dlg = new PersonInfoEdit(new Guid(infoGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()),
                                 false, infoGrid.Selected.Rows[0].Cells["PersonInfoKey"].Value.ToString())) {
-                                if (migDlg.ShowDialog() == DialogResult.OK) {
+                                if (dlg.ShowDialog() == DialogResult.OK) {
                                     updated = true;
                                     needDefault = false;
                                 }
@@ -546,8 +546,8 @@ namespace BrabeVex
                         case "Info":
                             // On the Info tab this button runs the populate dialog. The tab is
                             // reloaded only when the user confirms with OK.
-                            PersonInfoPopulate migDlg = new PersonInfoPopulate(new Guid(mainGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()));
-                            if (migDlg.ShowDialog() == DialogResult.OK) {
+                            PersonInfoPopulate dlg = new PersonInfoPopulate(new Guid(mainGrid.Selected.Rows[0].Cells["PersonId"].Value.ToString()));
+                            if (dlg.ShowDialog() == DialogResult.OK) {
                                 if (subTabsLoaded.Contains("Info")) {
                                     subTabsLoaded.Remove("Info");
                                 }
