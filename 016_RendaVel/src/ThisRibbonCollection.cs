@@ -8,7 +8,7 @@ namespace RendaVel
         {
         }
 
-        internal NewMessageRibbon BLAidRibbon
+        internal NewMessageRibbon NewMessageRibbon
         {
             get { return this.GetRibbon<NewMessageRibbon>(); }
         }
@@ -18,7 +18,7 @@ namespace RendaVel
             get { return this.GetRibbon<ExistingMessageRibbon>(); }
         }
 
-        internal ExplorerRibbon Ribbon1
+        internal ExplorerRibbon ExplorerRibbon
         {
             get { return this.GetRibbon<ExplorerRibbon>(); }
         }

@@ -41,11 +41,11 @@ namespace OutlookAddinExample
 
             Console.WriteLine("Explorer ribbon: Export to BLAid (the selected mail)");
             outlook.ActiveExplorer().Selection.Items.Add(mail);
-            Globals.Ribbons.Ribbon1.exportButton.PerformClick();
+            Globals.Ribbons.ExplorerRibbon.exportButton.PerformClick();
             Console.WriteLine("Read ribbon: Export (the open mail)");
             outlook.ActiveInspector().CurrentItem = mail;
             Globals.Ribbons.ExistingMessageRibbon.exportButton.PerformClick();
-            string docView = Globals.Ribbons.Ribbon1.TagDataPath + "\\Users\\" + ValreRo.DatabaseConnectionInfo.WindowsUserName + "\\DocView";
+            string docView = Globals.Ribbons.ExplorerRibbon.TagDataPath + "\\Users\\" + ValreRo.DatabaseConnectionInfo.WindowsUserName + "\\DocView";
             foreach (string file in Directory.Exists(docView) ? Directory.GetFiles(docView).Where(f => File.GetLastWriteTime(f) >= start) : new string[0])
             {
                 Console.WriteLine("  exported to DocView: " + Path.GetFileName(file));
@@ -56,7 +56,7 @@ namespace OutlookAddinExample
             draft.Body = "Dear <FIRSTNAME> <SURNAME>,\r\nyour hearing is on Monday.";
             outlook.ActiveInspector().CurrentItem = draft;
             Console.WriteLine("Compose ribbon: Run Tags");
-            Globals.Ribbons.BLAidRibbon.tagButton.PerformClick();
+            Globals.Ribbons.NewMessageRibbon.tagButton.PerformClick();
             Console.WriteLine("  subject: " + draft.Subject);
             Console.WriteLine("  body: " + draft.Body);
         }
