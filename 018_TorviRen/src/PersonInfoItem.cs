@@ -107,13 +107,13 @@ namespace TorviRen
                 {
                     if (row < 0)
                     {
-                        using (SQLPersonInfoTableAdapter tmp = new SQLPersonInfoTableAdapter())
+                        using (SQLPersonInfoTableAdapter adapter = new SQLPersonInfoTableAdapter())
                         {
-                            tmp.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                            adapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                             // Fills the table with any existing row for this person and key. The
                             // fill replaces the set's table contents, so Count > 0 means this key
                             // already exists.
-                            tmp.Fill(set.SQLPersonInfo, PersonId, PersonInfoKey);
+                            adapter.Fill(set.SQLPersonInfo, PersonId, PersonInfoKey);
                         }
                         if (set.SQLPersonInfo.Rows.Count > 0)
                         {
@@ -131,10 +131,10 @@ namespace TorviRen
                 {
                     if (row < 0)
                     {
-                        using (AccessPersonInfoTableAdapter tmp = new AccessPersonInfoTableAdapter())
+                        using (AccessPersonInfoTableAdapter adapter = new AccessPersonInfoTableAdapter())
                         {
-                            tmp.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                            tmp.Fill(set.AccessPersonInfo, PersonId, PersonInfoKey);
+                            adapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                            adapter.Fill(set.AccessPersonInfo, PersonId, PersonInfoKey);
                         }
                         if (set.AccessPersonInfo.Rows.Count > 0)
                         {
@@ -171,18 +171,18 @@ namespace TorviRen
             {
                 if (DatabaseConnectionInfo.SqlDb)
                 {
-                    using (SQLPersonInfoTableAdapter tmp = new SQLPersonInfoTableAdapter())
+                    using (SQLPersonInfoTableAdapter adapter = new SQLPersonInfoTableAdapter())
                     {
-                        tmp.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                        tmp.Update(set.SQLPersonInfo);
+                        adapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                        adapter.Update(set.SQLPersonInfo);
                     }
                 }
                 else
                 {
-                    using (AccessPersonInfoTableAdapter tmp = new AccessPersonInfoTableAdapter())
+                    using (AccessPersonInfoTableAdapter adapter = new AccessPersonInfoTableAdapter())
                     {
-                        tmp.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
-                        tmp.Update(set.AccessPersonInfo);
+                        adapter.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                        adapter.Update(set.AccessPersonInfo);
                     }
                 }
             }

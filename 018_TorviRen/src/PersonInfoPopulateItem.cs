@@ -58,7 +58,7 @@ namespace TorviRen
         {
             try
             {
-                UdccSet sql = new UdccSet();
+                UdccSet udccSet = new UdccSet();
                 
                 if (DatabaseConnectionInfo.SqlDb)
                 {
@@ -67,9 +67,9 @@ namespace TorviRen
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;
                         // Only the first row returned for id 2 is used.
-                        tAd.Fill(sql.SqlUdcc, 2);
-                        if (sql.SqlUdcc.Rows.Count > 0)
-                            FillTemplate(sql.SqlUdcc.Rows[0]["Codes"].ToString());
+                        tAd.Fill(udccSet.SqlUdcc, 2);
+                        if (udccSet.SqlUdcc.Rows.Count > 0)
+                            FillTemplate(udccSet.SqlUdcc.Rows[0]["Codes"].ToString());
                     }
                 }
                 else
@@ -78,9 +78,9 @@ namespace TorviRen
                     {
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;
-                        tAd.Fill(sql.AccessUdcc, 2);
-                        if (sql.AccessUdcc.Rows.Count > 0)
-                            FillTemplate(sql.AccessUdcc.Rows[0]["Codes"].ToString());
+                        tAd.Fill(udccSet.AccessUdcc, 2);
+                        if (udccSet.AccessUdcc.Rows.Count > 0)
+                            FillTemplate(udccSet.AccessUdcc.Rows[0]["Codes"].ToString());
                     }
                 }
             }
@@ -136,7 +136,7 @@ namespace TorviRen
                     xml.Serialize(writer, toStore);
                     data = writer.ToString();
                 }
-                UdccSet sql = new UdccSet();
+                UdccSet udccSet = new UdccSet();
 
                 if (DatabaseConnectionInfo.SqlDb)
                 {
@@ -146,17 +146,17 @@ namespace TorviRen
                         tAd.ClearBeforeFill = true;
                         // Loads the current record so the update path keeps a single row for id 2
                         // and does not insert a second one.
-                        tAd.Fill(sql.SqlUdcc, 2);
-                        if (sql.SqlUdcc.Rows.Count > 0)
+                        tAd.Fill(udccSet.SqlUdcc, 2);
+                        if (udccSet.SqlUdcc.Rows.Count > 0)
                         {
-                            sql.SqlUdcc.Rows[0]["Codes"] = data;
-                            sql.SqlUdcc.Rows[0]["UDCCLastUpdate"] = BaseTime.Now;
+                            udccSet.SqlUdcc.Rows[0]["Codes"] = data;
+                            udccSet.SqlUdcc.Rows[0]["UDCCLastUpdate"] = BaseTime.Now;
                         }
                         else
                         {
-                            sql.SqlUdcc.AddSqlUdccRow(2, data, BaseTime.Now);
+                            udccSet.SqlUdcc.AddSqlUdccRow(2, data, BaseTime.Now);
                         }
-                        tAd.Update(sql.SqlUdcc);
+                        tAd.Update(udccSet.SqlUdcc);
                     }
                 }
                 else
@@ -165,19 +165,19 @@ namespace TorviRen
                     {
                         tAd.ConnectionEx.ConnectionString = DatabaseConnectionInfo.ConnectionString;
                         tAd.ClearBeforeFill = true;
-                        tAd.Fill(sql.AccessUdcc, 2);
-                        if (sql.AccessUdcc.Rows.Count > 0)
+                        tAd.Fill(udccSet.AccessUdcc, 2);
+                        if (udccSet.AccessUdcc.Rows.Count > 0)
                         {
-                            sql.AccessUdcc.Rows[0]["Codes"] = data;
-                            sql.AccessUdcc.Rows[0]["UDCCLastUpdate"] = BaseTime.Now;
+                            udccSet.AccessUdcc.Rows[0]["Codes"] = data;
+                            udccSet.AccessUdcc.Rows[0]["UDCCLastUpdate"] = BaseTime.Now;
                         }
                         else
                         {
                             // The Access row takes its arguments in a different order from the SQL
                             // row, with the date before the data.
-                            sql.AccessUdcc.AddAccessUdccRow(2, BaseTime.Now, data);
+                            udccSet.AccessUdcc.AddAccessUdccRow(2, BaseTime.Now, data);
                         }
-                        tAd.Update(sql.AccessUdcc);
+                        tAd.Update(udccSet.AccessUdcc);
                     }
                 }
             }
