@@ -121,9 +121,6 @@ namespace ZalraTro
                             qString = "";
                         }
 
-                        if (word.IndexOf("\'") >= 0)
-                            word = word.Replace("\'", "\'\'");
-
                         rows = null;
 
                         if (sqlDb)

@@ -176,6 +176,7 @@ namespace BLAid.Tests
             TestDb.Exec(db, "UPDATE ClientDetails SET DateOfBirth = NULL WHERE Surname = 'Smithers'");
             AddClient("030320/003", "Jones", "Bob");
             AddClient("040420/004", "Smith", "Old", true);
+            AddClient("050520/005", "O'Brien", "Pat");
             using (ClientSelector selector = new ClientSelector("", "", false, DatabaseConnectionInfo.ConnectionString, "Select client"))
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(selector, "clientGrid");
@@ -187,6 +188,8 @@ namespace BLAid.Tests
                     editor.Text = "zz";
                     Pump(500);
                     nothingFound = grid.Rows.Count + (ok.Enabled ? 10 : 0);
+                    editor.Text = "o'b";
+                    Assert.True(Wait(() => grid.Rows.Count == 1));
                     editor.Text = "smi";
                     Assert.True(Wait(() => grid.Rows.Count == 2));
                     Assert.False(ok.Enabled);
