@@ -107,7 +107,7 @@ namespace BrivaDex
 			string[] Params = { Param1, Param2, Param3, Param4, Param5, Param6 };
 
 			// The host's UFN and contract number are swapped for the report's values while it
-			// runs. They are put back only after the generic ReportView has closed.
+			// runs. They are put back once the report has closed.
 			string savedUFN = globals.m_ClientUFN;
 			string savedContractNo = globals.m_ClientContractNo;
 			globals.m_ClientUFN = UFN;
@@ -300,14 +300,10 @@ namespace BrivaDex
 				try
 				{
 					// The ReportView is disposed only when ShowDialog returns normally. If it
-					// throws, the message is shown and the saved UFN and contract are not
-					// restored.
+					// throws, the message is shown.
 					ReportView reportView = new ReportView(globals, ReportName, Params, new ReportLoadingForm(), addToClientDocs);
 					reportView.Owner = globals.Frame;
 					reportView.ShowDialog();
-					
-					globals.m_ClientUFN = savedUFN;
-					globals.m_ClientContractNo = savedContractNo;
 
 					reportView.Dispose();
 				}
@@ -316,6 +312,9 @@ namespace BrivaDex
 					DiagnosticsMediator.Show(ex.Message);
 				}
 			}
+
+			globals.m_ClientUFN = savedUFN;
+			globals.m_ClientContractNo = savedContractNo;
 
 			// Runs after every report type, whether or not the report succeeded.
 			SaveGlobals();

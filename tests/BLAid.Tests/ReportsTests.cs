@@ -348,8 +348,12 @@ namespace BLAid.Tests
         public void DateOfLastWorkReportsByUfnDateGiveTheLatestRecordOfEachClaim()
         {
             UseDb();
+            BrivaDex.Globals.GetInstance().m_ClientUFN = "200224/001";
+            BrivaDex.Globals.GetInstance().m_ClientContractNo = "0C999Z";
             // Sorted by submission date, so Brown (not submitted) comes first.
             List<UltraGridRow> rows = Report("Date of Last Work", "2024-01-01", "2024-03-01", null, "0");
+            // The host's client is back once the report has closed.
+            Assert.Equal(new[] { "200224/001", "0C999Z" }, new[] { BrivaDex.Globals.GetInstance().m_ClientUFN, BrivaDex.Globals.GetInstance().m_ClientContractNo });
             Assert.Equal(new[] { "Brown", "Smith" }, rows.Select(r => r.Cells["Surname"].Value));
             Assert.Equal(new DateTime(2024, 2, 25), rows[0].Cells["DateOfLastRecord"].Value);
             Assert.Equal(new DateTime(2024, 1, 20), rows[1].Cells["DateOfLastRecord"].Value);
