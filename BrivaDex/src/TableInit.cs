@@ -174,7 +174,7 @@ namespace BrivaDex
                         // The 0xFC mask clears flags 1 and 2 and keeps bits 4 to 128, so only the
                         // storage flag set below survives. For example, 6 & 0xFC = 4, and saving
                         // into the cell then gives 5.
-                        int otherFlags = Convert.ToInt32(e.Cell.Row.Cells["LetterType"].Value) & 0xFC;
+                        int otherFlags = loadType1 & 0xFC;
 
                         // inDBLetter decides where the letter goes: the Letter cell, or LetterSave
                         // with the Word data as well.

@@ -551,7 +551,9 @@ namespace BLAid.Tests
             File.WriteAllText(LorsaTia.LetterSave.GetDocumentPath(1, 7, "", true, out files) + "/scan.pdf", "pdf");
             UltraGrid grid = Get<UltraGrid>(records, "mainGrid");
 
-            // The record's letter is saved beside it, its documents come from the backup folder.
+            // The record's letter is saved beside it, its documents come from the backup folder;
+            // a record without a letter type takes one.
+            grid.Rows[0].Cells["LetterType"].Value = DBNull.Value;
             Modal(() => DoubleClick(grid, "prep", "CommentButton"), f => Write(f, "Dear client"));
             Modal(() => DoubleClick(grid, "prep", "DocumentButton"), f => Write(f, null));
             StandardNote(records, "mainGrid", () => DoubleClick(grid, "prep", "Comment"));
