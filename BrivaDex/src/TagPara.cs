@@ -275,8 +275,8 @@ namespace BrivaDex
 
 		private void TagPara_Load(object sender, System.EventArgs e)
 		{
-			LoadFilesFull();
 			LetterHandler.TextControl = textControl;
+			LoadFilesFull();
 			LetterHandler.DocumentDirty = false;
 			paraView.Select();
 			if (!m_IsPara)	this.Text = "Address Selection";
