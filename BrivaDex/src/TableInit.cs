@@ -348,7 +348,7 @@ namespace BrivaDex
                     }
                     if (listbox != null)
                     {
-                        listbox.DataSource = sqlSet;
+                        listbox.DataSource = sqlSet.CostCodes;
                     }
 
                     using (BLAidSQLDataSetTableAdapters.CostCodesTableAdapter costCodesTableAdapter = new BLAidSQLDataSetTableAdapters.CostCodesTableAdapter())
