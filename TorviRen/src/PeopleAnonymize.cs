@@ -163,8 +163,6 @@ namespace TorviRen
                 // - If user has an Access database this will be called instead.
                 try
                 {
-                    // On Access, only the person row is changed. Addresses, e-mails, telephone
-                    // numbers and info values keep their contents.
                     PersonViewSet pv = new TorviRen.PersonViewSet();
                     using (PersonViewSetTableAdapters.AccessPersonProviderTableAdapter adp = new TorviRen.PersonViewSetTableAdapters.AccessPersonProviderTableAdapter())
                     {
@@ -189,6 +187,95 @@ namespace TorviRen
                             r["PersonLastEditor"] = DiagnosticsMediator.MachineName;
                         }
                         adp.Update(pv);
+                    }
+                    //- All subtable records (address, email address, telephone, person info) will be anonymized in turn (but not deleted)
+                    using (PersonViewSetTableAdapters.AccessAddressTableAdapter a = new TorviRen.PersonViewSetTableAdapters.AccessAddressTableAdapter())
+                    {
+                        a.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                        a.ClearBeforeFill = false;
+                        int addrcount = 1;
+                        for (int x = 0; x < 2; x++)
+                        {
+                            a.Fill(pv.AccessAddress, id, x == 0);
+                            foreach (System.Data.DataRow r in pv.AccessAddress.Rows)
+                            {
+                                //- Just set all addresses to be the same as their 'copy number'
+                                r["Address1"] = addrcount.ToString();
+                                r["Address2"] = addrcount.ToString();
+                                r["Town"] = addrcount.ToString();
+                                r["County"] = addrcount.ToString();
+                                r["Postcode"] = addrcount.ToString();
+
+                                //- Update last edit/user in the record
+                                r["AddressLastUpdate"] = BaseTime.Now;
+                                r["AddressLastEditor"] = DiagnosticsMediator.MachineName;
+                                addrcount++;
+                            }
+                        }
+                        a.Update(pv);
+                    }
+                    using (PersonViewSetTableAdapters.AccessEmailTableAdapter ea = new TorviRen.PersonViewSetTableAdapters.AccessEmailTableAdapter())
+                    {
+                        ea.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                        ea.ClearBeforeFill = false;
+                        int emailcount = 1;
+                        for (int x = 0; x < 2; x++)
+                        {
+                            ea.Fill(pv.AccessEmail, id, x == 0);
+                            foreach (System.Data.DataRow r in pv.AccessEmail.Rows)
+                            {
+                                //- Just set all addresses to be some form of 'dummy' with a unique number at the end
+                                r["EmailAddress"] = "dummy" + emailcount.ToString() + "@mail.example";
+
+                                //- Update last edit/user in the record
+                                r["EmailLastUpdate"] = BaseTime.Now;
+                                r["EmailLastEditor"] = DiagnosticsMediator.MachineName;
+                                emailcount++;
+                            }
+                        }
+                        ea.Update(pv);
+                    }
+                    using (PersonViewSetTableAdapters.AccessTelephoneNoTableAdapter t = new TorviRen.PersonViewSetTableAdapters.AccessTelephoneNoTableAdapter())
+                    {
+                        t.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                        t.ClearBeforeFill = false;
+                        int telcount = 1;
+                        for (int x = 0; x < 2; x++)
+                        {
+                            t.Fill(pv.AccessTelephoneNo, id, x == 0);
+                            foreach (System.Data.DataRow r in pv.AccessTelephoneNo.Rows)
+                            {
+                                //- Just set all telephone numbers to be the same as their 'copy number'
+                                r["TelephoneNo"] = telcount.ToString();
+
+                                //- Update last edit/user in the record
+                                r["TelephoneNoLastUpdate"] = BaseTime.Now;
+                                r["TelephoneNoLastEditor"] = DiagnosticsMediator.MachineName;
+                                telcount++;
+                            }
+                        }
+                        t.Update(pv);
+                    }
+                    using (PersonViewSetTableAdapters.AccessPersonInfoTableAdapter t = new TorviRen.PersonViewSetTableAdapters.AccessPersonInfoTableAdapter())
+                    {
+                        t.Connection.ConnectionString = DatabaseConnectionInfo.ConnectionString;
+                        t.ClearBeforeFill = false;
+                        int namecount = 1;
+                        for (int x = 0; x < 2; x++)
+                        {
+                            t.Fill(pv.AccessPersonInfo, id, x == 0);
+                            foreach (System.Data.DataRow r in pv.AccessPersonInfo.Rows)
+                            {
+                                //- Just set all info values to be the same as their 'copy number'
+                                r["PersonInfoValue"] = namecount.ToString();
+
+                                //- Update last edit/user in the record
+                                r["PersonInfoLastUpdate"] = BaseTime.Now;
+                                r["PersonInfoLastEditor"] = DiagnosticsMediator.MachineName;
+                                namecount++;
+                            }
+                        }
+                        t.Update(pv);
                     }
                 }
                 catch (Exception ex)

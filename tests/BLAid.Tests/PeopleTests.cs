@@ -307,6 +307,8 @@ namespace BLAid.Tests
             Assert.Equal(jones.PersonId.ToString().Substring(0, 6), anonymous["Surname"]);
             Assert.Equal("", anonymous["NationalInsuranceNumber"]);
             Assert.Equal(new DateTime(1999, 1, 1), anonymous["DateOfBirth"]);
+            Assert.Equal(new object[] { "1", "1", "dummy1@mail.example" }, new[] { Query("SELECT Address1, Postcode FROM Address WHERE PersonId = @p0", jones.PersonId).Rows[0].ItemArray,
+                Query("SELECT EmailAddress FROM Email WHERE PersonId = @p0", jones.PersonId).Rows[0].ItemArray }.SelectMany(v => v).ToArray());
         }
 
         protected class ClientSelect : ValbeRia.IClientSelectConsumer
