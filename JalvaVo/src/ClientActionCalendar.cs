@@ -545,14 +545,16 @@ namespace JalvaVo
 
         /// <summary>
         /// Writes the owner and times of the appointments captured by the last move back to their
-        /// rows. Both drag-complete and active-owner-changed call this, and the list is replaced
-        /// only on the next move, not cleared here. The first appointment whose row cannot be
-        /// loaded ends the loop.
+        /// rows. Both drag-complete and active-owner-changed call this, so the list is emptied
+        /// here and a later owner change does not write the old move over newer edits. The first
+        /// appointment whose row cannot be loaded ends the loop.
         /// </summary>
         protected void UpdateSelectedAppointments()
         {
             DataRow clientRow;
-            foreach (Appointment appointment in selectedAppointments)
+            List<Appointment> movedAppointments = selectedAppointments;
+            selectedAppointments = new List<Appointment>();
+            foreach (Appointment appointment in movedAppointments)
             {
                 clientRow = SelectAppointmentData(appointment);
                 if (clientRow == null) break;

@@ -539,6 +539,9 @@ namespace BLAid.Tests
             Assert.Equal(new object[] { "BCD", today.AddHours(12), today.AddHours(13) }, new[] { "Agent", "ActionDate", "ActionEndDate" }.Select(c => Action(call)[c]).ToArray());
             Call(day, "ResizeAppointment", Appointment("Call"), today.AddHours(13.5));
             Assert.Equal(today.AddHours(13.5), Action(call)["ActionEndDate"]);
+            // a later change of the active owner writes no move again
+            Call(day, "ChangeActiveOwner", Info.Owners["ABC"]);
+            Assert.Equal(new object[] { "BCD", today.AddHours(13.5) }, new[] { "Agent", "ActionEndDate" }.Select(c => Action(call)[c]).ToArray());
 
             // a double-click in the week view edits the action
             Infragistics.Win.UltraWinSchedule.UltraWeekView week = (Infragistics.Win.UltraWinSchedule.UltraWeekView)Field(view, "weekView");
