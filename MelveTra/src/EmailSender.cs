@@ -286,8 +286,15 @@ namespace MelveTra
                         OnEmailSendError(errMsg);
                         // copy mail file to EmailProblemCache folder, as we don't want to repeatedly resend it automatically, as we don't want people storing up too many mails only to resend them as spam all at once
                         CheckEmailProblemCacheFolder();                        
-                        // move the message file
-                        File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);                                                  
+                        // move the message file; one already deleted after sending, or a move that fails, is only logged
+                        try
+                        {
+                            File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);                                                  
+                        }
+                        catch (Exception moveEx)
+                        {
+                            DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to move email to EmailProblemCache: " + moveEx.Message);
+                        }
                     }
                 }
                 // This wait gives the one-second pause between passes and is also the exit point.

@@ -461,6 +461,12 @@ namespace BLAid.Tests
                         ccList = new List<string> { "not an address" }, bccList = new List<string>(), attachmentList = new List<string>() });
                     WaitFor(() => Files("EmailProblemCache").Length == 1);
                     Assert.StartsWith("Unable to send email message", errors.Single());
+
+                    // A subscriber of the sent event that throws does not end the sender.
+                    sender.EmailSent += delegate { if (sentCount == 2) throw new InvalidOperationException("subscriber"); };
+                    for (int i = 0; i < 2; i++) sender.AddMessage(new EmailMessageItem { Address = "john@mail.example", Subject = "Later", Message = "",
+                        ccList = new List<string>(), bccList = new List<string>(), attachmentList = new List<string>() });
+                    WaitFor(() => sentCount == 3);
                 }
                 finally
                 {
