@@ -191,6 +191,7 @@ namespace MelveTra
                 try
                 {
                     message = null;
+                    msgName = "";
                     lock (lockObj)
                     {
                         // check the folder exists
@@ -216,6 +217,19 @@ namespace MelveTra
                 catch (Exception ex)
                 {
                     DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to de-serialize email data: " + ex.Message);
+                    // move a file that can't be read to the EmailProblemCache folder, so it doesn't hold up the messages after it
+                    if (msgName != "")
+                    {
+                        try
+                        {
+                            CheckEmailProblemCacheFolder();
+                            File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);
+                        }
+                        catch (Exception moveEx)
+                        {
+                            DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to move email to EmailProblemCache: " + moveEx.Message);
+                        }
+                    }
                 }
 
                 // send the message if we've got one

@@ -440,6 +440,8 @@ namespace BLAid.Tests
             using (SmtpServer server = new SmtpServer())
             {
                 UseMailSettings(server.Port);
+                // A queued file that can't be read goes to the problem cache and holds up no other mail.
+                Write(DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\bad.email.xml", "not xml");
                 EmailSender sender = new EmailSender();
                 List<string> errors = new List<string>();
                 int sentCount = 0;
@@ -447,6 +449,7 @@ namespace BLAid.Tests
                 sender.EmailSendError += (s, e) => errors.Add(e.ErrorMessage);
                 try
                 {
+                    WaitFor(() => Files("EmailProblemCache").Length == 1);
                     sender.AddMessage(new EmailMessageItem { Address = "john@mail.example", Subject = "Hearing", Message = "Dear John",
                         ccList = new List<string> { "ann@court.example" }, bccList = new List<string>(), attachmentList = new List<string> { "\\2020\\Report\\x.pdf" } });
                     WaitFor(() => sentCount == 1);
@@ -459,7 +462,7 @@ namespace BLAid.Tests
 
                     sender.AddMessage(new EmailMessageItem { Address = "john@mail.example", Subject = "Bad", Message = "",
                         ccList = new List<string> { "not an address" }, bccList = new List<string>(), attachmentList = new List<string>() });
-                    WaitFor(() => Files("EmailProblemCache").Length == 1);
+                    WaitFor(() => Files("EmailProblemCache").Length == 2);
                     Assert.StartsWith("Unable to send email message", errors.Single());
 
                     // A subscriber of the sent event that throws does not end the sender.
@@ -479,7 +482,7 @@ namespace BLAid.Tests
             EmailSender.CheckProblemEmails();
             Assert.Contains("which failed to send", boxes.Last());
             Assert.Empty(Files("EmailProblemCache"));
-            Assert.Single(Files("EmailCache"));
+            Assert.Equal(2, Files("EmailCache").Length);
             answer = DialogResult.No;
             File.Move(Files("EmailCache")[0], DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\again.email.xml");
             EmailSender.CheckProblemEmails();
