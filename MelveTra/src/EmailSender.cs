@@ -132,12 +132,10 @@ namespace MelveTra
         {            
             lock (lockObj)
             {   
-                // Setting the event first means the worker exits at its next wait even when the
-                // user cancels the exit at the prompt.
-                stopEvent.Set();   // does not actually break the email send prcoess
-                // Returning false keeps the application running. The event stays set, so the
-                // worker still stops after the current message.
+                // Returning false keeps the application running. The event is only set once the
+                // user agrees to exit, so after a No the worker goes on sending.
                 if (sendingMessage && DiagnosticsMediator.Show("A mail message is still being sent. Are you sure you want to exit VelvoVan?", "Email still being sent", MessageBoxButtons.YesNo) == DialogResult.No) return false;
+                stopEvent.Set();   // does not actually break the email send prcoess
                 // This gives the worker a moment to reach its wait and set stopped, so the abort
                 // below is usually skipped.
                 Thread.Sleep(100);

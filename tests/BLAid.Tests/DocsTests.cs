@@ -465,6 +465,15 @@ namespace BLAid.Tests
                     WaitFor(() => Files("EmailProblemCache").Length == 2);
                     Assert.StartsWith("Unable to send email message", errors.Single());
 
+                    // No at the exit prompt during a send keeps the sender sending.
+                    FieldInfo sending = typeof(EmailSender).GetField("sendingMessage", BindingFlags.Instance | BindingFlags.NonPublic);
+                    sending.SetValue(sender, true);
+                    answer = DialogResult.No;
+                    Assert.False(sender.Stop());
+                    Assert.Contains("still being sent", boxes.Last());
+                    sending.SetValue(sender, false);
+                    answer = DialogResult.Yes;
+
                     // A subscriber of the sent event that throws does not end the sender.
                     sender.EmailSent += delegate { if (sentCount == 2) throw new InvalidOperationException("subscriber"); };
                     for (int i = 0; i < 2; i++) sender.AddMessage(new EmailMessageItem { Address = "john@mail.example", Subject = "Later", Message = "",
