@@ -218,15 +218,8 @@ namespace MelveTra
                     // move a file that can't be read to the EmailProblemCache folder, so it doesn't hold up the messages after it
                     if (msgName != "")
                     {
-                        try
-                        {
-                            CheckEmailProblemCacheFolder();
-                            File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);
-                        }
-                        catch (Exception moveEx)
-                        {
-                            DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to move email to EmailProblemCache: " + moveEx.Message);
-                        }
+                        CheckEmailProblemCacheFolder();
+                        MoveToProblemCache(msgName);
                     }
                 }
 
@@ -298,15 +291,8 @@ namespace MelveTra
                         OnEmailSendError(errMsg);
                         // copy mail file to EmailProblemCache folder, as we don't want to repeatedly resend it automatically, as we don't want people storing up too many mails only to resend them as spam all at once
                         CheckEmailProblemCacheFolder();                        
-                        // move the message file; one already deleted after sending, or a move that fails, is only logged
-                        try
-                        {
-                            File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);                                                  
-                        }
-                        catch (Exception moveEx)
-                        {
-                            DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to move email to EmailProblemCache: " + moveEx.Message);
-                        }
+                        // move the message file
+                        MoveToProblemCache(msgName);
                     }
                 }
                 // This wait gives the one-second pause between passes and is also the exit point.
@@ -400,6 +386,22 @@ namespace MelveTra
                 DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to complete problem email check: " + ex.Message);
             }            
         }
+        /// <summary>
+        /// Moves a queued message file to the EmailProblemCache folder. A move that fails (the
+        /// file already deleted after sending, say) is only logged, so the worker goes on.
+        /// </summary>
+        protected static void MoveToProblemCache(string msgName)
+        {
+            try
+            {
+                File.Move(ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailCache\\" + msgName, ValreRo.DatabaseConnectionInfo.UserDataPath + "\\EmailProblemCache\\" + msgName);
+            }
+            catch (Exception ex)
+            {
+                DiagnosticsMediator.Instance.SetDiagnosticsMessage("Unable to move email to EmailProblemCache: " + ex.Message);
+            }
+        }
+
         protected void OnSendingEmail()
         {
             if (SendingEmail != null)
